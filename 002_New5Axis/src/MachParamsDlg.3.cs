@@ -1,0 +1,434 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace New5Axis
+{
+    /**
+	*  This dialog contains one large tab control with all the NCE parameter categories
+	*  organized into a tab for each category.
+	*  
+	*/
+    public partial class MachParamsDlg : System.Windows.Forms.Form
+    {
+        /**
+		*  This routine synchronizes the dialog checkboxes with the settings in the backend
+		*  settings storage variables. It is called when the dialog is initialized. The buttons
+		*  under the checkboxes are enabled or disabled based on if the checkboxes are checked
+		*  or not.
+		*
+		*  @remarks
+		*  Also called when the user clicks the restore default button for the current tab. 
+		*  Method is private.
+		*  
+		*/
+        private void InitializeTabRoughing()
+        {
+            // Each option button is enabled exactly when its stored flag is set, matching the
+            // checkbox set from the same flag below.
+            this.m_btnStockDefinition.Enabled = this.m_scRoughingParams.StockDefinition;
+            this.m_btnMultiPasses.Enabled = this.m_scRoughingParams.MultiPasses;
+            this.m_btnPlunge.Enabled = this.m_scRoughingParams.Plunge;
+            this.m_btnMorphPocket.Enabled = this.m_scRoughingParams.MorphPocket;
+            this.m_btnDepthCuts.Enabled = this.m_scRoughingParams.DepthCuts;
+            this.m_btnAreaRoughing.Enabled = this.m_scRoughingParams.AreaRoughing;
+            this.m_btnTransformRotate.Enabled = this.m_scRoughingParams.TransformRotate;
+            this.m_btnSortingOptions.Enabled = this.m_scRoughingParams.SortingOptions;
+            this.m_chkStockDefinition.Checked = this.m_scRoughingParams.StockDefinition;
+            this.m_chkMultiPasses.Checked = this.m_scRoughingParams.MultiPasses;
+            this.m_chkPlunge.Checked = this.m_scRoughingParams.Plunge;
+            this.m_chkMorphPocket.Checked = this.m_scRoughingParams.MorphPocket;
+            this.m_chkDepthCuts.Checked = this.m_scRoughingParams.DepthCuts;
+            this.m_chkAreaRoughing.Checked = this.m_scRoughingParams.AreaRoughing;
+            this.m_chkSortingOptions.Checked = this.m_scRoughingParams.SortingOptions;
+            this.m_chkTransformRotate.Checked = this.m_scRoughingParams.TransformRotate;
+
+        }
+
+
+        /**
+		*  This routine initializes all the controls on this dialog tab.
+		*
+		*  @remarks
+		*  Method is private.
+		*  
+		*/
+        private void InitializeTabOptions()
+        {
+            bool readonly_partmat;
+            double sl_val, ymax_val, ymin_val, rad_val;
+            rad_val = this.m_scCuttingParams.DefaultRapidDistance;
+            this.m_txtDefaultRapidDistance.Text = rad_val.ToString(this.GetDoubleFormatString());
+            rad_val = this.m_scCuttingParams.DefaultRapidClearance;
+            this.m_txtDefaultRapidClearance.Text = rad_val.ToString(this.GetDoubleFormatString());
+            rad_val = this.m_scCuttingParams.DefaultPlungeClearance;
+            this.m_txtDefaultPlungeClearance.Text = rad_val.ToString(this.GetDoubleFormatString());
+            ymin_val = this.m_scUtilityParams.MinYAxisLimit;
+            this.m_txtMinYAxisLimit.Text = ymin_val.ToString(this.GetDoubleFormatString());
+            ymax_val = this.m_scUtilityParams.MaxYAxisLimit;
+            this.m_txtMaxYAxisLimit.Text = ymax_val.ToString(this.GetDoubleFormatString());
+            sl_val = this.m_scUtilityParams.SmoothingThreshold;
+            this.m_txtSmoothingThreshold.Text = sl_val.ToString(this.GetDoubleFormatString());
+            this.m_chkSetYAxisLimit.Checked = this.m_scUtilityParams.SetYAxisLimit;
+            this.m_chkSmoothSurfaceNormals.Checked = this.m_scUtilityParams.SmoothSurfaceNormals;
+            this.m_chkRemoveDoveTails.Checked = this.m_scCollisionParams.RemoveDoveTails;
+            this.m_chkWriteNormal.Checked = this.m_scCollisionParams.WriteNormal;
+            // The whole options tab is enabled only when the operation mode is not
+            // EDIT_PARAMETERS.
+            if (this.m_scMachParams.GetOperationMode() != OperationMode.EDIT_PARAMETERS)
+            {
+                readonly_partmat = true;
+            }
+            else
+            {
+                readonly_partmat = false;
+            }
+            this.m_tabOptions.Enabled = readonly_partmat;
+            // These enable states read the checkboxes set above, so they must stay after those
+            // assignments.
+            this.m_txtMinYAxisLimit.Enabled = this.m_chkSetYAxisLimit.Checked;
+            this.m_txtMaxYAxisLimit.Enabled = this.m_chkSetYAxisLimit.Checked;
+            this.m_lblSmoothingThreshold.Enabled = this.m_chkSmoothSurfaceNormals.Checked;
+            this.m_txtSmoothingThreshold.Enabled = this.m_chkSmoothSurfaceNormals.Checked;
+        }
+
+
+        /**
+		*  This routine handles the event that occurs when the tab control for the main dialog is
+		*  drawn. 
+		*
+		*  @remarks
+		*  These tabs are drawn by V5 as dark blue when active instead of the default shadow when
+		*  the Windows appearance preferences are set to XP appearance.
+		*  
+		*/
+        private void OnDrawItem_TabControl(object src, System.Windows.Forms.DrawItemEventArgs e)
+        {
+            System.Drawing.Rectangle drawBounds;
+            Color med_color;
+            System.Drawing.Brush brush;
+            Graphics graphics = null;
+            System.Drawing.Rectangle tab_bounds;
+            Font myFont = null;
+            System.Windows.Forms.TabPage tabPage = null;
+            string tabName = null;
+            tab_bounds = this.m_tabControlMain.GetTabRect(e.Index);
+            System.Drawing.RectangleF boundsF = this.m_tabControlMain.GetTabRect(e.Index);
+            tabPage = this.m_tabControlMain.TabPages[e.Index];
+            tabName = this.m_tabControlMain.TabPages[e.Index].Text;
+            // Every tab page's background is set to the page colour each time its tab is drawn.
+            tabPage.BackColor = this.m_V6clr_TabPage;
+            graphics = e.Graphics;
+            myFont = this.Font;
+            med_color = new Color();
+            drawBounds = e.Bounds;
+            RectangleF tabTextArea = boundsF;
+            // The selected tab is filled with the active colour. On the first tab the fill starts
+            // 4 pixels in from the left edge.
+            if ((e.State & System.Windows.Forms.DrawItemState.Selected) == System.Windows.Forms.DrawItemState.Selected)
+            {
+                if (0 == e.Index)
+                {
+                    drawBounds.X += 4;
+                    drawBounds.Width -= 4;
+                }
+                graphics.FillRectangle(new System.Drawing.SolidBrush(this.m_V6clr_TabActive), drawBounds);
+                med_color = this.m_V6clr_TextActive;
+                tabTextArea.X += 2;
+                tabTextArea.Y += 2;
+            }
+            else
+            {
+                // Unselected tabs are filled 2 pixels taller than their bounds.
+                drawBounds.Height += 2;
+                graphics.FillRectangle(new System.Drawing.SolidBrush(this.m_V6clr_TabNonActive), drawBounds);
+                med_color = this.m_V6clr_TextNonActive;
+                // When m_V6clr_2d3dLook is 3, unselected tab text moves 3 pixels instead of 2.
+                if (3 == this.m_V6clr_2d3dLook)
+                {
+                    tabTextArea.X += 3;
+                    tabTextArea.Y += 3;
+                }
+                else
+                {
+                    tabTextArea.X += 2;
+                    tabTextArea.Y += 2;
+                }
+            }
+            brush = new System.Drawing.SolidBrush(med_color);
+            graphics.DrawString(tabName, myFont, brush, tabTextArea);
+        }
+
+
+        /**
+		*  This routine initializes the material information on the 'Toolpath Options'
+		*  dialog tab.
+		*
+		*  @remarks
+		*  Method is private.
+		*  
+		*/
+        private void UpdateMaterialInfo()
+        {
+            double surf_feet_per_minute;
+            surf_feet_per_minute = 0.0D;
+            // The label shows the material's default surface speed, not the tool's current
+            // SurfaceSpeed.
+            this.m_lblSelectedMaterial.Text = this.m_scToolParams.MaterialDescription;
+            surf_feet_per_minute = this.m_scToolParams.DefaultSurfaceSpeed;
+            double var = surf_feet_per_minute;
+            this.m_lblSurfaceSpeedVal.Text = var.ToString(this.GetDoubleFormatString());
+        }
+
+
+        private void CalcControlsSPF()
+        {
+            // The surface speed and chip load steps read SpindleSpeed, FeedRate and PlungeRate
+            // from m_scToolParams, not the text boxes the first step has just written.
+            this.CalcControlSpeedFeed();
+            this.CalcControlSurfaceSpeed();
+            this.CalcControlFeedChipLoad();
+            this.CalcControlPlungeChipLoad();
+        }
+
+
+        /**
+		* This routine recalculates Spindle Speed with a new Surface Speed.
+		*/
+        private void CalcControlSpeedFeed()
+        {
+            double ffpm = 0, fpm = 0, cl = 0, R = 0;
+            int ntm = 0;
+            ntm = 0;
+            fpm = 0;
+            R = 0;
+            cl = 0;
+            double R_RPM = 1;
+            double C_CL = 0;
+            double PC_CL = 0;
+            double F_FRMIN = 0;
+            double F_FRMIN2 = 0;
+            R = m_scToolParams.ToolDiameter / 2;
+            ntm = System.Convert.ToInt32(m_scToolParams.NumberOfFlutes);
+            fpm = m_scToolParams.SurfaceSpeed;
+            cl = m_scToolParams.ChipLoadPerFlute;
+            // With a zero or negative diameter nothing is recalculated, and the speed, feed and
+            // plunge boxes keep their previous text.
+            if (R > 0)
+            {
+                if (m_scMachParams.GetUnits() == 1)
+                {
+                    // Spindle speed comes from surface speed and tool radius as rpm = 1000 * speed
+                    // / (2 * pi * R). The 1000 converts metres to millimetres. For example, 100
+                    // m/min with R = 5 mm gives 100000 / 31.416, about 3183 rpm.
+                    ffpm = (1000 * fpm) / (2 * Math.PI * R);
+                    F_FRMIN = 12700; F_FRMIN2 = 12.7;
+                }
+                else
+                {
+                    // The inch form uses 12 to convert feet to inches. For example, 300 ft/min
+                    // with R = 0.25 in gives 3600 / 1.5708, about 2292 rpm.
+                    ffpm = (12 * fpm) / (2 * Math.PI * R);
+                    F_FRMIN = 500; F_FRMIN2 = 0.5;
+                }
+
+                // The spindle speed is held within 1 to 50000 rpm before any feed is derived from
+                // it, so the feed limits below act on a bounded speed.
+                if (ffpm > 50000)
+                {
+                    ffpm = 50000;
+                }
+                else if (ffpm < 1)
+                {
+                    ffpm = 1;
+                }
+                    // feed rpm
+
+                cl = cl * ntm * R_RPM;
+
+                // Feed per minute is chip load times flutes times rpm. R_RPM is 1, so it does not
+                // change the result. For example, 0.002 in * 2 flutes * 2292 rpm is about 9.17
+                // in/min.
+                C_CL = cl * ffpm;
+                // The feed is held between F_FRMIN2 and F_FRMIN. That is 0.5 to 500 in inch units
+                // and 12.7 to 12700 in metric units, the same range scaled by 25.4.
+                if (C_CL > F_FRMIN)
+                {
+                    C_CL = F_FRMIN;
+                }
+                else if (C_CL < F_FRMIN2)
+                {
+                    C_CL = F_FRMIN2;
+                }
+                    //FEEDRATE
+
+                //################################   CALCULATE RPM
+                double floor_ffpm;
+                // The speed is rounded to the nearest whole rpm. ntm is reused here to hold that
+                // rpm, so it no longer holds the flute count.
+                floor_ffpm = Module1.floor(ffpm + 0.5);
+                ntm = System.Convert.ToInt32(floor_ffpm);
+                //################################   DONE
+                if (m_scToolParams.FeedRateType == FeedRateTypes.FEED_RATE_IPR)
+                {
+                    // In per-revolution mode the feed shown is the per-revolution value, chip load
+                    // times flutes, so it skips the rpm multiply and the clamp. In both modes the
+                    // plunge is half the feed.
+                    C_CL = cl;
+                    PC_CL = cl / 2;
+                }
+                else
+                {
+                    PC_CL = C_CL / 2;
+                }
+
+                this.m_txtSpindleSpeed.Text = ntm.ToString();
+                this.m_txtFeedRate.Text = C_CL.ToString(this.GetDoubleFormatString());
+                this.m_txtPlungeRate.Text = PC_CL.ToString(this.GetDoubleFormatString());
+
+            }
+        }
+
+
+        /**
+		* This routine recalculates Surface Speed with a new Spindle Speed.
+		*/
+        private void CalcControlSurfaceSpeed()
+        {
+
+            if (m_scMachParams.GetUnits() == 1)
+            {
+                // This is the inverse of the metric rpm formula. The 500 is 1000 / 2, because R is
+                // the diameter halved. For example, a 10 mm tool at 3183 rpm gives pi * 5 * 3183 /
+                // 500, about 100.
+                m_scToolParams.SurfaceSpeed = (Math.PI * (m_scToolParams.ToolDiameter / 2) * m_scToolParams.SpindleSpeed) / (500.0);
+            }
+            else
+            {
+                // The inch inverse uses 6, which is 12 / 2.
+                m_scToolParams.SurfaceSpeed = (Math.PI * (m_scToolParams.ToolDiameter / 2) * m_scToolParams.SpindleSpeed) / (6.0);
+            }
+
+            m_txtSurfaceSpeed.Text = m_scToolParams.SurfaceSpeed.ToString(this.GetDoubleFormatString());
+
+        }
+
+
+        /**
+		* This routine will recalculate the Feed Chip Load based on the Feed Rate
+		*/
+        private void CalcControlFeedChipLoad()
+        {
+            // With zero flutes the chip load is left as it was and its text box is not updated.
+            if (m_scToolParams.NumberOfFlutes == 0)
+            {
+                return;
+            }
+
+            // In per-revolution mode the feed already is the chip load figure, so no division by
+            // speed and flutes is done.
+            if (m_scToolParams.FeedRateType == FeedRateTypes.FEED_RATE_IPR)
+            {
+                m_scToolParams.FeedChipLoad = m_scToolParams.FeedRate;
+            }
+            else
+            {
+                m_scToolParams.FeedChipLoad = m_scToolParams.FeedRate / m_scToolParams.SpindleSpeed / m_scToolParams.NumberOfFlutes;
+            }
+            m_txtFeedChipLoad.Text = m_scToolParams.FeedChipLoad.ToString(this.GetDoubleFormatString());
+
+        }
+
+
+        /**
+		* This routine will recalculate the Plunge Chip Load based on the Plunge Rate
+		*/
+        private void CalcControlPlungeChipLoad()
+        {
+            if (m_scToolParams.NumberOfFlutes == 0)
+            {
+                return;
+            }
+
+            if (m_scToolParams.FeedRateType == FeedRateTypes.FEED_RATE_IPR)
+            {
+                m_scToolParams.PlungeChipLoad = m_scToolParams.PlungeRate;
+            }
+            else
+            {
+                m_scToolParams.PlungeChipLoad = m_scToolParams.PlungeRate / m_scToolParams.SpindleSpeed / m_scToolParams.NumberOfFlutes;
+            }
+            m_txtPlungeChipLoad.Text = m_scToolParams.PlungeChipLoad.ToString(this.GetDoubleFormatString());
+
+        }
+
+
+        /**
+		* This routine recalculates Feed Rate with a new Feed Chip Load.
+		*/
+        private void CalcControlFeedRate()
+        {
+            if (m_scToolParams.FeedRateType == FeedRateTypes.FEED_RATE_IPR)
+            {
+                // Per-revolution mode leaves out spindle speed. Per-minute mode multiplies by it,
+                // so both stay the inverse of the matching chip load calculation.
+                m_scToolParams.FeedRate = m_scToolParams.FeedChipLoad * m_scToolParams.NumberOfFlutes;
+            }
+            else
+            {
+                m_scToolParams.FeedRate = m_scToolParams.FeedChipLoad * m_scToolParams.NumberOfFlutes * m_scToolParams.SpindleSpeed;
+            }
+
+            m_txtFeedRate.Text = m_scToolParams.FeedRate.ToString(this.GetDoubleFormatString());
+
+        }
+
+
+        /**
+		* This routine recalculates Plunge Rate with a new Plunge Chip Load.
+		*/
+        private void CalcControlPlungeRate()
+        {
+            if (m_scToolParams.FeedRateType == FeedRateTypes.FEED_RATE_IPR)
+            {
+                m_scToolParams.PlungeRate = m_scToolParams.PlungeChipLoad * m_scToolParams.NumberOfFlutes;
+            }
+            else
+            {
+                m_scToolParams.PlungeRate = m_scToolParams.PlungeChipLoad * m_scToolParams.NumberOfFlutes * m_scToolParams.SpindleSpeed;
+            }
+
+            m_txtPlungeRate.Text = m_scToolParams.PlungeRate.ToString(this.GetDoubleFormatString());
+
+        }
+
+        /// <summary>
+        /// This returns true when any character after the first is not a digit. Group separators
+        /// are removed first, and the first decimal separator is skipped. For example, "1,234.5"
+        /// gives false and "2*3" gives true. Any further decimal separator counts as a non-digit.
+        /// Empty or one-character text gives false.
+        /// </summary>
+        private bool IsMathExpr(string text)
+        {
+            int i;
+            string t = null;
+            
+            //Remove any extra numeric grouping
+            t = text.Replace(m_numberGroupSeparator, "");
+
+            int dec = t.IndexOf(m_decimalSeparator);
+            //Start at 1 as a negative sign could be present
+
+            for (i = 1; i < t.Length; i++)
+            {
+                if (i == dec)
+                    continue;
+                char ch = t[i];
+                if (Module1.iswdigit(ch) == 0) {
+                    return true;
+                }
+            }
+            return false;
+        }
+    }
+}

@@ -1,0 +1,195 @@
+namespace New5Axis
+{
+    /// <summary>
+    /// Settings group for plunging: slide length, retract angle, step length and plunge height.
+    /// This group has no flag word.
+    /// </summary>
+    public class RoughingParamsPlunge
+    {
+        /// <summary>
+        /// Copies all four values and shares the source's units pointer.
+        /// </summary>
+        public unsafe RoughingParamsPlunge(RoughingParamsPlunge param)
+        {
+            this.m_scUnits = param.m_scUnits;
+            double plungeHeight;
+            double stepLength;
+            double retractAngle;
+            double slideLength;
+            slideLength = param.m_slideLength;
+            this.m_slideLength = slideLength;
+            retractAngle = param.m_retractAngle;
+            this.m_retractAngle = retractAngle;
+            stepLength = param.m_stepLength;
+            this.m_stepLength = stepLength;
+            plungeHeight = param.m_plungeHeight;
+            this.m_plungeHeight = plungeHeight;
+            return;
+        }
+
+        /// <summary>
+        /// Exact double comparison of all four values, stopping at the first one that differs.
+        /// </summary>
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public bool op_Equality(RoughingParamsPlunge param)
+        {
+            bool result;
+            double ownPlungeHeight;
+            double otherStepLength;
+            double ownStepLength;
+            double ownRetractAngle;
+            double ownSlideLength;
+            double otherRetractAngle;
+            double otherSlideLength;
+            ownSlideLength = this.m_slideLength;
+            otherSlideLength = param.m_slideLength;
+            if (!(ownSlideLength == otherSlideLength))
+            {
+                result = false;
+            }
+            else
+            {
+                ownRetractAngle = this.m_retractAngle;
+                otherRetractAngle = param.m_retractAngle;
+                if (!(ownRetractAngle == otherRetractAngle))
+                {
+                    result = false;
+                }
+                else
+                {
+                    ownStepLength = this.m_stepLength;
+                    otherStepLength = param.m_stepLength;
+                    if (!(ownStepLength == otherStepLength))
+                    {
+                        result = false;
+                    }
+                    else
+                    {
+                        ownPlungeHeight = this.m_plungeHeight;
+                        result = ownPlungeHeight == param.m_plungeHeight;
+                    }
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Copies only when the values differ and returns this. A null param throws at the
+        /// comparison, and the units pointer stays unchanged.
+        /// </summary>
+        public RoughingParamsPlunge op_Assign(RoughingParamsPlunge param)
+        {
+            RoughingParamsPlunge result;
+            if (param.op_Equality(this))
+            {
+                result = this;
+            }
+            else
+            {
+                double plungeHeight;
+                double stepLength;
+                double retractAngle;
+                double slideLength;
+                slideLength = param.m_slideLength;
+                this.m_slideLength = slideLength;
+                retractAngle = param.m_retractAngle;
+                this.m_retractAngle = retractAngle;
+                stepLength = param.m_stepLength;
+                this.m_stepLength = stepLength;
+                plungeHeight = param.m_plungeHeight;
+                this.m_plungeHeight = plungeHeight;
+                result = this;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Slide length and retract angle reset to 0 in either unit system. Step length and plunge
+        /// height depend on the shared units value: nonzero gives 2 and 5, zero gives 0.1 and 0.5.
+        /// m_scUnits must be valid before this is called.
+        /// </summary>
+        public unsafe void RestoreDefaults()
+        {
+            this.m_slideLength = 0;
+            this.m_retractAngle = 0;
+            if (*this.m_scUnits != 0)
+            {
+                this.m_stepLength = 2;
+                this.m_plungeHeight = 5;
+            }
+            else
+            {
+                this.m_stepLength = 0.1;
+                this.m_plungeHeight = 0.5;
+            }
+            return;
+        }
+
+        public double StepLength
+        {
+            get
+            {
+                double value;
+                value = this.m_stepLength;
+                return value;
+            }
+            set
+            {
+                this.m_stepLength = value;
+                return;
+            }
+        }
+
+        public double SlideLength
+        {
+            get
+            {
+                double value;
+                value = this.m_slideLength;
+                return value;
+            }
+            set
+            {
+                this.m_slideLength = value;
+                return;
+            }
+        }
+
+        public double PlungeHeight
+        {
+            get
+            {
+                double value;
+                value = this.m_plungeHeight;
+                return value;
+            }
+            set
+            {
+                this.m_plungeHeight = value;
+                return;
+            }
+        }
+
+        public double RetractAngle
+        {
+            get
+            {
+                double value;
+                value = this.m_retractAngle;
+                return value;
+            }
+            set
+            {
+                this.m_retractAngle = value;
+                return;
+            }
+        }
+
+        private double m_stepLength;
+        private double m_slideLength;
+        private double m_plungeHeight;
+        private double m_retractAngle;
+        private unsafe int* m_scUnits;
+
+    }
+}

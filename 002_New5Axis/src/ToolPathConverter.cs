@@ -1,0 +1,15 @@
+namespace New5Axis
+{
+    /// <summary>
+    /// Opaque fixed-size block of 80 bytes. The Size attribute sets the total size, and the single
+    /// long field only gives alignment. Size must not change.
+    /// </summary>
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size = 80)]
+    [global::Microsoft.VisualC.MiscellaneousBits(64)]
+    [global::System.Runtime.CompilerServices.NativeCppClass]
+    [global::Microsoft.VisualC.DebugInfoInPDB]
+    internal struct ToolPathConverter
+    {
+        private long storage;
+    }
+}
