@@ -12,6 +12,7 @@ namespace ManagedDll
 		int m_xCenter; // keep the coordinates for the thread function
 		int m_yCenter;
 		int m_mode;
+		int m_sec;
 
 		public ManagedClass()
 		{
@@ -23,6 +24,7 @@ namespace ManagedDll
 			m_xCenter = xCenter;
 			m_yCenter = yCenter;
 			m_mode   = whatMode;
+			m_sec    = sec;
 			ms_oThread   = new Thread(new ThreadStart(RunInThread));
 			ms_oThread.IsBackground = true;
 
@@ -44,11 +46,18 @@ namespace ManagedDll
 				// First calculate the new splash form location before showing
 				splashScreen.Location = new System.Drawing.Point(m_xCenter - splashScreen.Width/2, m_yCenter - splashScreen.Height/2); 
 
+				myClock = new System.Windows.Forms.Timer();
+				myClock.Interval = m_sec * 1000;
+				myClock.Tick += new EventHandler(CloseSplashScreen);
+				myClock.Start();
+
 				Application.Run(splashScreen);
 			}
 		}
 		public void CloseSplashScreen(Object sender, EventArgs eArgs)
 		{
+			myClock.Stop();
+			splashScreen.Close();
 		}
 	}
 }

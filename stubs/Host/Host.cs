@@ -1,0 +1,31 @@
+// Stand-in for the CAD/CAM host program that loads the parts. The host itself is not rebuilt:
+// this does the host's part only, showing the splash at start and then a plain main window.
+namespace Host
+{
+	using System;
+	using System.Drawing;
+	using System.Windows.Forms;
+
+	public class HostForm : Form
+	{
+		public FlowLayoutPanel m_buttons = new FlowLayoutPanel();
+
+		public HostForm()
+		{
+			Text = "Host";
+			ClientSize = new Size(480, 120);
+			m_buttons.Dock = DockStyle.Fill;
+			Controls.Add(m_buttons);
+		}
+
+		[STAThread]
+		static void Main(string[] args)
+		{
+			int sec = args.Length > 0 ? int.Parse(args[0]) : 2;
+			int mode = args.Length > 1 ? int.Parse(args[1]) : 0;
+			Rectangle screen = Screen.PrimaryScreen.Bounds;
+			new ManagedDll.ManagedClass().ShowSplashScreen(screen.X + screen.Width / 2, screen.Y + screen.Height / 2, sec, mode);
+			Application.Run(new HostForm());
+		}
+	}
+}
