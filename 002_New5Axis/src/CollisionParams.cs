@@ -116,7 +116,7 @@ namespace New5Axis
             // sets, or indexing param.GougeCheckParams throws.
             for (int i = 0; i < GougeCheckParams.Length; i++)
             {
-                // op_Assign also writes param's unit value through each set's unit pointer.
+                // op_Assign also copies param's unit value into each set.
                 GougeCheckParams[i].op_Assign(param.GougeCheckParams[i]);
             }
         }

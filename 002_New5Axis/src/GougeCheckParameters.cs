@@ -175,10 +175,9 @@ namespace New5Axis
 
 
         /// <summary>
-        /// This points to a unit value that can be shared between instances. It must point at valid
-        /// memory before op_Assign or RestoreDefaults dereference it.
+        /// The unit value; 0 selects inch, any other value metric.
         /// </summary>
-        public unsafe int* m_scUnits;
+        public unsafe int m_scUnits;
 
         /// <summary>
         /// GougeCheckParameters copy operator.
@@ -191,7 +190,7 @@ namespace New5Axis
             {
                 return this;
             }
-            *m_scUnits = *param.m_scUnits;
+            m_scUnits = param.m_scUnits;
             flags = param.flags;
             DriveSurfaces = param.DriveSurfaces;
             CheckSurfaces = param.CheckSurfaces;
@@ -257,14 +256,17 @@ namespace New5Axis
             return this;
         }
 
+        public GougeCheckParameters(int scUnits)
+        {
+            m_scUnits = scUnits;
+            RestoreDefaults();
+        }
         /// <summary>
         /// GougeCheckParameters copy constructor.
         /// </summary>
         public unsafe GougeCheckParameters(GougeCheckParameters param)
         {
-            // The pointer itself is copied, so the new object and param share one unit value. A
-            // later op_Assign on either one changes it for both, and RestoreDefaults on either one
-            // reads the same value.
+            // The unit value is copied from param.
             m_scUnits = param.m_scUnits;
             flags = param.flags;
             DriveSurfaces = param.DriveSurfaces;
@@ -355,7 +357,7 @@ namespace New5Axis
             // Tolerances and distances are length values that depend on the units. A zero unit
             // value selects the first, smaller set; any nonzero value selects the second set. The
             // angle defaults below are the same in both cases.
-            if (*m_scUnits == 0)
+            if (m_scUnits == 0)
             {
                 SurfaceTolerance = 0.001;
                 MaxInwardDistance4ProjectTool = 0.04;

@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Reflection;
 using System.Runtime.InteropServices;
 
 namespace New5Axis
@@ -41,7 +43,7 @@ namespace New5Axis
 
         /// <summary>
         /// Writes each settings group of scMachParams to the packet database with one ToPDB call
-        /// per group, in a fixed order from collision params to tool-axis limits.
+        /// per group, in a fixed order from collision params to tool-axis limits, then the rotary axis.
         /// </summary>
         public void MachParamsToPDB(MachParams scMachParams)
         {
@@ -131,6 +133,144 @@ namespace New5Axis
             nParams = scMachParams.GetToolAxisDirectionLimitsParams();
             ToolAxisDirectionLimitsParamsToPDB( nParams);
 
+            PacketDB.FromHandle(m_pPacketDB).Set("RotaryAxis", scMachParams.GetRotaryAxis().ToString());
+        }
+
+        /// <summary>
+        /// The mirror of MachParamsToPDB: reads every group of scMachParams back from the packet
+        /// database. Members the packet does not hold keep their values; the rotary axis is read
+        /// with GetRotary4Axis.
+        /// </summary>
+        public void PDBToMachParams(MachParams scMachParams)
+        {
+            if (m_pPacketDB == null)
+                return;
+
+            GroupFromPDB("CollisionParams", scMachParams.GetCollisionParams());
+            GroupFromPDB("ToolParams", scMachParams.GetToolParams());
+            GroupFromPDB("LeadParams", scMachParams.GetLeadParams());
+            GroupFromPDB("LinkParams", scMachParams.GetLinkParams());
+            GroupFromPDB("CuttingParams", scMachParams.GetCuttingParams());
+            GroupFromPDB("VectorParams", scMachParams.GetVectorParams());
+            GroupFromPDB("RapidAreaParams", scMachParams.GetRapidAreaParams());
+            GroupFromPDB("StartPointParams", scMachParams.GetStartPointParams());
+            GroupFromPDB("RoughingParams", scMachParams.GetRoughingParams());
+            GroupFromPDB("RoughingParamsSortingOptions", scMachParams.GetRoughingParamsSortingOptions());
+            GroupFromPDB("RoughingParamsTransformRotate", scMachParams.GetRoughingParamsTransformRotate());
+            GroupFromPDB("RoughingParamsAreaRoughing", scMachParams.GetRoughingParamsAreaRoughing());
+            GroupFromPDB("RoughingParamsDepthCuts", scMachParams.GetRoughingParamsDepthCuts());
+            GroupFromPDB("RoughingParamsMorphPocket", scMachParams.GetRoughingParamsMorphPocket());
+            GroupFromPDB("RoughingParamsPlunge", scMachParams.GetRoughingParamsPlunge());
+            GroupFromPDB("RoughingParamsMultiPasses", scMachParams.GetRoughingParamsMultiPasses());
+            GroupFromPDB("RoughingParamsStockDefinition", scMachParams.GetRoughingParamsStockDefinition());
+            GroupFromPDB("UtilityParams", scMachParams.GetUtilityParams());
+            GroupFromPDB("ToolAxisDirectionLimitsParams", scMachParams.GetToolAxisDirectionLimitsParams());
+        }
+
+        /// <summary>
+        /// The rotary axis that MachParamsToPDB wrote; ROT_Z_AXIS, the MachParams default, when the
+        /// packet holds none.
+        /// </summary>
+        public RotaryAxis GetRotary4Axis()
+        {
+            string value = (m_pPacketDB == null) ? null : PacketDB.FromHandle(m_pPacketDB).Get("RotaryAxis");
+            return (value == null) ? RotaryAxis.ROT_Z_AXIS : (RotaryAxis)Enum.Parse(typeof(RotaryAxis), value);
+        }
+
+        void CollisionParamsToPDB(CollisionParams cParams) { GroupToPDB("CollisionParams", cParams); }
+        void ToolParamsToPDB(ToolParams tParams) { GroupToPDB("ToolParams", tParams); }
+        void LeadParamsToPDB(LeadParams lParams) { GroupToPDB("LeadParams", lParams); }
+        void LinkParamsToPDB(LinkParams linkParams) { GroupToPDB("LinkParams", linkParams); }
+        void CuttingParamsToPDB(CuttingParams cutParams) { GroupToPDB("CuttingParams", cutParams); }
+        void VectorParamsToPDB(VectorParams vecParams) { GroupToPDB("VectorParams", vecParams); }
+        void RapidAreaParamsToPDB(RapidAreaParams raParams) { GroupToPDB("RapidAreaParams", raParams); }
+        void StartPointParamsToPDB(StartPointParams sParams) { GroupToPDB("StartPointParams", sParams); }
+        void RoughingParamsToPDB(RoughingParams p) { GroupToPDB("RoughingParams", p); }
+        void RoughingParamsSortingOptionsToPDB(RoughingParamsSortingOptions p) { GroupToPDB("RoughingParamsSortingOptions", p); }
+        void RoughingParamsTransformRotateToPDB(RoughingParamsTransformRotate p) { GroupToPDB("RoughingParamsTransformRotate", p); }
+        void RoughingParamsAreaRoughingToPDB(RoughingParamsAreaRoughing p) { GroupToPDB("RoughingParamsAreaRoughing", p); }
+        void RoughingParamsDepthCutsToPDB(RoughingParamsDepthCuts p) { GroupToPDB("RoughingParamsDepthCuts", p); }
+        void RoughingParamsMorphPocketToPDB(RoughingParamsMorphPocket p) { GroupToPDB("RoughingParamsMorphPocket", p); }
+        void RoughingParamsPlungeToPDB(RoughingParamsPlunge p) { GroupToPDB("RoughingParamsPlunge", p); }
+        void RoughingParamsMultiPassesToPDB(RoughingParamsMultiPasses p) { GroupToPDB("RoughingParamsMultiPasses", p); }
+        void RoughingParamsStockDefinitionToPDB(RoughingParamsStockDefinition p) { GroupToPDB("RoughingParamsStockDefinition", p); }
+        void UtilityParamsToPDB(UtilityParams uParams) { GroupToPDB("UtilityParams", uParams); }
+        void ToolAxisDirectionLimitsParamsToPDB(ToolAxisDirectionLimitsParams nParams) { GroupToPDB("ToolAxisDirectionLimitsParams", nParams); }
+
+        /// <summary>
+        /// Writes every member of a group under "key.member": values as invariant text, nested
+        /// groups and arrays (the gouge check sets, the link leads and groups) member by member.
+        /// Pointers and the units, which are the host's, are not written.
+        /// </summary>
+        void GroupToPDB(string key, object group)
+        {
+            foreach (FieldInfo field in GroupFields(group))
+            {
+                object value = field.GetValue(group);
+                Array array = value as Array;
+                for (int i = 0; array != null && i < array.Length; i++)
+                    ItemToPDB(key + "." + field.Name + "[" + i + "]", array.GetValue(i));
+                if (array == null)
+                    ItemToPDB(key + "." + field.Name, value);
+            }
+        }
+
+        void ItemToPDB(string key, object value)
+        {
+            if (value == null)
+                return;
+            if (IsPacketValue(value.GetType()))
+                PacketDB.FromHandle(m_pPacketDB).Set(key, (value is double) ? ((double)value).ToString("R", CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture));
+            else
+                GroupToPDB(key, value);
+        }
+
+        /// <summary>
+        /// The mirror of GroupToPDB: sets each member the packet holds, in place.
+        /// </summary>
+        void GroupFromPDB(string key, object group)
+        {
+            foreach (FieldInfo field in GroupFields(group))
+            {
+                object value = field.GetValue(group);
+                Array array = value as Array;
+                for (int i = 0; array != null && i < array.Length; i++)
+                {
+                    object item = ItemFromPDB(key + "." + field.Name + "[" + i + "]", array.GetValue(i), array.GetType().GetElementType());
+                    array.SetValue(item, i);
+                }
+                if (array == null)
+                    field.SetValue(group, ItemFromPDB(key + "." + field.Name, value, field.FieldType));
+            }
+        }
+
+        object ItemFromPDB(string key, object value, Type type)
+        {
+            if (!IsPacketValue(type))
+            {
+                if (value != null)
+                    GroupFromPDB(key, value);
+                return value;
+            }
+            string text = PacketDB.FromHandle(m_pPacketDB).Get(key);
+            if (text == null)
+                return value;
+            return type.IsEnum ? Enum.Parse(type, text) : Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+        }
+
+        static bool IsPacketValue(Type type)
+        {
+            return type.IsPrimitive || type.IsEnum || type == typeof(string);
+        }
+
+        static System.Collections.Generic.IEnumerable<FieldInfo> GroupFields(object group)
+        {
+            foreach (FieldInfo field in group.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                Type type = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType;
+                if (field.Name != "m_scUnits" && (IsPacketValue(type) || type.Namespace == typeof(PacketUtils).Namespace) && !type.IsPointer)
+                    yield return field;
+            }
         }
 
         /// <summary>

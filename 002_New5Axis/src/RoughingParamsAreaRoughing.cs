@@ -41,12 +41,16 @@ namespace New5Axis
         /// </summary>
         private int m_boolFlags;
         /// <summary>
-        /// This points to an int owned elsewhere that selects the unit system. RestoreDefaults
-        /// dereferences it, so it must point to a live int before that call.
+        /// The unit system; RestoreDefaults reads it.
         /// </summary>
-        private unsafe int* m_scUnits;
+        private unsafe int m_scUnits;
         
 
+        public RoughingParamsAreaRoughing(int scUnits)
+        {
+            m_scUnits = scUnits;
+            RestoreDefaults();
+        }
         ///<summary>
         /// <para>Copy constructor of the RoughingParamsAreaRoughing class.</para>
         /// <returns>Copied RoughingParamsAreaRoughing</returns>
@@ -54,7 +58,7 @@ namespace New5Axis
         /// </summary>
         unsafe public RoughingParamsAreaRoughing(RoughingParamsAreaRoughing param)
         {
-            // Only the pointer is copied, so the copy and the source share one units value.
+            // The units value is copied from the source.
             // m_boolFlags is not copied and keeps its default of 0 in the new object.
             m_scUnits = param.m_scUnits;
             m_rotaryAxisAroundType = param.m_rotaryAxisAroundType;
@@ -93,7 +97,7 @@ namespace New5Axis
         public bool op_Equality(RoughingParamsAreaRoughing param)
         {
             // Exact == is used on the doubles, so values that differ only by rounding count as
-            // unequal. BoolFlags and the units pointer are not compared. Two objects whose packed
+            // unequal. BoolFlags and the units value are not compared. Two objects whose packed
             // flags differ but whose booleans match are equal.
             if (RotaryAxisAroundType == param.RotaryAxisAroundType &&
                 RoughingType == param.RoughingType &&
@@ -176,7 +180,7 @@ namespace New5Axis
             if (param.op_Equality(this))
                 return (this);
 
-            // The units pointer and m_boolFlags are not assigned, so the target keeps its own
+            // The units value and m_boolFlags are not assigned, so the target keeps its own
             // values for both.
             m_rotaryAxisAroundType = param.m_rotaryAxisAroundType;
             m_roughingType = param.m_roughingType;
@@ -279,7 +283,7 @@ namespace New5Axis
             m_lengthTrimmingPercent = 2;
             m_smoothingAboveSplitter = false;
             // it is defined as <int> C type, so <byte> size in C# wrapper is not allowed here
-            if ( *m_scUnits == 0 )
+            if ( m_scUnits == 0 )
                 m_maxStepover = 0.05;
             else
                 m_maxStepover = 1.0f;

@@ -6,8 +6,13 @@ namespace New5Axis
     /// </summary>
     public class RoughingParamsDepthCuts
     {
+        public RoughingParamsDepthCuts(int scUnits)
+        {
+            m_scUnits = scUnits;
+            RestoreDefaults();
+        }
         /// <summary>
-        /// Copies every setting and shares the same units pointer as the source, so both objects
+        /// Copies every setting and copies the source's units value, so both objects
         /// read one units value. m_boolFlags is not copied and starts at zero until FlagsFromParams
         /// runs.
         /// </summary>
@@ -202,7 +207,7 @@ namespace New5Axis
 
         /// <summary>
         /// Unit-independent defaults: one roughing pass at spacing 0, no finishing passes, no ramp.
-        /// m_scUnits is not read here, so no units pointer is needed for this reset.
+        /// m_scUnits is not read here, so no units value is needed for this reset.
         /// </summary>
         public void RestoreDefaults()
         {
@@ -367,7 +372,7 @@ namespace New5Axis
         private double m_finishingSpacing;
         private bool m_useRamp;
         private int m_boolFlags;
-        private unsafe int* m_scUnits;
+        private unsafe int m_scUnits;
 
     }
 }

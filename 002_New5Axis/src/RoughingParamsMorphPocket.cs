@@ -6,8 +6,13 @@ namespace New5Axis
     /// </summary>
     public class RoughingParamsMorphPocket
     {
+        public RoughingParamsMorphPocket(int scUnits)
+        {
+            m_scUnits = scUnits;
+            RestoreDefaults();
+        }
         /// <summary>
-        /// Copies every setting and shares the source's units pointer. m_boolFlags is not copied
+        /// Copies every setting and copies the source's units value. m_boolFlags is not copied
         /// and starts at zero.
         /// </summary>
         public unsafe RoughingParamsMorphPocket(RoughingParamsMorphPocket param)
@@ -32,7 +37,7 @@ namespace New5Axis
 
         /// <summary>
         /// Exact field-by-field comparison that stops at the first difference. NumberOfCuts is a
-        /// double, so it is compared exactly as well. The flag word and the units pointer are not
+        /// double, so it is compared exactly as well. The flag word and the units value are not
         /// compared.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -88,7 +93,7 @@ namespace New5Axis
         }
 
         /// <summary>
-        /// Copies settings only when they differ and returns this. The units pointer and flag word
+        /// Copies settings only when they differ and returns this. The units value and flag word
         /// are left unchanged, and a null param throws at the comparison.
         /// </summary>
         public RoughingParamsMorphPocket op_Assign(RoughingParamsMorphPocket param)
@@ -171,7 +176,7 @@ namespace New5Axis
         {
             this.m_pocketAreaType = PocketAreaTypes.MP_FULL;
             this.m_insideToOutsideFlag = true;
-            if (*this.m_scUnits != 0)
+            if (this.m_scUnits != 0)
             {
                 this.m_stepOver = 3;
             }
@@ -290,7 +295,7 @@ namespace New5Axis
         private double m_numberOfCuts;
         private bool m_spiralMachining;
         private int m_boolFlags;
-        private unsafe int* m_scUnits;
+        private unsafe int m_scUnits;
 
     }
 }

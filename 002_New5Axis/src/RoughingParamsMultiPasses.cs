@@ -2,13 +2,18 @@ namespace New5Axis
 {
     /// <summary>
     /// Settings group for multiple passes: sort type, roughing and finishing counts with their
-    /// spacings, and gradual machining. It has no flag word, and its units pointer is never read in
+    /// spacings, and gradual machining. It has no flag word, and its units value is never read in
     /// this class.
     /// </summary>
     public class RoughingParamsMultiPasses
     {
+        public RoughingParamsMultiPasses(int scUnits)
+        {
+            m_scUnits = scUnits;
+            RestoreDefaults();
+        }
         /// <summary>
-        /// Copies every setting and shares the source's units pointer.
+        /// Copies every setting and copies the source's units value.
         /// </summary>
         public unsafe RoughingParamsMultiPasses(RoughingParamsMultiPasses param)
         {
@@ -255,7 +260,7 @@ namespace New5Axis
         private double m_finishingSpacing;
         private MultiPassesSortTypes m_multiPassesSortType;
         private double m_gradualMachining;
-        private unsafe int* m_scUnits;
+        private unsafe int m_scUnits;
 
     }
 }

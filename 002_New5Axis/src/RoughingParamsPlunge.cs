@@ -6,8 +6,13 @@ namespace New5Axis
     /// </summary>
     public class RoughingParamsPlunge
     {
+        public RoughingParamsPlunge(int scUnits)
+        {
+            m_scUnits = scUnits;
+            RestoreDefaults();
+        }
         /// <summary>
-        /// Copies all four values and shares the source's units pointer.
+        /// Copies all four values and copies the source's units value.
         /// </summary>
         public unsafe RoughingParamsPlunge(RoughingParamsPlunge param)
         {
@@ -75,7 +80,7 @@ namespace New5Axis
 
         /// <summary>
         /// Copies only when the values differ and returns this. A null param throws at the
-        /// comparison, and the units pointer stays unchanged.
+        /// comparison, and the units value stays unchanged.
         /// </summary>
         public RoughingParamsPlunge op_Assign(RoughingParamsPlunge param)
         {
@@ -112,7 +117,7 @@ namespace New5Axis
         {
             this.m_slideLength = 0;
             this.m_retractAngle = 0;
-            if (*this.m_scUnits != 0)
+            if (this.m_scUnits != 0)
             {
                 this.m_stepLength = 2;
                 this.m_plungeHeight = 5;
@@ -189,7 +194,7 @@ namespace New5Axis
         private double m_slideLength;
         private double m_plungeHeight;
         private double m_retractAngle;
-        private unsafe int* m_scUnits;
+        private unsafe int m_scUnits;
 
     }
 }

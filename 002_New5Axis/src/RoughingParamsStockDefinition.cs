@@ -6,8 +6,13 @@ namespace New5Axis
     /// </summary>
     public class RoughingParamsStockDefinition
     {
+        public RoughingParamsStockDefinition(int scUnits)
+        {
+            m_scUnits = scUnits;
+            RestoreDefaults();
+        }
         /// <summary>
-        /// Copies every setting and shares the source's units pointer. m_boolFlags is not copied
+        /// Copies every setting and copies the source's units value. m_boolFlags is not copied
         /// and starts at zero.
         /// </summary>
         public unsafe RoughingParamsStockDefinition(RoughingParamsStockDefinition param)
@@ -145,7 +150,7 @@ namespace New5Axis
 
         /// <summary>
         /// Copies only when the settings differ and returns this. A null param throws at the
-        /// comparison, and the units pointer and flag word stay unchanged.
+        /// comparison, and the units value and flag word stay unchanged.
         /// </summary>
         public RoughingParamsStockDefinition op_Assign(RoughingParamsStockDefinition param)
         {
@@ -497,7 +502,7 @@ namespace New5Axis
         private double m_smallContoursSize;
         private double m_tolerance;
         private int m_boolFlags;
-        private unsafe int* m_scUnits;
+        private unsafe int m_scUnits;
 
     }
 }

@@ -27,11 +27,15 @@ namespace New5Axis
         private double m_stepoverDistance;
         private double m_rotatedToolpathPercent;
         /// <summary>
-        /// This points to an int that holds the unit system and is owned elsewhere. This class
-        /// never allocates or frees it. Every copy made by the copy constructor reads the same int.
+        /// The unit system. The copy constructor copies it.
         /// </summary>
-        private unsafe int* m_scUnits;
+        private unsafe int m_scUnits;
 
+        public RoughingParamsTransformRotate(int scUnits)
+        {
+            m_scUnits = scUnits;
+            RestoreDefaults();
+        }
         ///<summary>
         /// <para>Copy constructor of the RoughingParamsTransformRotate class.</para>
         /// <returns>Copied RoughingParamsTransformRotate</returns>
@@ -39,7 +43,7 @@ namespace New5Axis
         /// </summary>
         unsafe public RoughingParamsTransformRotate(RoughingParamsTransformRotate param)
         {
-            // Only the pointer is copied, so the new object and the source share one units value.
+            // The units value is copied from the source.
             // A later change to that int is seen by both.
             m_scUnits = param.m_scUnits;
             m_transformOrientationType = param.m_transformOrientationType;
@@ -70,7 +74,7 @@ namespace New5Axis
         {
             // The doubles are compared with exact ==, so two values that differ only by rounding
             // count as unequal. A field holding NaN never equals itself, so such an object is
-            // unequal even to itself. The units pointer is not part of the comparison.
+            // unequal even to itself. The units value is not part of the comparison.
             if ( TransformOrientationType == param.TransformOrientationType &&
                 TransformSortType == param.TransformSortType &&
                 StockApplyStageType == param.StockApplyStageType &&
@@ -135,7 +139,7 @@ namespace New5Axis
             if ( param.op_Equality( this ) )
                 return ( this );
 
-            // The units pointer is not assigned, so the target keeps the units value it was built
+            // The units value is not assigned, so the target keeps the units value it was built
             // with.
             m_transformOrientationType = param.m_transformOrientationType;
             m_transformSortType = param.m_transformSortType;

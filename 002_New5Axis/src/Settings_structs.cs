@@ -211,15 +211,20 @@ namespace New5Axis
         private int m_boolFlags;
 
         /// <summary>
-        /// Units pointer shared with the source object. It is copied as an address and is never
+        /// Units value copied from the source object. It is never
         /// freed or dereferenced in this class.
         /// </summary>
-        private unsafe int* m_scUnits;
+        private unsafe int m_scUnits;
         // Construction
 
+        public UtilityParams(int scUnits)
+        {
+            m_scUnits = scUnits;
+            RestoreDefaults();
+        }
         public unsafe UtilityParams(UtilityParams param)
         {
-            // Only the decoded fields and the units pointer are copied. m_boolFlags keeps its
+            // Only the decoded fields and the units value are copied. m_boolFlags keeps its
             // default of 0 in the new object, so call FlagsFromParams before reading BoolFlags
             // from a copy.
             m_scUnits = param.m_scUnits;
@@ -426,13 +431,18 @@ namespace New5Axis
         /// </summary>
         private int m_boolFlags;
 
-        private unsafe int* m_scUnits;
+        private unsafe int m_scUnits;
 
         // Construction
 
+        public ToolAxisDirectionLimitsParams(int scUnits)
+        {
+            m_scUnits = scUnits;
+            RestoreDefaults();
+        }
         public unsafe ToolAxisDirectionLimitsParams(ToolAxisDirectionLimitsParams param)
         {
-            // The units pointer is shared, not duplicated. m_boolFlags is not copied and stays 0
+            // The units value is copied. m_boolFlags is not copied and stays 0
             // in the new object.
             m_scUnits = param.m_scUnits;
             m_coneAxisType = param.m_coneAxisType;
@@ -1052,10 +1062,15 @@ namespace New5Axis
 
 
         /// <summary>
-        /// The units pointer is shared with any copy and is not owned or freed in this class.
+        /// The units value is copied to any copy.
         /// </summary>
-        private unsafe int* m_scUnits;
+        private unsafe int m_scUnits;
 
+        public RoughingParamsSortingOptions(int scUnits)
+        {
+            m_scUnits = scUnits;
+            RestoreDefaults();
+        }
         public unsafe RoughingParamsSortingOptions(RoughingParamsSortingOptions param)
         {
             // m_boolFlags is not copied and stays 0 in the new object. Call FlagsFromParams before
@@ -1071,7 +1086,7 @@ namespace New5Axis
         {
             bool retVal;
 
-            // Compares the two bools and the reverse type exactly. The packed word and the pointer
+            // Compares the two bools and the reverse type exactly. The packed word and the units value
             // are left out.
             if (m_reverseTpType == param.m_reverseTpType && m_reverseOrder == param.m_reverseOrder && m_connectSlicesByShortestDistance == param.m_connectSlicesByShortestDistance)
             {

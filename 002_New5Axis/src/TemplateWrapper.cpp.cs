@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Runtime.InteropServices;
 
 namespace New5Axis
@@ -10,6 +11,73 @@ namespace New5Axis
         /// </summary>
         private TemplateWrapper(TemplateWrapper other)
         {
+        }
+
+        /// <summary>
+        /// A wrapper for an untitled template of scMachParam, which saving and opening write and
+        /// read. The template is a packet store of its own.
+        /// </summary>
+        public TemplateWrapper(MachParams scMachParam, int units)
+        {
+            m_Filename = null;
+            m_scMachParam = scMachParam;
+            m_Units = units;
+            m_hTemplate = new PacketDB().NewHandle();
+            m_PacketUtils = new PacketUtils(m_hTemplate);
+        }
+
+        //Public Function
+        /// <summary>
+        /// Reads the template file into the MachParams; it becomes the current template. Returns 0,
+        /// or -1 when the file cannot be read, leaving the MachParams as they were.
+        /// </summary>
+        public int Open(ref string aTemplateName)
+        {
+            try
+            {
+                PacketDB.FromHandle(m_hTemplate).Read(aTemplateName);
+            }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
+            {
+                return -1;
+            }
+            m_PacketUtils.PDBToMachParams(m_scMachParam);
+            m_Filename = aTemplateName;
+            return 0;
+        }
+
+        /// <summary>
+        /// Writes the MachParams into the template and saves it to prev, the current file, or when
+        /// there is none to name. The file becomes m_Filename and is handed back in name. Returns
+        /// 0, or -1 when there is no file name or the file cannot be written.
+        /// </summary>
+        int DoSave(ref string prev, ref string name)
+        {
+            string fileName = String.IsNullOrEmpty(prev) ? name : prev;
+            if (String.IsNullOrEmpty(fileName))
+                return -1;
+            try
+            {
+                m_PacketUtils.MachParamsToPDB(m_scMachParam);
+                PacketDB.FromHandle(m_hTemplate).Save(fileName);
+            }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
+            {
+                return -1;
+            }
+            m_Filename = fileName;
+            name = fileName;
+            return 0;
+        }
+
+        void ReleaseResources()
+        {
+            if (m_PacketUtils != null)
+                m_PacketUtils.Dispose();
+            m_PacketUtils = null;
+            if (m_hTemplate != null)
+                PacketDB.FreeHandle(m_hTemplate);
+            m_hTemplate = null;
         }
 
 

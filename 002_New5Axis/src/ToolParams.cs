@@ -60,14 +60,13 @@ namespace New5Axis
         /// Native text blocks handed out by the getVecStrIText methods; each may be null, and the
         /// class holds them only by pointer.
         /// </summary>
-        NativeLayout.Block32L* m_vecStrITextPreTC;
-        NativeLayout.Block32L* m_vecStrITextPostTC;
-        NativeLayout.Block32L* m_vecStrITextPostTP;
+        StringArray* m_vecStrITextPreTC;
+        StringArray* m_vecStrITextPostTC;
+        StringArray* m_vecStrITextPostTP;
         /// <summary>
-        /// Points at the units setting rather than holding it. RestoreDefaults and op_Assign
-        /// dereference it without a check, so it must be non-null before either runs.
+        /// The units setting; RestoreDefaults reads it.
         /// </summary>
-        int* m_scUnits;
+        int m_scUnits;
 
         // Methods
         void ReleaseITextData()
@@ -75,9 +74,23 @@ namespace New5Axis
             DeleteITextData();
         }
         /// <summary>
-        /// The pointers are copied, not the data behind them, so the new instance refers to the
-        /// same units setting and the same IText blocks as the source. A units change made through
-        /// either one is seen by both.
+        /// Drops this tool's hold on the three IText blocks. The blocks are the host's, and copies
+        /// of this tool may still point at them, so they are not freed here.
+        /// </summary>
+        void DeleteITextData()
+        {
+            this.m_vecStrITextPreTC = null;
+            this.m_vecStrITextPostTC = null;
+            this.m_vecStrITextPostTP = null;
+        }
+        public ToolParams(int scUnits)
+        {
+            m_scUnits = scUnits;
+            RestoreDefaults();
+        }
+        /// <summary>
+        /// The IText pointers are copied, not the data behind them, so the new instance refers to
+        /// the same IText blocks as the source.
         /// </summary>
         public ToolParams(ToolParams param)
         {
@@ -105,7 +118,7 @@ namespace New5Axis
             this.m_surfaceSpeed = param.m_surfaceSpeed;
             this.m_feedRate = param.m_feedRate;
             this.m_feedChipLoad = param.m_feedChipLoad;
-            this.m_feedChipLoad = param.m_feedChipLoad;
+            this.m_chipLoadPerFlute = param.m_chipLoadPerFlute;
             this.m_plungeRate = param.m_plungeRate;
             this.m_plungeChipLoad = param.m_plungeChipLoad;
             this.m_highFeedRate = param.m_highFeedRate;
@@ -135,16 +148,14 @@ namespace New5Axis
         {
             ToolParams result;
             // Assigning an instance to itself returns it unchanged. Otherwise the units value is
-            // copied into this instance's own units storage, unlike the copy constructor, which
-            // takes over the source's pointer. Both units pointers must therefore be valid here,
-            // while the IText pointers are still taken over directly and end up shared.
+            // copied, while the IText pointers are taken over directly and end up shared.
             if (param == this)
             {
                 result = this;
             }
             else
             {
-                *this.m_scUnits = *param.m_scUnits;
+                this.m_scUnits = param.m_scUnits;
                 this.m_calcSpeedAuto = param.m_calcSpeedAuto;
                 this.m_toolClass = param.m_toolClass;
                 this.m_programTool = param.m_programTool;
@@ -168,7 +179,7 @@ namespace New5Axis
                 this.m_surfaceSpeed = param.m_surfaceSpeed;
                 this.m_feedRate = param.m_feedRate;
                 this.m_feedChipLoad = param.m_feedChipLoad;
-                this.m_feedChipLoad = param.m_feedChipLoad;
+                this.m_chipLoadPerFlute = param.m_chipLoadPerFlute;
                 this.m_plungeRate = param.m_plungeRate;
                 this.m_plungeChipLoad = param.m_plungeChipLoad;
                 this.m_highFeedRate = param.m_highFeedRate;
@@ -209,7 +220,7 @@ namespace New5Axis
             // A units value of 0 selects the first set of sizes, and any other value selects the
             // second. Both sets set tool number, length offset and diameter offset to the same
             // value, so the offsets follow the tool slot.
-            if (*(this.m_scUnits) == 0)
+            if (this.m_scUnits == 0)
             {
                 this.m_toolRefNum = 44;
                 this.m_toolNumber = 32;
