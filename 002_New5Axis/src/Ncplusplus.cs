@@ -702,6 +702,76 @@ namespace New5Axis
 			DeleteThruPoint();
 		}
 
+		private unsafe void DeleteDriveSurfaces()
+		{
+			Module1.delete(m_scDriveSurfaces);
+			m_scDriveSurfaces = null;
+		}
+
+		/// <summary>
+		/// The two copy flags hold the number of the check group that shares its array with the
+		/// morph or drive group, or -1. Such a group is only unhooked; its owner releases the array.
+		/// </summary>
+		private unsafe void DeleteCheckSurfaces(int group)
+		{
+			if (group == m_CheckSurfacesIsMorphGroupCopy)
+				m_CheckSurfacesIsMorphGroupCopy = -1;
+			else if (group == m_CheckSurfacesIsDriveGroupCopy)
+				m_CheckSurfacesIsDriveGroupCopy = -1;
+			else
+				Module1.delete(GetCheckSurfaces(group));
+			SetCheckSurfaces(null, group);
+		}
+
+		private unsafe void DeletePartSurfaces()
+		{
+			Module1.delete(m_scPartSurfaces);
+			m_scPartSurfaces = null;
+		}
+
+		private unsafe void DeleteMorphSurfaces()
+		{
+			Module1.delete(m_sc1stMorphSurfaces);
+			Module1.delete(m_sc2ndMorphSurfaces);
+			m_sc1stMorphSurfaces = m_sc2ndMorphSurfaces = null;
+		}
+
+		private unsafe void DeleteBottomCurves()
+		{
+			Module1.delete(m_scBottomCurves);
+			m_scBottomCurves = null;
+		}
+
+		private unsafe void DeleteTopCurves()
+		{
+			Module1.delete(m_scTopCurves);
+			m_scTopCurves = null;
+		}
+
+		private unsafe void DeleteBoundaryCurves()
+		{
+			Module1.delete(m_scBoundaryCurves);
+			m_scBoundaryCurves = null;
+		}
+
+		private unsafe void DeleteThruCurves()
+		{
+			Module1.delete(m_scThroughCurves);
+			m_scThroughCurves = null;
+		}
+
+		private unsafe void DeleteThruLines()
+		{
+			Module1.delete(m_scThroughLines);
+			m_scThroughLines = null;
+		}
+
+		private unsafe void DeleteThruPoint()
+		{
+			Module1.delete(m_scThroughPoints);
+			m_scThroughPoints = null;
+		}
+
 		private unsafe SC_SurfArray* m_scDriveSurfaces;
 
 		private unsafe SC_SurfArray* m_scCheckSurfaces;
