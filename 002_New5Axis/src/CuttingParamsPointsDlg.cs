@@ -43,5 +43,37 @@ namespace New5Axis
         {
             e.Handled = m_pParentDlg.IsNonNumericKey_Double(e.KeyChar);
         }
+
+        private void m_btnSetPointByChooseAxis1_Click(object sender, System.EventArgs e)
+        {
+            SetPointByChooseAxis(m_txtX1, m_txtY1, m_txtZ1);
+        }
+
+        private void m_btnSetPointByChooseAxis2_Click(object sender, System.EventArgs e)
+        {
+            SetPointByChooseAxis(m_txtX2, m_txtY2, m_txtZ2);
+        }
+
+        /// <summary>
+        /// Edits one point in the direction-axis selection dialog; the boxes change only on OK.
+        /// </summary>
+        private void SetPointByChooseAxis(TextBox txtX, TextBox txtY, TextBox txtZ)
+        {
+            using (MachParamsGougeCheckDirectionAxisSelectionDlg dlg = new MachParamsGougeCheckDirectionAxisSelectionDlg())
+            {
+                dlg.m_pParentDlg = m_pParentDlg;
+                dlg.m_pDialog = this;
+                dlg.Text = "Select point";
+                dlg.SetX(m_pParentDlg.GetDoubleFromTextBox(txtX));
+                dlg.SetY(m_pParentDlg.GetDoubleFromTextBox(txtY));
+                dlg.SetZ(m_pParentDlg.GetDoubleFromTextBox(txtZ));
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    txtX.Text = dlg.GetX().ToString(MachParamsDlg.GetDoubleFormatString());
+                    txtY.Text = dlg.GetY().ToString(MachParamsDlg.GetDoubleFormatString());
+                    txtZ.Text = dlg.GetZ().ToString(MachParamsDlg.GetDoubleFormatString());
+                }
+            }
+        }
     }
 }

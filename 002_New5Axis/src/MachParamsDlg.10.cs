@@ -650,13 +650,13 @@ namespace New5Axis
 						m_cbTiltStrategy1.Visible = true;
 						TiltStrategy tiltStrategy = m_scCollisionParams.GougeCheckParams[0].TiltStrategy;
 						// The lead/lag-and-side-tilt mode shows only the advanced button. Modes
-						// from 0 up to SIDE_TILT show the sign and angle inputs instead. Any other
+						// from 0 up to AVOID_BY_SIDETILT show the sign and angle inputs instead. Any other
 						// value shows neither, so this relies on the enum order of TiltStrategy.
 						if (tiltStrategy == TiltStrategy.AVOID_BY_LEADLAG_AND_SIDETILT)
 						{
 							m_btnStrategy3ParamsAdvanced1.Visible = true;
 						}
-						else if (tiltStrategy >= 0 && tiltStrategy <= TiltStrategy.SIDE_TILT)
+						else if (tiltStrategy >= 0 && tiltStrategy <= TiltStrategy.AVOID_BY_SIDETILT)
 						{
 							m_cbTiltStrategySign1.Visible = true;
 							m_txtTiltStrategyAngle1.Visible = true;
@@ -720,7 +720,7 @@ namespace New5Axis
 						{
 							m_btnStrategy3ParamsAdvanced2.Visible = true;
 						}
-						else if (tiltStrategy >= 0 && tiltStrategy <= TiltStrategy.SIDE_TILT)
+						else if (tiltStrategy >= 0 && tiltStrategy <= TiltStrategy.AVOID_BY_SIDETILT)
 						{
 							m_cbTiltStrategySign2.Visible = true;
 							m_txtTiltStrategyAngle2.Visible = true;
@@ -782,7 +782,7 @@ namespace New5Axis
 						{
 							m_btnStrategy3ParamsAdvanced3.Visible = true;
 						}
-						else if (tiltStrategy >= 0 && tiltStrategy <= TiltStrategy.SIDE_TILT)
+						else if (tiltStrategy >= 0 && tiltStrategy <= TiltStrategy.AVOID_BY_SIDETILT)
 						{
 							m_cbTiltStrategySign3.Visible = true;
 							m_txtTiltStrategyAngle3.Visible = true;
@@ -844,7 +844,7 @@ namespace New5Axis
 						{
 							m_btnStrategy3ParamsAdvanced4.Visible = true;
 						}
-						else if (tiltStrategy >= 0 && tiltStrategy <= TiltStrategy.SIDE_TILT)
+						else if (tiltStrategy >= 0 && tiltStrategy <= TiltStrategy.AVOID_BY_SIDETILT)
 						{
 							m_cbTiltStrategySign4.Visible = true;
 							m_txtTiltStrategyAngle4.Visible = true;

@@ -242,8 +242,8 @@ namespace New5Axis
                 // But then proceed to only show the ones that need to be shown based on the specific selection
                 switch (m_scCollisionParams.GougeCheckParams[0].TiltStrategy)
                 {
-                    case TiltStrategy.TILT_BY_LEADLAG:
-                    case TiltStrategy.TILT_BY_SIDETILT: m_cbTiltStrategySign1.Visible = m_txtTiltStrategyAngle1.Visible = true; break;
+                    case TiltStrategy.AVOID_BY_LEADLAG:
+                    case TiltStrategy.AVOID_BY_SIDETILT: m_cbTiltStrategySign1.Visible = m_txtTiltStrategyAngle1.Visible = true; break;
                     case TiltStrategy.AVOID_BY_LEADLAG_AND_SIDETILT: m_btnStrategy3ParamsAdvanced1.Visible = true; break;
                 }
             }
@@ -269,8 +269,8 @@ namespace New5Axis
                 // But then proceed to only show the ones that need to be shown based on the specific selection
                 switch (m_scCollisionParams.GougeCheckParams[1].TiltStrategy)
                 {
-                    case TiltStrategy.TILT_BY_LEADLAG:
-                    case TiltStrategy.TILT_BY_SIDETILT: m_cbTiltStrategySign2.Visible = m_txtTiltStrategyAngle2.Visible = true; break;
+                    case TiltStrategy.AVOID_BY_LEADLAG:
+                    case TiltStrategy.AVOID_BY_SIDETILT: m_cbTiltStrategySign2.Visible = m_txtTiltStrategyAngle2.Visible = true; break;
                     case TiltStrategy.AVOID_BY_LEADLAG_AND_SIDETILT: m_btnStrategy3ParamsAdvanced2.Visible = true; break;
                 }
             }
@@ -296,8 +296,8 @@ namespace New5Axis
                 // But then proceed to only show the ones that need to be shown based on the specific selection
                 switch (m_scCollisionParams.GougeCheckParams[2].TiltStrategy)
                 {
-                    case TiltStrategy.TILT_BY_LEADLAG:
-                    case TiltStrategy.TILT_BY_SIDETILT: m_cbTiltStrategySign3.Visible = m_txtTiltStrategyAngle3.Visible = true; break;
+                    case TiltStrategy.AVOID_BY_LEADLAG:
+                    case TiltStrategy.AVOID_BY_SIDETILT: m_cbTiltStrategySign3.Visible = m_txtTiltStrategyAngle3.Visible = true; break;
                     case TiltStrategy.AVOID_BY_LEADLAG_AND_SIDETILT: m_btnStrategy3ParamsAdvanced3.Visible = true; break;
                 }
             }
@@ -323,8 +323,8 @@ namespace New5Axis
                 // But then proceed to only show the ones that need to be shown based on the specific selection
                 switch (m_scCollisionParams.GougeCheckParams[3].TiltStrategy)
                 {
-                    case TiltStrategy.TILT_BY_LEADLAG:
-                    case TiltStrategy.TILT_BY_SIDETILT: m_cbTiltStrategySign4.Visible = m_txtTiltStrategyAngle4.Visible = true; break;
+                    case TiltStrategy.AVOID_BY_LEADLAG:
+                    case TiltStrategy.AVOID_BY_SIDETILT: m_cbTiltStrategySign4.Visible = m_txtTiltStrategyAngle4.Visible = true; break;
                     case TiltStrategy.AVOID_BY_LEADLAG_AND_SIDETILT: m_btnStrategy3ParamsAdvanced4.Visible = true; break;
                 }
             }

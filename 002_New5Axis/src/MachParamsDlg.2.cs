@@ -9,69 +9,6 @@ namespace New5Axis
     /// Summary description for MachParamsDlg.
     /// </summary>
     public partial class MachParamsDlg : System.Windows.Forms.Form {
-        private bool m_InitializingDialog;
-        string m_lblBtnCuttingAreaSelect;
-        string m_lblBtnCuttingAreaMargins;
-        string m_lblBtnCuttingAreaSetPoints;
-
-        MachParams m_scMachParams; // machining parameters
-        CuttingParams m_scCuttingParams;
-        VectorParams m_scVectorParams;
-
-        ResourceManager m_ResourceManager;   // a structure used to utilise another resource e.g. German/Italy
-        object[] m_TmpArray; // to make the code a little shorter
-        private System.Windows.Forms.TabPage m_tabCutControlParams;
-        private System.Windows.Forms.TabPage m_tabVectorControlParams;
-        private System.Windows.Forms.TextBox m_txtRapidClearance;
-        private System.Windows.Forms.Button m_btnRapidDistance;
-        private System.Windows.Forms.TextBox m_txtRapidDistance;
-        private System.Windows.Forms.TextBox m_txtPlungeClearance;
-        private System.Windows.Forms.TextBox m_txtAirMoveSafetyClearance;
-        private System.Windows.Forms.ComboBox m_cbCuttingMode;
-        private System.Windows.Forms.ComboBox m_cbRetraceType;
-        private System.Windows.Forms.CheckBox m_chkSpiralFlag;
-        private System.Windows.Forms.ComboBox m_cbCutDirection;
-        private System.Windows.Forms.CheckBox m_chkEnforceCuttingDirection;
-        private System.Windows.Forms.TextBox m_txtPlanarAngle;
-        private System.Windows.Forms.ComboBox m_cbCutOrder;
-        private System.Windows.Forms.ComboBox m_cbStepType;
-        private System.Windows.Forms.Label m_lblIncrement;
-        private System.Windows.Forms.TextBox m_txtIncrement;
-        private System.Windows.Forms.NumericUpDown m_numNumberOfCuts;
-        private System.Windows.Forms.CheckBox m_chkReverseToolPath;
-        private System.Windows.Forms.ComboBox m_cbCuttingArea;
-        private System.Windows.Forms.TextBox m_txtAxialShift;
-        private System.Windows.Forms.Button m_btnCuttingAreaSelect;
-        private System.Windows.Forms.TextBox m_txtDriveSurfacesStockToLeave;
-        private System.Windows.Forms.CheckBox m_chkUseBoundary;
-        private System.Windows.Forms.TextBox m_txtSurfaceTolerance;
-        private System.Windows.Forms.CheckBox m_chkStartPoint;
-        private System.Windows.Forms.Button m_btnStartPoint;
-        private System.Windows.Forms.TextBox m_txtSurfaceEdgeMergeDistance;
-        private System.Windows.Forms.ComboBox m_cbToolContact;
-        private System.Windows.Forms.GroupBox m_gbRunToolShift;
-        private System.Windows.Forms.TextBox m_txtShiftSide;
-        private System.Windows.Forms.TextBox m_txtShiftFront;
-        private System.Windows.Forms.CheckBox m_chkToolAxisMeetTiltFlag;
-        private System.Windows.Forms.CheckBox m_chkReverseToolFlag;
-        private System.Windows.Forms.CheckBox m_chkTiltPoleLimitFlag;
-        private System.Windows.Forms.TextBox m_txtTiltLinesMaxSnapDistance;
-        private System.Windows.Forms.TextBox m_txtLagAngle;
-        private System.Windows.Forms.TextBox m_txtSideTiltAngle;
-        private System.Windows.Forms.TextBox m_txtTiltAngle;
-        private System.Windows.Forms.TextBox m_txtGlobalSideAngle;
-        private System.Windows.Forms.TextBox m_txtGlobalLeadAngle;
-        private System.Windows.Forms.TextBox m_txtPctToolRadius;
-        private System.Windows.Forms.TextBox m_txtDampingDistance;
-        private System.Windows.Forms.ComboBox m_cbTiltStrategy;
-        private System.Windows.Forms.ComboBox m_cbExtAxis;
-        private System.Windows.Forms.ComboBox m_cbSideTilt;
-        private System.Windows.Forms.ComboBox m_cbTiltThroughLines;
-        private System.Windows.Forms.TextBox m_txtMaxAngleDeparture;
-        private System.Windows.Forms.CheckBox m_chkExtendTrim;
-        private System.Windows.Forms.Button m_btnExtendTrim;
-        private System.Windows.Forms.CheckBox m_chkRoundCorners;
-        private System.Windows.Forms.Button m_btnRoundCorners;
 
         /// <summary>
         /// Fills the cut-control tab from m_scCuttingParams and m_scMachParams: localized lists,
@@ -179,7 +116,7 @@ namespace New5Axis
             m_btnRoundCorners.Enabled = m_chkRoundCorners.Checked;
             m_btnExtendTrim.Enabled = m_chkExtendTrim.Checked;
             // Any step type other than increment gets the scallop caption for the increment field.
-            if (m_scCuttingParams.StepType == StepTypes.STEP_INCR) {
+            if (m_scCuttingParams.StepType == StepTypes.STEP_TYPE_INCREMENT) {
                 m_lblIncrement.Text = m_ResourceManager.GetString("IDS_LABEL_INCR");
             }
             else {
@@ -233,12 +170,12 @@ namespace New5Axis
                 m_cbCuttingMode.SelectedIndex = (int)UITypes.DB2UICuttingModeTypes(m_scCuttingParams.CuttingMode 
                                                                      );
             }
-            // The cutting area list depends on the stored mode: three entries for parallel, radial
-            // and between-surfaces, four for spiral, parallel-curve and between-curves. For any
+            // The cutting area list depends on the stored mode: three entries for parallel, parallel-surface
+            // and between-surfaces, four for along-curve, parallel-curve and between-curves. For any
             // other mode the list keeps whatever it held before.
             switch (m_scCuttingParams.CuttingMode) {
                 case CuttingModeTypes.CUT_MODE_PARALLEL:
-                case CuttingModeTypes.CUT_MODE_RADIAL:
+                case CuttingModeTypes.CUT_MODE_PARALLEL_SURFACE:
                 case CuttingModeTypes.CUT_MODE_BETWEEN_SURFACES:
                     System.Array.Resize(ref m_TmpArray, 3);
 
@@ -251,7 +188,7 @@ namespace New5Axis
                     break;
 
 
-                case CuttingModeTypes.CUT_MODE_SPIRAL:
+                case CuttingModeTypes.CUT_MODE_ALONG_CURVE:
                 case CuttingModeTypes.CUT_MODE_PARALLEL_CURVE:
                 case CuttingModeTypes.CUT_MODE_BETWEEN_CURVES:
                     System.Array.Resize(ref m_TmpArray, 4);
@@ -279,7 +216,7 @@ namespace New5Axis
             // The button Tag carries the action for the area button: 0 for all (button off), 1 for
             // margins on exact surface or number of cuts, 2 for set points on limit cuts.
             switch (m_scCuttingParams.CuttingArea) {
-                case CuttingAreaTypes.CUT_AREA_ALL:
+                case CuttingAreaTypes.CUT_AREA_AVOID_CUTS:
                     m_btnCuttingAreaSelect.Enabled = false;
                     ((Control)m_btnCuttingAreaSelect).Text = m_lblBtnCuttingAreaSelect;
                     m_btnCuttingAreaSelect.Tag = 0;
@@ -350,15 +287,15 @@ namespace New5Axis
                 }
                 // With no retrace the enforce check is always off. Otherwise it is enabled only
                 // for the four listed cut directions.
-                if (m_scCuttingParams.RetraceType == RetraceTypes.RETRACE_TYPE_NONE) {
+                if (m_scCuttingParams.RetraceType == RetraceTypes.RETRACE_TYPE_ZIGZAG) {
                     m_chkEnforceCuttingDirection.Enabled = false;
                 }
                 else {
                     switch (m_scCuttingParams.CutDirection) {
-                        case CutDirectionTypes.CUT_DIR_CL:
-                        case CutDirectionTypes.CUT_DIR_CLOCKWISE:
-                        case CutDirectionTypes.CUT_DIR_COLINEAR:
-                        case CutDirectionTypes.CUT_DIR_CW:
+                        case CutDirectionTypes.CUT_DIRECTION_CLIMB:
+                        case CutDirectionTypes.CUT_DIRECTION_CCW:
+                        case CutDirectionTypes.CUT_DIRECTION_CONV:
+                        case CutDirectionTypes.CUT_DIRECTION_CW:
                             m_chkEnforceCuttingDirection.Enabled = true;
                             break;
                         default:
@@ -378,6 +315,41 @@ namespace New5Axis
             } finally {
                 if (dlg != null)
                     ((System.IDisposable)dlg).Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Stores the chosen cutting mode and updates what depends on it: the planar angle and the
+        /// cutting area list (three or four entries, as InitializeTabCutControl fills it). Does
+        /// nothing while no entry is selected, as when InitializeTabCutControl rebuilds the list.
+        /// </summary>
+        private void m_cbCuttingMode_SelectedIndexChanged(object sender, System.EventArgs e) {
+            int index = m_cbCuttingMode.SelectedIndex;
+            if (index < 0)
+                return;
+            // The swarf list keeps only the parallel-curve and between-curves entries.
+            if (m_scMachParams.IsSwarfMilling())
+                index += (int)UICuttingModeTypes.UI_CUT_MODE_PARALLEL_CURVE;
+            m_scCuttingParams.CuttingMode = UITypes.UI2DBCuttingModeTypes((UICuttingModeTypes)index);
+            m_txtPlanarAngle.Enabled = m_scCuttingParams.CuttingMode == CuttingModeTypes.CUT_MODE_PARALLEL;
+            int count = m_cbCuttingArea.Items.Count;
+            switch (m_scCuttingParams.CuttingMode) {
+                case CuttingModeTypes.CUT_MODE_PARALLEL:
+                case CuttingModeTypes.CUT_MODE_PARALLEL_SURFACE:
+                case CuttingModeTypes.CUT_MODE_BETWEEN_SURFACES:
+                    count = 3;
+                    break;
+                case CuttingModeTypes.CUT_MODE_ALONG_CURVE:
+                case CuttingModeTypes.CUT_MODE_PARALLEL_CURVE:
+                case CuttingModeTypes.CUT_MODE_BETWEEN_CURVES:
+                    count = 4;
+                    break;
+            }
+            if (count != m_cbCuttingArea.Items.Count) {
+                FillComboItems(m_cbCuttingArea, "m_cbCuttingArea.Items", count);
+                // An area that the shorter list lacks falls back to the first entry.
+                index = (int)UITypes.DB2UICuttingAreaTypes(m_scCuttingParams.CuttingArea);
+                m_cbCuttingArea.SelectedIndex = index < count ? index : 0;
             }
         }
 

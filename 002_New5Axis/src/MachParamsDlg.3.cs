@@ -58,17 +58,17 @@ namespace New5Axis
             bool readonly_partmat;
             double sl_val, ymax_val, ymin_val, rad_val;
             rad_val = this.m_scCuttingParams.DefaultRapidDistance;
-            this.m_txtDefaultRapidDistance.Text = rad_val.ToString(this.GetDoubleFormatString());
+            this.m_txtDefaultRapidDistance.Text = rad_val.ToString(GetDoubleFormatString());
             rad_val = this.m_scCuttingParams.DefaultRapidClearance;
-            this.m_txtDefaultRapidClearance.Text = rad_val.ToString(this.GetDoubleFormatString());
+            this.m_txtDefaultRapidClearance.Text = rad_val.ToString(GetDoubleFormatString());
             rad_val = this.m_scCuttingParams.DefaultPlungeClearance;
-            this.m_txtDefaultPlungeClearance.Text = rad_val.ToString(this.GetDoubleFormatString());
+            this.m_txtDefaultPlungeClearance.Text = rad_val.ToString(GetDoubleFormatString());
             ymin_val = this.m_scUtilityParams.MinYAxisLimit;
-            this.m_txtMinYAxisLimit.Text = ymin_val.ToString(this.GetDoubleFormatString());
+            this.m_txtMinYAxisLimit.Text = ymin_val.ToString(GetDoubleFormatString());
             ymax_val = this.m_scUtilityParams.MaxYAxisLimit;
-            this.m_txtMaxYAxisLimit.Text = ymax_val.ToString(this.GetDoubleFormatString());
+            this.m_txtMaxYAxisLimit.Text = ymax_val.ToString(GetDoubleFormatString());
             sl_val = this.m_scUtilityParams.SmoothingThreshold;
-            this.m_txtSmoothingThreshold.Text = sl_val.ToString(this.GetDoubleFormatString());
+            this.m_txtSmoothingThreshold.Text = sl_val.ToString(GetDoubleFormatString());
             this.m_chkSetYAxisLimit.Checked = this.m_scUtilityParams.SetYAxisLimit;
             this.m_chkSmoothSurfaceNormals.Checked = this.m_scUtilityParams.SmoothSurfaceNormals;
             this.m_chkRemoveDoveTails.Checked = this.m_scCollisionParams.RemoveDoveTails;
@@ -177,7 +177,7 @@ namespace New5Axis
             this.m_lblSelectedMaterial.Text = this.m_scToolParams.MaterialDescription;
             surf_feet_per_minute = this.m_scToolParams.DefaultSurfaceSpeed;
             double var = surf_feet_per_minute;
-            this.m_lblSurfaceSpeedVal.Text = var.ToString(this.GetDoubleFormatString());
+            this.m_lblSurfaceSpeedVal.Text = var.ToString(GetDoubleFormatString());
         }
 
 
@@ -283,8 +283,8 @@ namespace New5Axis
                 }
 
                 this.m_txtSpindleSpeed.Text = ntm.ToString();
-                this.m_txtFeedRate.Text = C_CL.ToString(this.GetDoubleFormatString());
-                this.m_txtPlungeRate.Text = PC_CL.ToString(this.GetDoubleFormatString());
+                this.m_txtFeedRate.Text = C_CL.ToString(GetDoubleFormatString());
+                this.m_txtPlungeRate.Text = PC_CL.ToString(GetDoubleFormatString());
 
             }
         }
@@ -309,7 +309,7 @@ namespace New5Axis
                 m_scToolParams.SurfaceSpeed = (Math.PI * (m_scToolParams.ToolDiameter / 2) * m_scToolParams.SpindleSpeed) / (6.0);
             }
 
-            m_txtSurfaceSpeed.Text = m_scToolParams.SurfaceSpeed.ToString(this.GetDoubleFormatString());
+            m_txtSurfaceSpeed.Text = m_scToolParams.SurfaceSpeed.ToString(GetDoubleFormatString());
 
         }
 
@@ -335,7 +335,7 @@ namespace New5Axis
             {
                 m_scToolParams.FeedChipLoad = m_scToolParams.FeedRate / m_scToolParams.SpindleSpeed / m_scToolParams.NumberOfFlutes;
             }
-            m_txtFeedChipLoad.Text = m_scToolParams.FeedChipLoad.ToString(this.GetDoubleFormatString());
+            m_txtFeedChipLoad.Text = m_scToolParams.FeedChipLoad.ToString(GetDoubleFormatString());
 
         }
 
@@ -358,7 +358,7 @@ namespace New5Axis
             {
                 m_scToolParams.PlungeChipLoad = m_scToolParams.PlungeRate / m_scToolParams.SpindleSpeed / m_scToolParams.NumberOfFlutes;
             }
-            m_txtPlungeChipLoad.Text = m_scToolParams.PlungeChipLoad.ToString(this.GetDoubleFormatString());
+            m_txtPlungeChipLoad.Text = m_scToolParams.PlungeChipLoad.ToString(GetDoubleFormatString());
 
         }
 
@@ -379,7 +379,7 @@ namespace New5Axis
                 m_scToolParams.FeedRate = m_scToolParams.FeedChipLoad * m_scToolParams.NumberOfFlutes * m_scToolParams.SpindleSpeed;
             }
 
-            m_txtFeedRate.Text = m_scToolParams.FeedRate.ToString(this.GetDoubleFormatString());
+            m_txtFeedRate.Text = m_scToolParams.FeedRate.ToString(GetDoubleFormatString());
 
         }
 
@@ -398,7 +398,7 @@ namespace New5Axis
                 m_scToolParams.PlungeRate = m_scToolParams.PlungeChipLoad * m_scToolParams.NumberOfFlutes * m_scToolParams.SpindleSpeed;
             }
 
-            m_txtPlungeRate.Text = m_scToolParams.PlungeRate.ToString(this.GetDoubleFormatString());
+            m_txtPlungeRate.Text = m_scToolParams.PlungeRate.ToString(GetDoubleFormatString());
 
         }
 

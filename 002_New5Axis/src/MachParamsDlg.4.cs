@@ -76,12 +76,12 @@ namespace New5Axis
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails1.Enabled = this.m_chkStrategyRetractDropDownToolWhereNeeded1.Checked;
             // Angles, stock and tolerance are all formatted with the dialog's own double format
             // string.
-            this.m_txtTiltStrategyAngle1.Text = this.m_scCollisionParams.GougeCheckParams[0].TiltStrategyAngle.ToString(this.GetDoubleFormatString());
-            this.m_txtTiltStrategyClearanceAngle1.Text = this.m_scCollisionParams.GougeCheckParams[0].TiltStrategyClearanceAngle.ToString(this.GetDoubleFormatString());
+            this.m_txtTiltStrategyAngle1.Text = this.m_scCollisionParams.GougeCheckParams[0].TiltStrategyAngle.ToString(GetDoubleFormatString());
+            this.m_txtTiltStrategyClearanceAngle1.Text = this.m_scCollisionParams.GougeCheckParams[0].TiltStrategyClearanceAngle.ToString(GetDoubleFormatString());
             this.m_chkDriveSurfaces1.Checked = this.m_scCollisionParams.GougeCheckParams[0].DriveSurfaces;
             this.m_chkCheckSurfaces1.Checked = this.m_scCollisionParams.GougeCheckParams[0].CheckSurfaces;
-            this.m_txtStockToLeave1.Text = this.m_scCollisionParams.GougeCheckParams[0].StockToLeave.ToString(this.GetDoubleFormatString());
-            this.m_txtSurfaceTolerance1.Text = this.m_scCollisionParams.GougeCheckParams[0].SurfaceTolerance.ToString(this.GetDoubleFormatString());
+            this.m_txtStockToLeave1.Text = this.m_scCollisionParams.GougeCheckParams[0].StockToLeave.ToString(GetDoubleFormatString());
+            this.m_txtSurfaceTolerance1.Text = this.m_scCollisionParams.GougeCheckParams[0].SurfaceTolerance.ToString(GetDoubleFormatString());
             // A group that covers neither surface type gets a disabled panel and no strategy
             // picture.
             if (this.m_scCollisionParams.GougeCheckParams[0].DriveSurfaces || this.m_scCollisionParams.GougeCheckParams[0].CheckSurfaces)
@@ -195,12 +195,12 @@ namespace New5Axis
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails2.Checked = this.m_scCollisionParams.GougeCheckParams[1].StrategyRetractRemoveAreasWhereToolDropFails;
             // Depends on the Checked value set on the line above.
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails2.Enabled = this.m_chkStrategyRetractDropDownToolWhereNeeded2.Checked;
-            this.m_txtTiltStrategyAngle2.Text = this.m_scCollisionParams.GougeCheckParams[1].TiltStrategyAngle.ToString(this.GetDoubleFormatString());
-            this.m_txtTiltStrategyClearanceAngle2.Text = this.m_scCollisionParams.GougeCheckParams[1].TiltStrategyClearanceAngle.ToString(this.GetDoubleFormatString());
+            this.m_txtTiltStrategyAngle2.Text = this.m_scCollisionParams.GougeCheckParams[1].TiltStrategyAngle.ToString(GetDoubleFormatString());
+            this.m_txtTiltStrategyClearanceAngle2.Text = this.m_scCollisionParams.GougeCheckParams[1].TiltStrategyClearanceAngle.ToString(GetDoubleFormatString());
             this.m_chkDriveSurfaces2.Checked = this.m_scCollisionParams.GougeCheckParams[1].DriveSurfaces;
             this.m_chkCheckSurfaces2.Checked = this.m_scCollisionParams.GougeCheckParams[1].CheckSurfaces;
-            this.m_txtStockToLeave2.Text = this.m_scCollisionParams.GougeCheckParams[1].StockToLeave.ToString(this.GetDoubleFormatString());
-            this.m_txtSurfaceTolerance2.Text = this.m_scCollisionParams.GougeCheckParams[1].SurfaceTolerance.ToString(this.GetDoubleFormatString());
+            this.m_txtStockToLeave2.Text = this.m_scCollisionParams.GougeCheckParams[1].StockToLeave.ToString(GetDoubleFormatString());
+            this.m_txtSurfaceTolerance2.Text = this.m_scCollisionParams.GougeCheckParams[1].SurfaceTolerance.ToString(GetDoubleFormatString());
             if (this.m_scCollisionParams.GougeCheckParams[1].DriveSurfaces || this.m_scCollisionParams.GougeCheckParams[1].CheckSurfaces)
             {
               this.m_pnlB2.Enabled = true;
@@ -300,12 +300,12 @@ namespace New5Axis
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails3.Checked = this.m_scCollisionParams.GougeCheckParams[2].StrategyRetractRemoveAreasWhereToolDropFails;
             // Depends on the Checked value set on the line above.
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails3.Enabled = this.m_chkStrategyRetractDropDownToolWhereNeeded3.Checked;
-            this.m_txtTiltStrategyAngle3.Text = this.m_scCollisionParams.GougeCheckParams[2].TiltStrategyAngle.ToString(this.GetDoubleFormatString());
-            this.m_txtTiltStrategyClearanceAngle3.Text = this.m_scCollisionParams.GougeCheckParams[2].TiltStrategyClearanceAngle.ToString(this.GetDoubleFormatString());
+            this.m_txtTiltStrategyAngle3.Text = this.m_scCollisionParams.GougeCheckParams[2].TiltStrategyAngle.ToString(GetDoubleFormatString());
+            this.m_txtTiltStrategyClearanceAngle3.Text = this.m_scCollisionParams.GougeCheckParams[2].TiltStrategyClearanceAngle.ToString(GetDoubleFormatString());
             this.m_chkDriveSurfaces3.Checked = this.m_scCollisionParams.GougeCheckParams[2].DriveSurfaces;
             this.m_chkCheckSurfaces3.Checked = this.m_scCollisionParams.GougeCheckParams[2].CheckSurfaces;
-            this.m_txtStockToLeave3.Text = this.m_scCollisionParams.GougeCheckParams[2].StockToLeave.ToString(this.GetDoubleFormatString());
-            this.m_txtSurfaceTolerance3.Text = this.m_scCollisionParams.GougeCheckParams[2].SurfaceTolerance.ToString(this.GetDoubleFormatString());
+            this.m_txtStockToLeave3.Text = this.m_scCollisionParams.GougeCheckParams[2].StockToLeave.ToString(GetDoubleFormatString());
+            this.m_txtSurfaceTolerance3.Text = this.m_scCollisionParams.GougeCheckParams[2].SurfaceTolerance.ToString(GetDoubleFormatString());
             if (this.m_scCollisionParams.GougeCheckParams[2].DriveSurfaces || this.m_scCollisionParams.GougeCheckParams[2].CheckSurfaces)
             {
               this.m_pnlB3.Enabled = true;
@@ -405,12 +405,12 @@ namespace New5Axis
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails4.Checked = this.m_scCollisionParams.GougeCheckParams[3].StrategyRetractRemoveAreasWhereToolDropFails;
             // Depends on the Checked value set on the line above.
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails4.Enabled = this.m_chkStrategyRetractDropDownToolWhereNeeded4.Checked;
-            this.m_txtTiltStrategyAngle4.Text = this.m_scCollisionParams.GougeCheckParams[3].TiltStrategyAngle.ToString(this.GetDoubleFormatString());
-            this.m_txtTiltStrategyClearanceAngle4.Text = this.m_scCollisionParams.GougeCheckParams[3].TiltStrategyClearanceAngle.ToString(this.GetDoubleFormatString());
+            this.m_txtTiltStrategyAngle4.Text = this.m_scCollisionParams.GougeCheckParams[3].TiltStrategyAngle.ToString(GetDoubleFormatString());
+            this.m_txtTiltStrategyClearanceAngle4.Text = this.m_scCollisionParams.GougeCheckParams[3].TiltStrategyClearanceAngle.ToString(GetDoubleFormatString());
             this.m_chkDriveSurfaces4.Checked = this.m_scCollisionParams.GougeCheckParams[3].DriveSurfaces;
             this.m_chkCheckSurfaces4.Checked = this.m_scCollisionParams.GougeCheckParams[3].CheckSurfaces;
-            this.m_txtStockToLeave4.Text = this.m_scCollisionParams.GougeCheckParams[3].StockToLeave.ToString(this.GetDoubleFormatString());
-            this.m_txtSurfaceTolerance4.Text = this.m_scCollisionParams.GougeCheckParams[3].SurfaceTolerance.ToString(this.GetDoubleFormatString());
+            this.m_txtStockToLeave4.Text = this.m_scCollisionParams.GougeCheckParams[3].StockToLeave.ToString(GetDoubleFormatString());
+            this.m_txtSurfaceTolerance4.Text = this.m_scCollisionParams.GougeCheckParams[3].SurfaceTolerance.ToString(GetDoubleFormatString());
             if (this.m_scCollisionParams.GougeCheckParams[3].DriveSurfaces || this.m_scCollisionParams.GougeCheckParams[3].CheckSurfaces)
             {
               this.m_pnlB4.Enabled = true;
@@ -544,12 +544,12 @@ namespace New5Axis
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails1.Checked = this.m_scCollisionParams.GougeCheckParams[0].StrategyRetractRemoveAreasWhereToolDropFails;
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails1.Enabled = this.m_chkStrategyRetractDropDownToolWhereNeeded1.Checked;
             // The 90.0 angle set above appears here in the dialog's format.
-            this.m_txtTiltStrategyAngle1.Text = this.m_scCollisionParams.GougeCheckParams[0].TiltStrategyAngle.ToString(this.GetDoubleFormatString());
-            this.m_txtTiltStrategyClearanceAngle1.Text = this.m_scCollisionParams.GougeCheckParams[0].TiltStrategyClearanceAngle.ToString(this.GetDoubleFormatString());
+            this.m_txtTiltStrategyAngle1.Text = this.m_scCollisionParams.GougeCheckParams[0].TiltStrategyAngle.ToString(GetDoubleFormatString());
+            this.m_txtTiltStrategyClearanceAngle1.Text = this.m_scCollisionParams.GougeCheckParams[0].TiltStrategyClearanceAngle.ToString(GetDoubleFormatString());
             this.m_chkDriveSurfaces1.Checked = this.m_scCollisionParams.GougeCheckParams[0].DriveSurfaces;
             this.m_chkCheckSurfaces1.Checked = this.m_scCollisionParams.GougeCheckParams[0].CheckSurfaces;
-            this.m_txtStockToLeave1.Text = this.m_scCollisionParams.GougeCheckParams[0].StockToLeave.ToString(this.GetDoubleFormatString());
-            this.m_txtSurfaceTolerance1.Text = this.m_scCollisionParams.GougeCheckParams[0].SurfaceTolerance.ToString(this.GetDoubleFormatString());
+            this.m_txtStockToLeave1.Text = this.m_scCollisionParams.GougeCheckParams[0].StockToLeave.ToString(GetDoubleFormatString());
+            this.m_txtSurfaceTolerance1.Text = this.m_scCollisionParams.GougeCheckParams[0].SurfaceTolerance.ToString(GetDoubleFormatString());
             // Always true for this group, so the panel is enabled and the picture shown.
             if (this.m_scCollisionParams.GougeCheckParams[0].DriveSurfaces || this.m_scCollisionParams.GougeCheckParams[0].CheckSurfaces)
             {
@@ -653,12 +653,12 @@ namespace New5Axis
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails2.Checked = this.m_scCollisionParams.GougeCheckParams[1].StrategyRetractRemoveAreasWhereToolDropFails;
             // Depends on the Checked value set on the line above.
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails2.Enabled = this.m_chkStrategyRetractDropDownToolWhereNeeded2.Checked;
-            this.m_txtTiltStrategyAngle2.Text = this.m_scCollisionParams.GougeCheckParams[1].TiltStrategyAngle.ToString(this.GetDoubleFormatString());
-            this.m_txtTiltStrategyClearanceAngle2.Text = this.m_scCollisionParams.GougeCheckParams[1].TiltStrategyClearanceAngle.ToString(this.GetDoubleFormatString());
+            this.m_txtTiltStrategyAngle2.Text = this.m_scCollisionParams.GougeCheckParams[1].TiltStrategyAngle.ToString(GetDoubleFormatString());
+            this.m_txtTiltStrategyClearanceAngle2.Text = this.m_scCollisionParams.GougeCheckParams[1].TiltStrategyClearanceAngle.ToString(GetDoubleFormatString());
             this.m_chkDriveSurfaces2.Checked = this.m_scCollisionParams.GougeCheckParams[1].DriveSurfaces;
             this.m_chkCheckSurfaces2.Checked = this.m_scCollisionParams.GougeCheckParams[1].CheckSurfaces;
-            this.m_txtStockToLeave2.Text = this.m_scCollisionParams.GougeCheckParams[1].StockToLeave.ToString(this.GetDoubleFormatString());
-            this.m_txtSurfaceTolerance2.Text = this.m_scCollisionParams.GougeCheckParams[1].SurfaceTolerance.ToString(this.GetDoubleFormatString());
+            this.m_txtStockToLeave2.Text = this.m_scCollisionParams.GougeCheckParams[1].StockToLeave.ToString(GetDoubleFormatString());
+            this.m_txtSurfaceTolerance2.Text = this.m_scCollisionParams.GougeCheckParams[1].SurfaceTolerance.ToString(GetDoubleFormatString());
             if (this.m_scCollisionParams.GougeCheckParams[1].DriveSurfaces || this.m_scCollisionParams.GougeCheckParams[1].CheckSurfaces)
             {
               this.m_pnlB2.Enabled = true;
@@ -757,12 +757,12 @@ namespace New5Axis
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails3.Checked = this.m_scCollisionParams.GougeCheckParams[2].StrategyRetractRemoveAreasWhereToolDropFails;
             // Depends on the Checked value set on the line above.
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails3.Enabled = this.m_chkStrategyRetractDropDownToolWhereNeeded3.Checked;
-            this.m_txtTiltStrategyAngle3.Text = this.m_scCollisionParams.GougeCheckParams[2].TiltStrategyAngle.ToString(this.GetDoubleFormatString());
-            this.m_txtTiltStrategyClearanceAngle3.Text = this.m_scCollisionParams.GougeCheckParams[2].TiltStrategyClearanceAngle.ToString(this.GetDoubleFormatString());
+            this.m_txtTiltStrategyAngle3.Text = this.m_scCollisionParams.GougeCheckParams[2].TiltStrategyAngle.ToString(GetDoubleFormatString());
+            this.m_txtTiltStrategyClearanceAngle3.Text = this.m_scCollisionParams.GougeCheckParams[2].TiltStrategyClearanceAngle.ToString(GetDoubleFormatString());
             this.m_chkDriveSurfaces3.Checked = this.m_scCollisionParams.GougeCheckParams[2].DriveSurfaces;
             this.m_chkCheckSurfaces3.Checked = this.m_scCollisionParams.GougeCheckParams[2].CheckSurfaces;
-            this.m_txtStockToLeave3.Text = this.m_scCollisionParams.GougeCheckParams[2].StockToLeave.ToString(this.GetDoubleFormatString());
-            this.m_txtSurfaceTolerance3.Text = this.m_scCollisionParams.GougeCheckParams[2].SurfaceTolerance.ToString(this.GetDoubleFormatString());
+            this.m_txtStockToLeave3.Text = this.m_scCollisionParams.GougeCheckParams[2].StockToLeave.ToString(GetDoubleFormatString());
+            this.m_txtSurfaceTolerance3.Text = this.m_scCollisionParams.GougeCheckParams[2].SurfaceTolerance.ToString(GetDoubleFormatString());
             if (this.m_scCollisionParams.GougeCheckParams[2].DriveSurfaces || this.m_scCollisionParams.GougeCheckParams[2].CheckSurfaces)
             {
               this.m_pnlB3.Enabled = true;
@@ -861,12 +861,12 @@ namespace New5Axis
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails4.Checked = this.m_scCollisionParams.GougeCheckParams[3].StrategyRetractRemoveAreasWhereToolDropFails;
             // Depends on the Checked value set on the line above.
             this.m_chkStrategyRetractRemoveAreasWhereToolDropFails4.Enabled = this.m_chkStrategyRetractDropDownToolWhereNeeded4.Checked;
-            this.m_txtTiltStrategyAngle4.Text = this.m_scCollisionParams.GougeCheckParams[3].TiltStrategyAngle.ToString(this.GetDoubleFormatString());
-            this.m_txtTiltStrategyClearanceAngle4.Text = this.m_scCollisionParams.GougeCheckParams[3].TiltStrategyClearanceAngle.ToString(this.GetDoubleFormatString());
+            this.m_txtTiltStrategyAngle4.Text = this.m_scCollisionParams.GougeCheckParams[3].TiltStrategyAngle.ToString(GetDoubleFormatString());
+            this.m_txtTiltStrategyClearanceAngle4.Text = this.m_scCollisionParams.GougeCheckParams[3].TiltStrategyClearanceAngle.ToString(GetDoubleFormatString());
             this.m_chkDriveSurfaces4.Checked = this.m_scCollisionParams.GougeCheckParams[3].DriveSurfaces;
             this.m_chkCheckSurfaces4.Checked = this.m_scCollisionParams.GougeCheckParams[3].CheckSurfaces;
-            this.m_txtStockToLeave4.Text = this.m_scCollisionParams.GougeCheckParams[3].StockToLeave.ToString(this.GetDoubleFormatString());
-            this.m_txtSurfaceTolerance4.Text = this.m_scCollisionParams.GougeCheckParams[3].SurfaceTolerance.ToString(this.GetDoubleFormatString());
+            this.m_txtStockToLeave4.Text = this.m_scCollisionParams.GougeCheckParams[3].StockToLeave.ToString(GetDoubleFormatString());
+            this.m_txtSurfaceTolerance4.Text = this.m_scCollisionParams.GougeCheckParams[3].SurfaceTolerance.ToString(GetDoubleFormatString());
             if (this.m_scCollisionParams.GougeCheckParams[3].DriveSurfaces || this.m_scCollisionParams.GougeCheckParams[3].CheckSurfaces)
             {
               this.m_pnlB4.Enabled = true;
@@ -951,6 +951,58 @@ namespace New5Axis
       }
       // Reached only when both reservations either already existed or have just been made.
       return true;
+    }
+
+    /// <summary>
+    /// Fills the four groups' strategy lists from the string table and loads each group from
+    /// GougeCheckParams, as the reservation above does for one group. The enabled and visible
+    /// states come from the groups' own surface and strategy handlers.
+    /// </summary>
+    private void InitializeTabGougeCheck()
+    {
+      ComboBox[] cbCollisionStrategy = { this.m_cbCollisionStrategy1, this.m_cbCollisionStrategy2, this.m_cbCollisionStrategy3, this.m_cbCollisionStrategy4 };
+      ComboBox[] cbMoveStrategy = { this.m_cbMoveStrategy1, this.m_cbMoveStrategy2, this.m_cbMoveStrategy3, this.m_cbMoveStrategy4 };
+      ComboBox[] cbTiltStrategy = { this.m_cbTiltStrategy1, this.m_cbTiltStrategy2, this.m_cbTiltStrategy3, this.m_cbTiltStrategy4 };
+      ComboBox[] cbLeaveStrategy = { this.m_cbLeaveStrategy1, this.m_cbLeaveStrategy2, this.m_cbLeaveStrategy3, this.m_cbLeaveStrategy4 };
+      ComboBox[] cbTiltStrategySign = { this.m_cbTiltStrategySign1, this.m_cbTiltStrategySign2, this.m_cbTiltStrategySign3, this.m_cbTiltStrategySign4 };
+      CheckBox[] chkDropDown = { this.m_chkStrategyRetractDropDownToolWhereNeeded1, this.m_chkStrategyRetractDropDownToolWhereNeeded2, this.m_chkStrategyRetractDropDownToolWhereNeeded3, this.m_chkStrategyRetractDropDownToolWhereNeeded4 };
+      CheckBox[] chkRemoveAreas = { this.m_chkStrategyRetractRemoveAreasWhereToolDropFails1, this.m_chkStrategyRetractRemoveAreasWhereToolDropFails2, this.m_chkStrategyRetractRemoveAreasWhereToolDropFails3, this.m_chkStrategyRetractRemoveAreasWhereToolDropFails4 };
+      CheckBox[] chkDriveSurfaces = { this.m_chkDriveSurfaces1, this.m_chkDriveSurfaces2, this.m_chkDriveSurfaces3, this.m_chkDriveSurfaces4 };
+      CheckBox[] chkCheckSurfaces = { this.m_chkCheckSurfaces1, this.m_chkCheckSurfaces2, this.m_chkCheckSurfaces3, this.m_chkCheckSurfaces4 };
+      TextBox[] txtTiltStrategyAngle = { this.m_txtTiltStrategyAngle1, this.m_txtTiltStrategyAngle2, this.m_txtTiltStrategyAngle3, this.m_txtTiltStrategyAngle4 };
+      TextBox[] txtClearanceAngle = { this.m_txtTiltStrategyClearanceAngle1, this.m_txtTiltStrategyClearanceAngle2, this.m_txtTiltStrategyClearanceAngle3, this.m_txtTiltStrategyClearanceAngle4 };
+      TextBox[] txtStockToLeave = { this.m_txtStockToLeave1, this.m_txtStockToLeave2, this.m_txtStockToLeave3, this.m_txtStockToLeave4 };
+      TextBox[] txtSurfaceTolerance = { this.m_txtSurfaceTolerance1, this.m_txtSurfaceTolerance2, this.m_txtSurfaceTolerance3, this.m_txtSurfaceTolerance4 };
+      Label[] lblMorphGroup = { this.m_lblMorphGroup1, this.m_lblMorphGroup2, this.m_lblMorphGroup3, this.m_lblMorphGroup4 };
+      System.EventHandler[] surfacesChanged = { this.m_chkDriveSurfaces1_CheckedChanged, this.m_chkDriveSurfaces2_CheckedChanged, this.m_chkDriveSurfaces3_CheckedChanged, this.m_chkDriveSurfaces4_CheckedChanged };
+      System.EventHandler[] strategyChanged = { this.m_cbCollisionStrategy1_SelectedIndexChanged, this.m_cbCollisionStrategy2_SelectedIndexChanged, this.m_cbCollisionStrategy3_SelectedIndexChanged, this.m_cbCollisionStrategy4_SelectedIndexChanged };
+      for (int i = 0; i < 4; i++)
+      {
+        GougeCheckParameters gougeCheckParams = this.m_scCollisionParams.GougeCheckParams[i];
+        // Item order follows the UI enums, as the DB2UI casts below require.
+        this.FillComboItems(cbCollisionStrategy[i], "m_cbCollisionStrategy.Items", 6);
+        this.FillComboItems(cbMoveStrategy[i], "m_cbMoveStrategy.Items", 17);
+        this.FillComboItems(cbTiltStrategy[i], "m_cbTiltStrategy.Items", 3);
+        this.FillComboItems(cbLeaveStrategy[i], "m_cbLeaveStrategy.Items", 6);
+        cbCollisionStrategy[i].SelectedIndex = (int) UITypes.DB2UICollisionStrategy(gougeCheckParams.Strategy);
+        cbMoveStrategy[i].SelectedIndex = (int) UITypes.DB2UIMoveStrategy(gougeCheckParams.MoveStrategy);
+        cbTiltStrategy[i].SelectedIndex = (int) UITypes.DB2UITiltStrategy(gougeCheckParams.TiltStrategy);
+        cbLeaveStrategy[i].SelectedIndex = (int) UITypes.DB2UILeaveStrategy(gougeCheckParams.LeaveStrategy);
+        cbTiltStrategySign[i].SelectedIndex = (int) UITypes.DB2UITiltStrategySign(gougeCheckParams.TiltStrategySign);
+        chkDropDown[i].Checked = gougeCheckParams.StrategyRetractDropDownToolWhereNeeded;
+        chkRemoveAreas[i].Checked = gougeCheckParams.StrategyRetractRemoveAreasWhereToolDropFails;
+        chkRemoveAreas[i].Enabled = chkDropDown[i].Checked;
+        txtTiltStrategyAngle[i].Text = gougeCheckParams.TiltStrategyAngle.ToString(GetDoubleFormatString());
+        txtClearanceAngle[i].Text = gougeCheckParams.TiltStrategyClearanceAngle.ToString(GetDoubleFormatString());
+        txtStockToLeave[i].Text = gougeCheckParams.StockToLeave.ToString(GetDoubleFormatString());
+        txtSurfaceTolerance[i].Text = gougeCheckParams.SurfaceTolerance.ToString(GetDoubleFormatString());
+        chkDriveSurfaces[i].Checked = gougeCheckParams.DriveSurfaces;
+        chkCheckSurfaces[i].Checked = gougeCheckParams.CheckSurfaces;
+        // The marker tags a group reserved by a morph operation (stored 1-based, 0 for none).
+        lblMorphGroup[i].Visible = this.m_scCollisionParams.DriveGroupReservedMorph == i + 1 || this.m_scCollisionParams.GroupReservedMorph == i + 1;
+        surfacesChanged[i](this, System.EventArgs.Empty);
+        strategyChanged[i](this, System.EventArgs.Empty);
+      }
     }
   }
 }

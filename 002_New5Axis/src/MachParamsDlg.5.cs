@@ -170,13 +170,13 @@ namespace New5Axis
                         case CollisionStrategy.TILT_TOOL_AWAY:
                             m_cbTiltStrategy2.Visible = true;
 
-                            // LEAD and LAG show the sign combo and the angle box.
+                            // AVOID_BY_LEADLAG and AVOID_BY_SIDETILT show the sign combo and the angle box.
                             // AVOID_BY_LEADLAG_AND_SIDETILT shows the advanced button. Any other
                             // tilt strategy shows only the tilt combo made visible above.
                             switch (m_scCollisionParams.GougeCheckParams[1].TiltStrategy)
                             {
-                                case TiltStrategy.LEAD:
-                                case TiltStrategy.LAG:
+                                case TiltStrategy.AVOID_BY_LEADLAG:
+                                case TiltStrategy.AVOID_BY_SIDETILT:
                                     m_cbTiltStrategySign2.Visible = true;
                                     m_txtTiltStrategyAngle2.Visible = true;
                                     break;
@@ -323,8 +323,8 @@ namespace New5Axis
 
                                 switch (m_scCollisionParams.GougeCheckParams[2].TiltStrategy)
                                 {
-                                    case TiltStrategy.LEAD:
-                                    case TiltStrategy.LAG:
+                                    case TiltStrategy.AVOID_BY_LEADLAG:
+                                    case TiltStrategy.AVOID_BY_SIDETILT:
                                         m_cbTiltStrategySign3.Visible = true;
                                         m_txtTiltStrategyAngle3.Visible = true;
                                         break;
@@ -462,8 +462,8 @@ namespace New5Axis
 
                             switch (m_scCollisionParams.GougeCheckParams[3].TiltStrategy)
                             {
-                                case TiltStrategy.LEAD:
-                                case TiltStrategy.LAG:
+                                case TiltStrategy.AVOID_BY_LEADLAG:
+                                case TiltStrategy.AVOID_BY_SIDETILT:
                                     m_cbTiltStrategySign4.Visible = true;
                                     m_txtTiltStrategyAngle4.Visible = true;
                                     break;
@@ -597,8 +597,8 @@ namespace New5Axis
 
                             switch (m_scCollisionParams.GougeCheckParams[0].TiltStrategy)
                             {
-                                case TiltStrategy.LEAD:
-                                case TiltStrategy.LAG:
+                                case TiltStrategy.AVOID_BY_LEADLAG:
+                                case TiltStrategy.AVOID_BY_SIDETILT:
                                     m_cbTiltStrategySign1.Visible = true;
                                     m_txtTiltStrategyAngle1.Visible = true;
                                     break;
@@ -752,8 +752,8 @@ namespace New5Axis
 
                             switch (m_scCollisionParams.GougeCheckParams[1].TiltStrategy)
                             {
-                                case TiltStrategy.LEAD:
-                                case TiltStrategy.LAG:
+                                case TiltStrategy.AVOID_BY_LEADLAG:
+                                case TiltStrategy.AVOID_BY_SIDETILT:
                                     m_cbTiltStrategySign2.Visible = true;
                                     m_txtTiltStrategyAngle2.Visible = true;
                                     break;
@@ -886,8 +886,8 @@ namespace New5Axis
 
                             switch (m_scCollisionParams.GougeCheckParams[2].TiltStrategy)
                             {
-                                case TiltStrategy.LEAD:
-                                case TiltStrategy.LAG:
+                                case TiltStrategy.AVOID_BY_LEADLAG:
+                                case TiltStrategy.AVOID_BY_SIDETILT:
                                     m_cbTiltStrategySign3.Visible = true;
                                     m_txtTiltStrategyAngle3.Visible = true;
                                     break;
@@ -1021,8 +1021,8 @@ namespace New5Axis
 
                             switch (m_scCollisionParams.GougeCheckParams[3].TiltStrategy)
                             {
-                                case TiltStrategy.LEAD:
-                                case TiltStrategy.LAG:
+                                case TiltStrategy.AVOID_BY_LEADLAG:
+                                case TiltStrategy.AVOID_BY_SIDETILT:
                                     m_cbTiltStrategySign4.Visible = true;
                                     m_txtTiltStrategyAngle4.Visible = true;
                                     break;
@@ -1155,8 +1155,8 @@ namespace New5Axis
 
                             switch (m_scCollisionParams.GougeCheckParams[0].TiltStrategy)
                             {
-                                case TiltStrategy.LEAD:
-                                case TiltStrategy.LAG:
+                                case TiltStrategy.AVOID_BY_LEADLAG:
+                                case TiltStrategy.AVOID_BY_SIDETILT:
                                     m_cbTiltStrategySign1.Visible = true;
                                     m_txtTiltStrategyAngle1.Visible = true;
                                     break;

@@ -291,7 +291,7 @@ namespace New5Axis
                     // this code is reordered.
                     switch(this.m_scVectorParams.TiltThroughLines)
                     {
-                        case TiltThroughLinesTypes.USE_CURVE_DEFINITION:
+                        case TiltThroughLinesTypes.USE_ALL_LINES_WEIGHTED_BY_DISTANCE:
                             this.m_txtTiltLinesMaxSnapDistance.Enabled = false;
                             this.m_lblTiltLinesMaxSnapDistance.Enabled = false;
                             break;
@@ -316,8 +316,8 @@ namespace New5Axis
                     {
                         
                             case CurveTiltTypes.CLOSEST_PNT:
-                            case CurveTiltTypes.TANGENT_CURV:            
-                            case CurveTiltTypes.VICINITY_CURV:
+                            case CurveTiltTypes.ANGLE_FROM_CURV:            
+                            case CurveTiltTypes.ANGLE_FROM_SPINDLE_MAIN_DIR:
                                 this.m_txtTiltAngle.Enabled = true;
                                 this.m_lblTiltAngleFixed.Enabled = true;
                                 break;

@@ -18,6 +18,16 @@ namespace New5Axis
 			e.Handled = true;
 		}
 
+		/// <summary>
+		/// Opens the module's help file, New5Axis.html beside the module, at the topic of the
+		/// current tab; each topic's anchor is the tab page's name.
+		/// </summary>
+		private void m_btnHelp_Click(object sender, EventArgs e)
+		{
+			string helpFile = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(MachParamsDlg).Assembly.Location), "New5Axis.html");
+			Help.ShowHelp(this, helpFile, HelpNavigator.Topic, m_tabControlMain.SelectedTab.Name);
+		}
+
 		private void m_btnSelectTool_Click(object sender, EventArgs e)
 		{
 			int sel_tool;

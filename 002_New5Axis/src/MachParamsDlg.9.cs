@@ -220,7 +220,7 @@ namespace New5Axis
             // Same mapping as in m_cbTiltThroughLines_Enter.
             switch (m_scVectorParams.TiltThroughLines)
             {
-                case TiltThroughLinesTypes.FILTER_INTERIOR:
+                case TiltThroughLinesTypes.USE_ALL_LINES_WEIGHTED_BY_DISTANCE:
                     DisplayBitmap(Resource.new_5axis_tilt_through_lines_filter_interior);
                     break;
                 case TiltThroughLinesTypes.USE_ALWAYS_CLOSEST_TWO_LINES:
@@ -731,7 +731,7 @@ namespace New5Axis
         {
             switch (m_scVectorParams.TiltThroughLines)
             {
-                case TiltThroughLinesTypes.FILTER_INTERIOR:
+                case TiltThroughLinesTypes.USE_ALL_LINES_WEIGHTED_BY_DISTANCE:
                     DisplayBitmap(Resource.new_5axis_tilt_through_lines_filter_interior);
                     break;
                 case TiltThroughLinesTypes.USE_ALWAYS_CLOSEST_TWO_LINES:

@@ -9,46 +9,6 @@ namespace New5Axis
 {
     public partial class MachParamsDlg : Form
     {
-         private string m_LeadInOutTitleDefaults;
-         private string m_LeadInOutTitleSmallGaps;
-         private string m_LeadInOutTitleLargeGaps;
-         private string m_LeadInOutTitleSmallLinks;
-         private string m_LeadInOutTitleLargeLinks;
-         private string m_LeadInOutTitleSmallPasses;
-         private string m_LeadInOutTitleLargePasses;
-         private string m_LeadInOutTitleLeadIn;
-         private string m_LeadInOutTitleLeadOut;
-         private MachParams m_scMachParams = null;
-         private LinkParams m_scLinkParams = null;
-         private ResourceManager m_ResourceManager;
-         private object[] m_TmpArray;
-
-         private TabPage m_tabLinkParams;
-         private Button m_btnLeadsSmallGaps;
-         private Button m_btnLeadsLargeGaps;
-         private Button m_btnLeadsSmallSlices;
-         private Button m_btnLeadsLargeSlices;
-         private ComboBox m_cbSmallGaps;
-         private ComboBox m_cbLargeGaps;
-         private ComboBox m_cbSmallSlices;
-         private ComboBox m_cbLargeSlices;
-         private ComboBox m_cbSmallGapsUse;
-         private ComboBox m_cbLargeGapsUse;
-         private ComboBox m_cbGapSizeSmallGapsType;
-         private ComboBox m_cbSmallSlicesUse;
-         private ComboBox m_cbLargeSlicesUse;
-         private ComboBox m_cbMoveSizeSmallSlicesType;
-         private TextBox m_txtGapSizeSmallGaps;
-         private TextBox m_txtMoveSizeSmallSlices;
-         private ComboBox m_cbLeadOutLastExit;
-         private ComboBox m_cbLeadInFirstEntry;
-         private ComboBox m_cbSmallPassesUse;
-         private ComboBox m_cbLargePassesUse;
-         private TextBox m_txtMoveSizeSmallPasses;
-         private Button m_btnLeadsLargePasses;
-         private Button m_btnLeadsSmallPasses;
-         private ComboBox m_cbLargePasses;
-         private ComboBox m_cbSmallPasses;
 
          #region Register Control
 
@@ -68,140 +28,140 @@ namespace New5Axis
             
 	        
             Array.Resize(ref m_TmpArray, 6);
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_DEFAULT] = m_ResourceManager.GetString("m_cbMoveHandling.Items");
-            m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_EXTEND] = m_ResourceManager.GetString("m_cbMoveHandling.Items1");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_IGNORE] = m_ResourceManager.GetString("m_cbMoveHandling.Items2");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_REVERT] = m_ResourceManager.GetString("m_cbMoveHandling.Items3");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_DIVIDE_IN2] = m_ResourceManager.GetString("m_cbMoveHandling.Items4");
-            m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_SEPARATE] = m_ResourceManager.GetString("m_cbMoveHandling.Items5");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_DIRECT] = m_ResourceManager.GetString("m_cbMoveHandling.Items");
+            m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_FOLLOW_SURFS] = m_ResourceManager.GetString("m_cbMoveHandling.Items1");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BLEND_SPLINE] = m_ResourceManager.GetString("m_cbMoveHandling.Items2");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BROKEN_FEED] = m_ResourceManager.GetString("m_cbMoveHandling.Items3");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_RAPID_PLANE] = m_ResourceManager.GetString("m_cbMoveHandling.Items4");
+            m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BROKEN_FEED_RAP] = m_ResourceManager.GetString("m_cbMoveHandling.Items5");
 	        
             m_cbSmallGaps.Items.Clear ();
 	        m_cbSmallGaps.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 6);
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_DEFAULT] = m_ResourceManager.GetString("m_cbMoveHandling.Items");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_EXTEND] = m_ResourceManager.GetString("m_cbMoveHandling.Items1");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_IGNORE] = m_ResourceManager.GetString("m_cbMoveHandling.Items2");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_REVERT] = m_ResourceManager.GetString("m_cbMoveHandling.Items3");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_DIVIDE_IN2] = m_ResourceManager.GetString("m_cbMoveHandling.Items4");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_SEPARATE] = m_ResourceManager.GetString("m_cbMoveHandling.Items5");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_DIRECT] = m_ResourceManager.GetString("m_cbMoveHandling.Items");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_FOLLOW_SURFS] = m_ResourceManager.GetString("m_cbMoveHandling.Items1");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BLEND_SPLINE] = m_ResourceManager.GetString("m_cbMoveHandling.Items2");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BROKEN_FEED] = m_ResourceManager.GetString("m_cbMoveHandling.Items3");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_RAPID_PLANE] = m_ResourceManager.GetString("m_cbMoveHandling.Items4");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BROKEN_FEED_RAP] = m_ResourceManager.GetString("m_cbMoveHandling.Items5");
 	        m_cbLargeGaps.Items.Clear ();
 	        m_cbLargeGaps.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 6);
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_DEFAULT] = m_ResourceManager.GetString("m_cbMoveHandling.Items");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_EXTEND] = m_ResourceManager.GetString("m_cbMoveHandling.Items1");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_IGNORE] = m_ResourceManager.GetString("m_cbMoveHandling.Items2");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_REVERT] = m_ResourceManager.GetString("m_cbMoveHandling.Items3");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_DIVIDE_IN2] = m_ResourceManager.GetString("m_cbMoveHandling.Items4");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_SEPARATE] = m_ResourceManager.GetString("m_cbMoveHandling.Items5");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_DIRECT] = m_ResourceManager.GetString("m_cbMoveHandling.Items");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_FOLLOW_SURFS] = m_ResourceManager.GetString("m_cbMoveHandling.Items1");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BLEND_SPLINE] = m_ResourceManager.GetString("m_cbMoveHandling.Items2");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BROKEN_FEED] = m_ResourceManager.GetString("m_cbMoveHandling.Items3");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_RAPID_PLANE] = m_ResourceManager.GetString("m_cbMoveHandling.Items4");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BROKEN_FEED_RAP] = m_ResourceManager.GetString("m_cbMoveHandling.Items5");
 	        m_cbSmallSlices.Items.Clear ();
 	        m_cbSmallSlices.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 6);
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_DEFAULT] = m_ResourceManager.GetString("m_cbMoveHandling.Items");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_EXTEND] = m_ResourceManager.GetString("m_cbMoveHandling.Items1");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_IGNORE] = m_ResourceManager.GetString("m_cbMoveHandling.Items2");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_REVERT] = m_ResourceManager.GetString("m_cbMoveHandling.Items3");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_DIVIDE_IN2] = m_ResourceManager.GetString("m_cbMoveHandling.Items4");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_SEPARATE] = m_ResourceManager.GetString("m_cbMoveHandling.Items5");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_DIRECT] = m_ResourceManager.GetString("m_cbMoveHandling.Items");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_FOLLOW_SURFS] = m_ResourceManager.GetString("m_cbMoveHandling.Items1");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BLEND_SPLINE] = m_ResourceManager.GetString("m_cbMoveHandling.Items2");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BROKEN_FEED] = m_ResourceManager.GetString("m_cbMoveHandling.Items3");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_RAPID_PLANE] = m_ResourceManager.GetString("m_cbMoveHandling.Items4");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BROKEN_FEED_RAP] = m_ResourceManager.GetString("m_cbMoveHandling.Items5");
 	        m_cbLargeSlices.Items.Clear ();
 	        m_cbLargeSlices.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 6);
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_DEFAULT] = m_ResourceManager.GetString("m_cbMoveHandling.Items");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_EXTEND] = m_ResourceManager.GetString("m_cbMoveHandling.Items1");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_IGNORE] = m_ResourceManager.GetString("m_cbMoveHandling.Items2");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_REVERT] = m_ResourceManager.GetString("m_cbMoveHandling.Items3");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_DIVIDE_IN2] = m_ResourceManager.GetString("m_cbMoveHandling.Items4");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_SEPARATE] = m_ResourceManager.GetString("m_cbMoveHandling.Items5");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_DIRECT] = m_ResourceManager.GetString("m_cbMoveHandling.Items");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_FOLLOW_SURFS] = m_ResourceManager.GetString("m_cbMoveHandling.Items1");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BLEND_SPLINE] = m_ResourceManager.GetString("m_cbMoveHandling.Items2");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BROKEN_FEED] = m_ResourceManager.GetString("m_cbMoveHandling.Items3");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_RAPID_PLANE] = m_ResourceManager.GetString("m_cbMoveHandling.Items4");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BROKEN_FEED_RAP] = m_ResourceManager.GetString("m_cbMoveHandling.Items5");
 	        m_cbSmallPasses.Items.Clear ();
 	        m_cbSmallPasses.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 6);
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_DEFAULT] = m_ResourceManager.GetString("m_cbMoveHandling.Items");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_EXTEND] = m_ResourceManager.GetString("m_cbMoveHandling.Items1");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_IGNORE] = m_ResourceManager.GetString("m_cbMoveHandling.Items2");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_REVERT] = m_ResourceManager.GetString("m_cbMoveHandling.Items3");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_DIVIDE_IN2] = m_ResourceManager.GetString("m_cbMoveHandling.Items4");
-	        m_TmpArray[(int)UIV2LeadsParamsMoveHandlingTypes.UI_V2LP_MOVE_HANDLING_SMALL_MOVE_SEPARATE] = m_ResourceManager.GetString("m_cbMoveHandling.Items5");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_DIRECT] = m_ResourceManager.GetString("m_cbMoveHandling.Items");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_FOLLOW_SURFS] = m_ResourceManager.GetString("m_cbMoveHandling.Items1");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BLEND_SPLINE] = m_ResourceManager.GetString("m_cbMoveHandling.Items2");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BROKEN_FEED] = m_ResourceManager.GetString("m_cbMoveHandling.Items3");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_RAPID_PLANE] = m_ResourceManager.GetString("m_cbMoveHandling.Items4");
+	        m_TmpArray[(int)UILinkMoveHandlingTypes.UI_ACTION_GAP_BROKEN_FEED_RAP] = m_ResourceManager.GetString("m_cbMoveHandling.Items5");
 	        m_cbLargePasses.Items.Clear ();
 	        m_cbLargePasses.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 4);
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_USER_DEFINED] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_DEFAULTS] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items1");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_LARGE_GAP] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items2");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_SMALL_GAP] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items3");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_IN] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_OUT] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items1");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_INOUT] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items2");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_NONE] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items3");
 	        m_cbSmallGapsUse.Items.Clear ();
 	        m_cbSmallGapsUse.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 4);
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_USER_DEFINED] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_DEFAULTS] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items1");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_LARGE_GAP] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items2");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_SMALL_GAP] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items3");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_IN] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_OUT] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items1");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_INOUT] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items2");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_NONE] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items3");
 	        m_cbLargeGapsUse.Items.Clear ();
 	        m_cbLargeGapsUse.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 4);
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_USER_DEFINED] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_DEFAULTS] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items1");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_LARGE_GAP] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items2");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_SMALL_GAP] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items3");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_IN] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_OUT] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items1");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_INOUT] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items2");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_NONE] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items3");
 	        m_cbSmallSlicesUse.Items.Clear ();
 	        m_cbSmallSlicesUse.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 4);
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_USER_DEFINED] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_DEFAULTS] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items1");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_LARGE_GAP] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items2");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_SMALL_GAP] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items3");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_IN] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_OUT] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items1");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_INOUT] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items2");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_NONE] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items3");
 	        m_cbLargeSlicesUse.Items.Clear ();
 	        m_cbLargeSlicesUse.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 4);
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_USER_DEFINED] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_DEFAULTS] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items1");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_LARGE_GAP] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items2");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_SMALL_GAP] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items3");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_IN] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_OUT] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items1");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_INOUT] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items2");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_NONE] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items3");
 	        m_cbSmallPassesUse.Items.Clear ();
 	        m_cbSmallPassesUse.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 4);
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_USER_DEFINED] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_DEFAULTS] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items1");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_LARGE_GAP] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items2");
-	        m_TmpArray[(int)UIV2LeadsParamsUseTypes.UI_V2LP_USE_SMALL_GAP] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items3");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_IN] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_OUT] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items1");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_INOUT] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items2");
+	        m_TmpArray[(int)UILeadsParamsUseTypes.UI_USE_LEAD_NONE] = m_ResourceManager.GetString("m_cbLeadParamsUse.Items3");
 	        m_cbLargePassesUse.Items.Clear ();
 	        m_cbLargePassesUse.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 2);
-	        m_TmpArray[(int)UIV2LeadsParamsGapSizeTypes.UI_V2LP_GAP_SIZE_PERCENT] = m_ResourceManager.GetString("m_cbGapSizeSmallGapsType.Items");
-	        m_TmpArray[(int)UIV2LeadsParamsGapSizeTypes.UI_V2LP_GAP_SIZE_ABOLUTE] = m_ResourceManager.GetString("m_cbGapSizeSmallGapsType.Items1");
+	        m_TmpArray[(int)UILeadsParamsSizeTypes.UI_TOOL_DIAMETER_PCT] = m_ResourceManager.GetString("m_cbGapSizeSmallGapsType.Items");
+	        m_TmpArray[(int)UILeadsParamsSizeTypes.UI_TOOL_DIAMETER_VAL] = m_ResourceManager.GetString("m_cbGapSizeSmallGapsType.Items1");
 	        m_cbGapSizeSmallGapsType.Items.Clear ();
 	        m_cbGapSizeSmallGapsType.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 2);
-	        m_TmpArray[(int)UIV2LeadsParamsGapSizeTypes.UI_V2LP_GAP_SIZE_PERCENT] = m_ResourceManager.GetString("m_cbMoveSizeSmallSlicesType.Items");
-	        m_TmpArray[(int)UIV2LeadsParamsGapSizeTypes.UI_V2LP_GAP_SIZE_ABOLUTE] = m_ResourceManager.GetString("m_cbMoveSizeSmallSlicesType.Items1");
+	        m_TmpArray[(int)UILeadsParamsSizeTypes.UI_TOOL_DIAMETER_PCT] = m_ResourceManager.GetString("m_cbMoveSizeSmallSlicesType.Items");
+	        m_TmpArray[(int)UILeadsParamsSizeTypes.UI_TOOL_DIAMETER_VAL] = m_ResourceManager.GetString("m_cbMoveSizeSmallSlicesType.Items1");
 	        m_cbMoveSizeSmallSlicesType.Items.Clear ();
 	        m_cbMoveSizeSmallSlicesType.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 4);
-	        m_TmpArray[(int)UIV2LinkFirstEntryTypes.UI_V2LP_LINK_FIRST_ENTRY_AUTO] = m_ResourceManager.GetString("m_cbFirstEntry.Items");
-	        m_TmpArray[(int)UIV2LinkFirstEntryTypes.UI_V2LP_LINK_FIRST_ENTRY_MIDPOINT] = m_ResourceManager.GetString("m_cbFirstEntry.Items1");
-	        m_TmpArray[(int)UIV2LinkFirstEntryTypes.UI_V2LP_LINK_FIRST_ENTRY_MIDPOINT_SHORTEST] = m_ResourceManager.GetString("m_cbFirstEntry.Items2");
-	        m_TmpArray[(int)UIV2LinkFirstEntryTypes.UI_V2LP_LINK_FIRST_ENTRY_MIDPOINT_USER] = m_ResourceManager.GetString("m_cbFirstEntry.Items3");
+	        m_TmpArray[(int)UILinkFirstEntryTypes.UI_NONE] = m_ResourceManager.GetString("m_cbFirstEntry.Items");
+	        m_TmpArray[(int)UILinkFirstEntryTypes.UI_FROM_RAPID_PLANE] = m_ResourceManager.GetString("m_cbFirstEntry.Items1");
+	        m_TmpArray[(int)UILinkFirstEntryTypes.UI_USE_RAPID_DISTANCE] = m_ResourceManager.GetString("m_cbFirstEntry.Items2");
+	        m_TmpArray[(int)UILinkFirstEntryTypes.UI_USE_FEED_DISTANCE] = m_ResourceManager.GetString("m_cbFirstEntry.Items3");
 	        m_cbLeadInFirstEntry.Items.Clear ();
 	        m_cbLeadInFirstEntry.Items.AddRange(m_TmpArray);
 
 	        Array.Resize(ref m_TmpArray, 5);
-	        m_TmpArray[(int)UIV2LinkLastExitTypes.UI_V2LP_LINK_LAST_EXIT_AUTO] = m_ResourceManager.GetString("m_cbLastExit.Items");
-	        m_TmpArray[(int)UIV2LinkLastExitTypes.UI_V2LP_LINK_LAST_EXIT_MIDPOINT] = m_ResourceManager.GetString("m_cbLastExit.Items1");
-	        m_TmpArray[(int)UIV2LinkLastExitTypes.UI_V2LP_LINK_LAST_EXIT_MIDPOINT_SHORTEST] = m_ResourceManager.GetString("m_cbLastExit.Items2");
-	        m_TmpArray[(int)UIV2LinkLastExitTypes.UI_V2LP_LINK_LAST_EXIT_MIDPOINT_USER] = m_ResourceManager.GetString("m_cbLastExit.Items3");
-	        m_TmpArray[(int)UIV2LinkLastExitTypes.UI_V2LP_LINK_LAST_EXIT_BEST] = m_ResourceManager.GetString("m_cbLastExit.Items4");
+	        m_TmpArray[(int)UILinkLastExitTypes.UI_NONE] = m_ResourceManager.GetString("m_cbLastExit.Items");
+	        m_TmpArray[(int)UILinkLastExitTypes.UI_BACK_TO_RAPID_PLANE] = m_ResourceManager.GetString("m_cbLastExit.Items1");
+	        m_TmpArray[(int)UILinkLastExitTypes.UI_USE_RAPID_DISTANCE] = m_ResourceManager.GetString("m_cbLastExit.Items2");
+	        m_TmpArray[(int)UILinkLastExitTypes.UI_USE_FEED_DISTANCE] = m_ResourceManager.GetString("m_cbLastExit.Items3");
+	        m_TmpArray[(int)UILinkLastExitTypes.UI_BACK_TO_CLEARANCE_THROUGH_TUBE_CENTER] = m_ResourceManager.GetString("m_cbLastExit.Items4");
 	        m_cbLeadOutLastExit.Items.Clear ();
 	        m_cbLeadOutLastExit.Items.AddRange(m_TmpArray);
 	        
@@ -211,7 +171,7 @@ namespace New5Axis
 	        }
 	        else
 	        {
-		        m_cbLeadInFirstEntry.SelectedIndex = (int)UIV2LinkFirstEntryTypes.UI_V2LP_LINK_FIRST_ENTRY_AUTO;
+		        m_cbLeadInFirstEntry.SelectedIndex = (int)UILinkFirstEntryTypes.UI_NONE;
 	        }
 
 	        if (m_scLinkParams.UseLeadOutLastExit == bTrue)
@@ -220,7 +180,7 @@ namespace New5Axis
 	        }
 	        else
 	        {
-		        m_cbLeadOutLastExit.SelectedIndex = (int)UIV2LinkLastExitTypes.UI_V2LP_LINK_LAST_EXIT_AUTO;
+		        m_cbLeadOutLastExit.SelectedIndex = (int)UILinkLastExitTypes.UI_NONE;
 	        }
 
 	        m_cbSmallGaps.SelectedIndex = (int)UITypes.DB2UILinkMoveHandlingTypes (m_scLinkParams.GroupGaps.MoveHandlingSmall);

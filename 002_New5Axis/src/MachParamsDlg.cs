@@ -521,6 +521,117 @@ namespace New5Axis
             DisplayBitmap(id, m_picDisplay);
         }
 
+        /// <summary>
+        /// Shows the picture stored under the id (its decimal text) in the module's resources;
+        /// an id with no picture clears the box.
+        /// </summary>
+        public void DisplayBitmap(int id, PictureBox pic)
+        {
+            DisplayBitmap(New5Axis.Properties.Resources.ResourceManager.GetObject(id.ToString(), New5Axis.Properties.Resources.Culture) as Image, pic);
+        }
+
+        public void DisplayBitmap(Image image, PictureBox pic)
+        {
+            pic.Image = image;
+        }
+
+        /// <summary>
+        /// Evaluates the text that IsNonNumericKey_Double lets through (numbers, + - * / and
+        /// brackets) and writes the value back in the double format. Text that is no complete
+        /// expression is left as typed.
+        /// </summary>
+        public void EvalAsDouble(TextBox txtBox)
+        {
+            double value;
+            if (EvalExpr(txtBox.Text, out value))
+                txtBox.Text = value.ToString(GetDoubleFormatString());
+        }
+
+        /// <summary>
+        /// As EvalAsDouble, rounded to a whole number.
+        /// </summary>
+        public void EvalAsInt(TextBox txtBox)
+        {
+            double value;
+            if (EvalExpr(txtBox.Text, out value))
+                txtBox.Text = ((int)Math.Round(value)).ToString();
+        }
+
+        private string m_evalText;
+        private int m_evalPos;
+
+        private bool EvalExpr(string text, out double value)
+        {
+            // Group separators go as in IsMathExpr; '.' and ',' both stand for the decimal point.
+            m_evalText = text.Replace(m_numberGroupSeparator, "").Replace(" ", "");
+            m_evalPos = 0;
+            value = 0.0;
+            try
+            {
+                value = EvalSum();
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+            return m_evalPos == m_evalText.Length && !double.IsInfinity(value) && !double.IsNaN(value);
+        }
+
+        private char EvalPeek()
+        {
+            return m_evalPos < m_evalText.Length ? m_evalText[m_evalPos] : '\0';
+        }
+
+        private double EvalSum()
+        {
+            double value = EvalProduct();
+            while (EvalPeek() == '+' || EvalPeek() == '-')
+            {
+                if (m_evalText[m_evalPos++] == '+')
+                    value += EvalProduct();
+                else
+                    value -= EvalProduct();
+            }
+            return value;
+        }
+
+        private double EvalProduct()
+        {
+            double value = EvalFactor();
+            while (EvalPeek() == '*' || EvalPeek() == '/')
+            {
+                if (m_evalText[m_evalPos++] == '*')
+                    value *= EvalFactor();
+                else
+                    value /= EvalFactor();
+            }
+            return value;
+        }
+
+        private double EvalFactor()
+        {
+            char ch = EvalPeek();
+            if (ch == '+' || ch == '-')
+            {
+                m_evalPos++;
+                return ch == '-' ? -EvalFactor() : EvalFactor();
+            }
+            if (ch == '(')
+            {
+                m_evalPos++;
+                double value = EvalSum();
+                if (EvalPeek() != ')')
+                    throw new FormatException();
+                m_evalPos++;
+                return value;
+            }
+            int start = m_evalPos;
+            while (char.IsDigit(EvalPeek()) || EvalPeek() == '.' || EvalPeek() == ',')
+                m_evalPos++;
+            string number = m_evalText.Substring(start, m_evalPos - start).Replace(',', '.');
+            return double.Parse(number, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
         private void CalcMachParamsDlgTitle()
         {
             string text = null;
@@ -620,7 +731,7 @@ namespace New5Axis
             // when the tab opened.
             OperationMode operationMode = m_scMachParams.GetOperationMode();
             bool isSaved = m_scMachParams.IsSaved();
-            if (operationMode == OperationMode.PROGRAMMING && m_SelectToolMaterial)
+            if (operationMode == OperationMode.CREATE && m_SelectToolMaterial)
             {
                 num = Module1.SelectTool(m_scMachParams, SelectOnly: false);
                 // The tool selection result is thrown away, so only the material selection result
@@ -630,7 +741,7 @@ namespace New5Axis
             // Runs after tool selection and before material selection, so the speed calculation
             // below sees the new tool.
             UpdateToolInfo();
-            if (operationMode == OperationMode.PROGRAMMING && !isSaved && m_SelectToolMaterial)
+            if (operationMode == OperationMode.CREATE && !isSaved && m_SelectToolMaterial)
             {
                 num = Module1.SelectMaterial(m_scMachParams, SelectOnly: false);
                 // Copies the default surface speed in before CalcControlsSPF, so the calculated
@@ -666,6 +777,75 @@ namespace New5Axis
                 m_cbSpindle.Enabled = false;
                 m_cbTurret.Enabled = false;
             }
+        }
+
+        /// <summary>
+        /// Fills the tool tab's lists from the string table and shows the tool parameters in the
+        /// tab's controls. Speeds and feeds are left to InitializeControlsSPF and CalcControlsSPF.
+        /// </summary>
+        private void UpdateToolInfo()
+        {
+            FillComboItems(m_cbCoolant, "m_cbCoolant.Items", 7);
+            FillComboItems(m_cbSpindleDirection, "m_cbSpindleDirection.Items", 2);
+            FillComboItems(m_cbSpindle, "m_cbSpindle.Items", 2);
+            FillComboItems(m_cbTurret, "m_cbTurret.Items", 5);
+            FillComboItems(m_cbFeedRate, "m_cbFeedRate.Items", 2);
+            // The tool materials are as many as the string table lists.
+            m_cbToolMaterial.Items.Clear();
+            for (string item = m_ResourceManager.GetString("m_cbToolMaterial.Items"); item != null; item = m_ResourceManager.GetString("m_cbToolMaterial.Items" + m_cbToolMaterial.Items.Count))
+            {
+                m_cbToolMaterial.Items.Add(item);
+            }
+            m_lblSelectedTool.Text = m_scToolParams.ToolDescription;
+            m_txtToolNumber.Text = m_scToolParams.ToolNumber.ToString();
+            m_txtLengthOffset.Text = m_scToolParams.LengthOffset.ToString();
+            m_txtDiameterOffset.Text = m_scToolParams.DiameterOffset.ToString();
+            m_txtWorkOffset.Text = m_scToolParams.WorkOffset.ToString();
+            m_txtProgramNumber.Text = m_scToolParams.ProgramNumber.ToString();
+            m_txtNumberOfFlutes.Text = m_scToolParams.NumberOfFlutes.ToString();
+            m_txtToolDiameter.Text = m_scToolParams.ToolDiameter.ToString(GetDoubleFormatString());
+            m_txtCornerRadius.Text = m_scToolParams.CornerRadius.ToString(GetDoubleFormatString());
+            m_txtGaugeLengthX.Text = m_scToolParams.GaugeLengthX.ToString(GetDoubleFormatString());
+            m_txtGaugeLengthZ.Text = m_scToolParams.GaugeLengthZ.ToString(GetDoubleFormatString());
+            m_txtHighFeedRate.Text = m_scToolParams.HighFeedRate.ToString(GetDoubleFormatString());
+            m_cbCoolant.SelectedIndex = (int)UITypes.DB2UICoolantTypes(m_scToolParams.Coolant);
+            m_cbSpindleDirection.SelectedIndex = (int)UITypes.DB2UISpindleDirectionTypes(m_scToolParams.SpindleDirection);
+            m_cbSpindle.SelectedIndex = (int)UITypes.DB2UISpindleTypes(m_scToolParams.Spindle);
+            m_cbTurret.SelectedIndex = (int)UITypes.DB2UITurretTypes(m_scToolParams.Turret);
+            m_cbFeedRate.SelectedIndex = (int)UITypes.DB2UIFeedRateTypes(m_scToolParams.FeedRateType);
+            m_cbToolMaterial.SelectedIndex = m_scToolParams.ToolMaterial;
+            m_chkCalcSpeedAuto.Checked = m_scToolParams.CalcSpeedAuto;
+            // As after a tool selection, only tool class 0 may be programmed to its center.
+            m_lblProgramToTool.Enabled = m_scToolParams.ToolClass == 0;
+            m_rbProgramToToolTip.Enabled = m_scToolParams.ToolClass == 0;
+            m_rbProgramToToolCenter.Enabled = m_scToolParams.ToolClass == 0;
+            m_rbProgramToToolTip.Checked = m_scToolParams.ProgramTool == 0;
+            m_rbProgramToToolCenter.Checked = m_scToolParams.ProgramTool != 0;
+            // An empty comment shows the "none" text, as the comments button does.
+            if (string.IsNullOrEmpty(m_scToolParams.UserComments))
+            {
+                m_btnComments.Text = m_ResourceManager.GetString("IDS_COMMENTS_NONE");
+            }
+            else
+            {
+                m_btnComments.Text = m_scToolParams.UserComments;
+            }
+        }
+
+        /// <summary>
+        /// Replaces the combo's items with the string table entries key, key1, key2 ..., in the
+        /// order of the UI enum that the combo shows.
+        /// </summary>
+        private void FillComboItems(ComboBox comboBox, string key, int count)
+        {
+            Array.Resize(ref m_TmpArray, count);
+            m_TmpArray[0] = m_ResourceManager.GetString(key);
+            for (int i = 1; i < count; i++)
+            {
+                m_TmpArray[i] = m_ResourceManager.GetString(key + i);
+            }
+            comboBox.Items.Clear();
+            comboBox.Items.AddRange(m_TmpArray);
         }
     }
 }

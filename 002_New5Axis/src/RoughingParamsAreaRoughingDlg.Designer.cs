@@ -188,7 +188,7 @@ namespace New5Axis
 
             switch (m_scRoughingParamsAreaRoughing.UsageStageType)
             {
-                case UsageStageTypes.USE_IN_FIRST_PASS:
+                case UsageStageTypes.USE_BEFORE_TILTING:
                     {
                         m_gbCollisionControl.Enabled = false;
                         break;
@@ -841,7 +841,7 @@ namespace New5Axis
 
             switch (m_scRoughingParamsAreaRoughing.UsageStageType)
             {
-                case UsageStageTypes.USE_IN_FIRST_PASS:
+                case UsageStageTypes.USE_BEFORE_TILTING:
                     {
                         m_gbCollisionControl.Enabled = false;
                         break;
@@ -855,7 +855,7 @@ namespace New5Axis
 
             switch (m_scRoughingParamsAreaRoughing.UsageStageType)
             {
-                case UsageStageTypes.USE_IN_FIRST_PASS:
+                case UsageStageTypes.USE_BEFORE_TILTING:
                     {
                         m_pParentDlg.DisplayBitmap(Module1.mli, m_picDisplay);
                         break;
@@ -913,7 +913,7 @@ namespace New5Axis
 
             switch (m_scRoughingParamsAreaRoughing.CuttingMethodType)
             {
-                case CuttingMethodTypes.CM_ONE_WAY:
+                case CuttingMethodTypes.CM_ONE_WAY_ALONG_ROT_AXIS:
                     {
                         m_pParentDlg.DisplayBitmap(Module1.mfe, m_picDisplay);
                         break;
@@ -942,7 +942,7 @@ namespace New5Axis
 
             switch (m_scRoughingParamsAreaRoughing.AreaType)
             {
-                case AreaTypes.AT_FULL:
+                case AreaTypes.AT_COMPLETE:
                     {
                         m_pParentDlg.DisplayBitmap(Module1.mkt, m_picDisplay);
                         break;
@@ -1008,7 +1008,7 @@ namespace New5Axis
         {
             switch (m_scRoughingParamsAreaRoughing.CuttingMethodType)
             {
-                case CuttingMethodTypes.CM_ONE_WAY:
+                case CuttingMethodTypes.CM_ONE_WAY_ALONG_ROT_AXIS:
                     {
                         m_pParentDlg.DisplayBitmap(Module1.mfe, m_picDisplay);
                         break;
@@ -1035,7 +1035,7 @@ namespace New5Axis
         {
             switch (m_scRoughingParamsAreaRoughing.AreaType)
             {
-                case AreaTypes.AT_FULL:
+                case AreaTypes.AT_COMPLETE:
                     {
                         m_pParentDlg.DisplayBitmap(Module1.mkt, m_picDisplay);
                         break;
@@ -1201,7 +1201,7 @@ namespace New5Axis
         {
             switch (m_scRoughingParamsAreaRoughing.UsageStageType)
             {
-                case UsageStageTypes.USE_IN_FIRST_PASS:
+                case UsageStageTypes.USE_BEFORE_TILTING:
                     {
                         m_pParentDlg.DisplayBitmap(Module1.mli, m_picDisplay);
                         break;

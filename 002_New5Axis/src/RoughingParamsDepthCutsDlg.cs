@@ -336,7 +336,7 @@ namespace New5Axis
 			
 			switch (m_scRoughingParamsDepthCuts.ApplyDepthModeType)
 			{
-				case ApplyDepthModeTypes.DC_APPLY_TO_ALL_SLICES:
+				case ApplyDepthModeTypes.DC_APPLY_WHOLE_TP:
 					m_pParentDlg.DisplayBitmap(Module1.nfa, m_picDisplay);
 					break;
 				case ApplyDepthModeTypes.DC_APPLY_FIRST_SLICE_ONLY:
@@ -414,7 +414,7 @@ namespace New5Axis
 			// it after a new choice.
 			switch (m_scRoughingParamsDepthCuts.ApplyDepthModeType)
 			{
-				case ApplyDepthModeTypes.DC_APPLY_TO_ALL_SLICES:
+				case ApplyDepthModeTypes.DC_APPLY_WHOLE_TP:
 					m_pParentDlg.DisplayBitmap(Module1.nfa, m_picDisplay);
 					break;
 				case ApplyDepthModeTypes.DC_APPLY_FIRST_SLICE_ONLY:

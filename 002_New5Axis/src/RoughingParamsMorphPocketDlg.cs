@@ -262,7 +262,7 @@ namespace New5Axis
             // Area types that match no case leave the current picture in place.
             switch (this.m_scRoughingParamsMorphPocket.PocketAreaType)
             {
-                case PocketAreaTypes.MP_BY_STEP_OVER:
+                case PocketAreaTypes.MP_FULL:
                     this.m_pParentDlg.DisplayBitmap(Module1.nkv, this.m_picDisplay);
                     return;
 
@@ -293,7 +293,7 @@ namespace New5Axis
             }
             switch (this.m_scRoughingParamsMorphPocket.PocketAreaType)
             {
-                case PocketAreaTypes.MP_BY_STEP_OVER:
+                case PocketAreaTypes.MP_FULL:
                     this.m_pParentDlg.DisplayBitmap(Module1.nkv, this.m_picDisplay);
                     return;
 

@@ -337,7 +337,7 @@ namespace New5Axis
             // Sort types other than these two leave the previous picture showing.
             switch (this.m_scRoughingParamsMultiPasses.MultiPassesSortType)
             {
-                case MultiPassesSortTypes.MC_SORT_BY_SPACING:
+                case MultiPassesSortTypes.MC_SORT_BY_SLICES:
                     this.m_pParentDlg.DisplayBitmap(New5Axis.Properties.Resources.MultiPassesSortBySpacing, this.m_picDisplay);
                     break;
                 case MultiPassesSortTypes.MC_SORT_BY_PASSES:
@@ -401,7 +401,7 @@ namespace New5Axis
         {
             switch (this.m_scRoughingParamsMultiPasses.MultiPassesSortType)
             {
-                case MultiPassesSortTypes.MC_SORT_BY_SPACING:
+                case MultiPassesSortTypes.MC_SORT_BY_SLICES:
                     this.m_pParentDlg.DisplayBitmap(New5Axis.Properties.Resources.MultiPassesSortBySpacing, this.m_picDisplay);
                     break;
                 case MultiPassesSortTypes.MC_SORT_BY_PASSES:

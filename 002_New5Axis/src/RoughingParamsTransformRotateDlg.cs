@@ -547,7 +547,7 @@ namespace New5Axis
         private void m_cbTransformSortBy_Enter(object sender, EventArgs e)
         {
             TransformSortTypes transformSortType = this.m_scRoughingParamsTransformRotate.TransformSortType;
-            if (transformSortType == TransformSortTypes.TPR_SORT_BY_TOOLPATH)
+            if (transformSortType == TransformSortTypes.TPR_SORT_BY_COMPLETE_TOOLPATH)
             {
                 this.m_pParentDlg.DisplayBitmap(Module1.qrs, this.m_picDisplay);
             }
@@ -572,7 +572,7 @@ namespace New5Axis
             // for the other orders. Its stored value is kept.
             this.m_txtRotatedToolpathPercent.Enabled = this.m_scRoughingParamsTransformRotate.TransformSortType == TransformSortTypes.TPR_SORT_BY_PARTIAL_TOOLPATH;
             TransformSortTypes transformSortType = this.m_scRoughingParamsTransformRotate.TransformSortType;
-            if (transformSortType == TransformSortTypes.TPR_SORT_BY_TOOLPATH)
+            if (transformSortType == TransformSortTypes.TPR_SORT_BY_COMPLETE_TOOLPATH)
             {
                 this.m_pParentDlg.DisplayBitmap(Module1.qrs, this.m_picDisplay);
             }

@@ -200,13 +200,13 @@ namespace New5Axis
             // any control, so one that is disabled stays disabled for the life of the form.
             switch (m_scVectorParams.SideTilt)
             {
-                case SideTiltTypes.None:
+                case SideTiltTypes.FOLLOW_SURF_ISO_DIR:
                     m_chkAllowFlipSideDirectionFlag.Enabled = false;
                     break;
-                case SideTiltTypes.ThroughPoint:
-                case SideTiltTypes.ThroughCurve:
-                case SideTiltTypes.AwayFromPoint:
-                case SideTiltTypes.AwayFromCurve:
+                case SideTiltTypes.USE_SPINDLE_MAIN_DIR:
+                case SideTiltTypes.USE_USER_DEFINED_DIR:
+                case SideTiltTypes.USE_TILT_LINE_DEF:
+                case SideTiltTypes.ORTHO_TO_LOWER_EDGE_CURVE:
                     m_chkAllowFlipSideDirectionFlag.Enabled = false;
                     break;
             }
@@ -215,12 +215,12 @@ namespace New5Axis
             // in the parameters.
             switch (m_scVectorParams.SideTilt)
             {
-                case SideTiltTypes.FixedAngle:
-                case SideTiltTypes.FixedAngleToAxis:
-                case SideTiltTypes.ThroughPoint:
-                case SideTiltTypes.ThroughCurve:
-                case SideTiltTypes.AwayFromPoint:
-                case SideTiltTypes.AwayFromCurve:
+                case SideTiltTypes.ORTHO_TO_CUT_DIR_AT_EACH_POS:
+                case SideTiltTypes.ORTHO_TO_CUT_DIR_AT_EACH_CONTOUR:
+                case SideTiltTypes.USE_SPINDLE_MAIN_DIR:
+                case SideTiltTypes.USE_USER_DEFINED_DIR:
+                case SideTiltTypes.USE_TILT_LINE_DEF:
+                case SideTiltTypes.ORTHO_TO_LOWER_EDGE_CURVE:
                     m_chkAlignToolAxisToPlanarSurfaceEdgesFlag.Enabled = false;
                     m_chkImproveSideTiltForTwistedSurfacesFlag.Enabled = false;
                     m_txtRuledSurfaceRadiusLimit.Enabled = false;
