@@ -45,6 +45,281 @@ namespace New5Axis
 
         }
 
+        /**
+		*  Each roughing checkbox stores its flag and enables the button that opens the option's
+		*  dialog, as InitializeTabRoughing does. The roughing tab has no pictures, so the Enter
+		*  handlers clear the picture left by the previous control.
+		*/
+        private void m_chkSortingOptions_CheckedChanged(object sender, EventArgs e)
+        {
+            this.m_scRoughingParams.SortingOptions = this.m_chkSortingOptions.Checked;
+            this.m_btnSortingOptions.Enabled = this.m_chkSortingOptions.Checked;
+        }
+
+        private void m_chkSortingOptions_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_chkTransformRotate_CheckedChanged(object sender, EventArgs e)
+        {
+            this.m_scRoughingParams.TransformRotate = this.m_chkTransformRotate.Checked;
+            this.m_btnTransformRotate.Enabled = this.m_chkTransformRotate.Checked;
+        }
+
+        private void m_chkTransformRotate_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_chkAreaRoughing_CheckedChanged(object sender, EventArgs e)
+        {
+            this.m_scRoughingParams.AreaRoughing = this.m_chkAreaRoughing.Checked;
+            this.m_btnAreaRoughing.Enabled = this.m_chkAreaRoughing.Checked;
+        }
+
+        private void m_chkAreaRoughing_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_chkDepthCuts_CheckedChanged(object sender, EventArgs e)
+        {
+            this.m_scRoughingParams.DepthCuts = this.m_chkDepthCuts.Checked;
+            this.m_btnDepthCuts.Enabled = this.m_chkDepthCuts.Checked;
+        }
+
+        private void m_chkDepthCuts_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        /**
+		*  A morph pocket takes a drive group and a check group on the gouge-check tab while it is
+		*  on, and gives them back when it is turned off. When no free group is left the box is
+		*  cleared again, which frees whatever was reserved.
+		*/
+        private void m_chkMorphPocket_CheckedChanged(object sender, EventArgs e)
+        {
+            this.m_scRoughingParams.MorphPocket = this.m_chkMorphPocket.Checked;
+            this.m_btnMorphPocket.Enabled = this.m_chkMorphPocket.Checked;
+            if (!this.m_chkMorphPocket.Checked)
+            {
+                this.FreeGougeCheckGroupForMorphOperation();
+            }
+            else if (!this.ReserveGougeCheckGroupForMorphOperation())
+            {
+                this.m_chkMorphPocket.Checked = false;
+            }
+        }
+
+        private void m_chkMorphPocket_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_chkPlunge_CheckedChanged(object sender, EventArgs e)
+        {
+            this.m_scRoughingParams.Plunge = this.m_chkPlunge.Checked;
+            this.m_btnPlunge.Enabled = this.m_chkPlunge.Checked;
+        }
+
+        private void m_chkPlunge_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_chkMultiPasses_CheckedChanged(object sender, EventArgs e)
+        {
+            this.m_scRoughingParams.MultiPasses = this.m_chkMultiPasses.Checked;
+            this.m_btnMultiPasses.Enabled = this.m_chkMultiPasses.Checked;
+        }
+
+        private void m_chkMultiPasses_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_chkStockDefinition_CheckedChanged(object sender, EventArgs e)
+        {
+            this.m_scRoughingParams.StockDefinition = this.m_chkStockDefinition.Checked;
+            this.m_btnStockDefinition.Enabled = this.m_chkStockDefinition.Checked;
+        }
+
+        private void m_chkStockDefinition_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        /**
+		*  Each option button edits a copy of its parameter group in the option's dialog and
+		*  copies it back with op_Assign only on OK, so Cancel leaves the group as it was.
+		*/
+        private void m_btnSortingOptions_Click(object sender, EventArgs e)
+        {
+            using (RoughingParamsSortingOptionsDlg pDlg = new RoughingParamsSortingOptionsDlg())
+            {
+                RoughingParamsSortingOptions scParams = new RoughingParamsSortingOptions(this.m_scRoughingParamsSortingOptions);
+                pDlg.SetParams(scParams);
+                if (pDlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                this.m_scRoughingParamsSortingOptions.op_Assign(scParams);
+            }
+        }
+
+        private void m_btnSortingOptions_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_btnTransformRotate_Click(object sender, EventArgs e)
+        {
+            using (RoughingParamsTransformRotateDlg pDlg = new RoughingParamsTransformRotateDlg())
+            {
+                pDlg.m_pParentDlg = this;
+                pDlg.m_ResourceManager = this.m_ResourceManager;
+                RoughingParamsTransformRotate scParams = new RoughingParamsTransformRotate(this.m_scRoughingParamsTransformRotate);
+                pDlg.SetParams(scParams);
+                if (pDlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                this.m_scRoughingParamsTransformRotate.op_Assign(scParams);
+            }
+        }
+
+        private void m_btnTransformRotate_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_btnAreaRoughing_Click(object sender, EventArgs e)
+        {
+            using (RoughingParamsAreaRoughingDlg pDlg = new RoughingParamsAreaRoughingDlg())
+            {
+                pDlg.m_pParentDlg = this;
+                pDlg.m_ResourceManager = this.m_ResourceManager;
+                RoughingParamsAreaRoughing scParams = new RoughingParamsAreaRoughing(this.m_scRoughingParamsAreaRoughing);
+                pDlg.SetParams(scParams);
+                if (pDlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                this.m_scRoughingParamsAreaRoughing.op_Assign(scParams);
+            }
+        }
+
+        private void m_btnAreaRoughing_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_btnDepthCuts_Click(object sender, EventArgs e)
+        {
+            using (RoughingParamsDepthCutsDlg pDlg = new RoughingParamsDepthCutsDlg())
+            {
+                pDlg.m_pParentDlg = this;
+                pDlg.m_ResourceManager = this.m_ResourceManager;
+                RoughingParamsDepthCuts scParams = new RoughingParamsDepthCuts(this.m_scRoughingParamsDepthCuts);
+                pDlg.SetParams(scParams);
+                if (pDlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                this.m_scRoughingParamsDepthCuts.op_Assign(scParams);
+            }
+        }
+
+        private void m_btnDepthCuts_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_btnMorphPocket_Click(object sender, EventArgs e)
+        {
+            using (RoughingParamsMorphPocketDlg pDlg = new RoughingParamsMorphPocketDlg())
+            {
+                pDlg.m_pParentDlg = this;
+                pDlg.m_ResourceManager = this.m_ResourceManager;
+                RoughingParamsMorphPocket scParams = new RoughingParamsMorphPocket(this.m_scRoughingParamsMorphPocket);
+                pDlg.SetParams(scParams);
+                if (pDlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                this.m_scRoughingParamsMorphPocket.op_Assign(scParams);
+            }
+        }
+
+        private void m_btnMorphPocket_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_btnPlunge_Click(object sender, EventArgs e)
+        {
+            using (RoughingParamsPlungeDlg pDlg = new RoughingParamsPlungeDlg())
+            {
+                pDlg.m_pParentDlg = this;
+                pDlg.m_ResourceManager = this.m_ResourceManager;
+                RoughingParamsPlunge scParams = new RoughingParamsPlunge(this.m_scRoughingParamsPlunge);
+                pDlg.SetParams(scParams);
+                if (pDlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                this.m_scRoughingParamsPlunge.op_Assign(scParams);
+            }
+        }
+
+        private void m_btnPlunge_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_btnMultiPasses_Click(object sender, EventArgs e)
+        {
+            using (RoughingParamsMultiPassesDlg pDlg = new RoughingParamsMultiPassesDlg())
+            {
+                pDlg.m_pParentDlg = this;
+                pDlg.m_ResourceManager = this.m_ResourceManager;
+                RoughingParamsMultiPasses scParams = new RoughingParamsMultiPasses(this.m_scRoughingParamsMultiPasses);
+                pDlg.SetParams(scParams);
+                if (pDlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                this.m_scRoughingParamsMultiPasses.op_Assign(scParams);
+            }
+        }
+
+        private void m_btnMultiPasses_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_btnStockDefinition_Click(object sender, EventArgs e)
+        {
+            using (RoughingParamsStockDefinitionDlg pDlg = new RoughingParamsStockDefinitionDlg())
+            {
+                pDlg.m_pParentDlg = this;
+                RoughingParamsStockDefinition scParams = new RoughingParamsStockDefinition(this.m_scRoughingParamsStockDefinition);
+                pDlg.SetParams(scParams);
+                if (pDlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                this.m_scRoughingParamsStockDefinition.op_Assign(scParams);
+            }
+        }
+
+        private void m_btnStockDefinition_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
 
         /**
 		*  This routine initializes all the controls on this dialog tab.
@@ -90,6 +365,248 @@ namespace New5Axis
             this.m_txtMaxYAxisLimit.Enabled = this.m_chkSetYAxisLimit.Checked;
             this.m_lblSmoothingThreshold.Enabled = this.m_chkSmoothSurfaceNormals.Checked;
             this.m_txtSmoothingThreshold.Enabled = this.m_chkSmoothSurfaceNormals.Checked;
+        }
+
+        /**
+		*  The options tab writes each control into its parameter group and enables the fields
+		*  that depend on a checkbox, as InitializeTabOptions does. The tab has no pictures, so
+		*  the Enter handlers clear the picture left by the previous control.
+		*/
+        private void m_txtDefaultRapidDistance_TextChanged(object sender, EventArgs e)
+        {
+            this.m_scCuttingParams.DefaultRapidDistance = this.GetDoubleFromTextBox(this.m_txtDefaultRapidDistance);
+        }
+
+        private void m_txtDefaultRapidDistance_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(this.m_txtDefaultRapidDistance);
+        }
+
+        private void m_txtDefaultRapidDistance_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = this.IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtDefaultRapidDistance_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_txtDefaultRapidClearance_TextChanged(object sender, EventArgs e)
+        {
+            this.m_scCuttingParams.DefaultRapidClearance = this.GetDoubleFromTextBox(this.m_txtDefaultRapidClearance);
+        }
+
+        private void m_txtDefaultRapidClearance_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(this.m_txtDefaultRapidClearance);
+        }
+
+        private void m_txtDefaultRapidClearance_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = this.IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtDefaultRapidClearance_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_txtDefaultPlungeClearance_TextChanged(object sender, EventArgs e)
+        {
+            this.m_scCuttingParams.DefaultPlungeClearance = this.GetDoubleFromTextBox(this.m_txtDefaultPlungeClearance);
+        }
+
+        private void m_txtDefaultPlungeClearance_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(this.m_txtDefaultPlungeClearance);
+        }
+
+        private void m_txtDefaultPlungeClearance_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = this.IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtDefaultPlungeClearance_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        /**
+		*  The maximum angle departure is shown on this tab but kept with the tool-axis settings,
+		*  where InitializeTabVectorControl reads it.
+		*/
+        private void m_txtMaxAngleDeparture_TextChanged(object sender, EventArgs e)
+        {
+            this.m_scVectorParams.MaxAngleDeparture = this.GetDoubleFromTextBox(this.m_txtMaxAngleDeparture);
+        }
+
+        private void m_txtMaxAngleDeparture_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(this.m_txtMaxAngleDeparture);
+        }
+
+        private void m_txtMaxAngleDeparture_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = this.IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtMaxAngleDeparture_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_chkSetYAxisLimit_CheckedChanged(object sender, EventArgs e)
+        {
+            this.m_scUtilityParams.SetYAxisLimit = this.m_chkSetYAxisLimit.Checked;
+            this.m_txtMinYAxisLimit.Enabled = this.m_chkSetYAxisLimit.Checked;
+            this.m_txtMaxYAxisLimit.Enabled = this.m_chkSetYAxisLimit.Checked;
+        }
+
+        private void m_chkSetYAxisLimit_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_txtMinYAxisLimit_TextChanged(object sender, EventArgs e)
+        {
+            this.m_scUtilityParams.MinYAxisLimit = this.GetDoubleFromTextBox(this.m_txtMinYAxisLimit);
+        }
+
+        private void m_txtMinYAxisLimit_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(this.m_txtMinYAxisLimit);
+        }
+
+        private void m_txtMinYAxisLimit_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = this.IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtMinYAxisLimit_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_txtMaxYAxisLimit_TextChanged(object sender, EventArgs e)
+        {
+            this.m_scUtilityParams.MaxYAxisLimit = this.GetDoubleFromTextBox(this.m_txtMaxYAxisLimit);
+        }
+
+        private void m_txtMaxYAxisLimit_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(this.m_txtMaxYAxisLimit);
+        }
+
+        private void m_txtMaxYAxisLimit_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = this.IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtMaxYAxisLimit_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_chkSmoothSurfaceNormals_CheckedChanged(object sender, EventArgs e)
+        {
+            this.m_scUtilityParams.SmoothSurfaceNormals = this.m_chkSmoothSurfaceNormals.Checked;
+            this.m_lblSmoothingThreshold.Enabled = this.m_chkSmoothSurfaceNormals.Checked;
+            this.m_txtSmoothingThreshold.Enabled = this.m_chkSmoothSurfaceNormals.Checked;
+        }
+
+        private void m_chkSmoothSurfaceNormals_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_txtSmoothingThreshold_TextChanged(object sender, EventArgs e)
+        {
+            this.m_scUtilityParams.SmoothingThreshold = this.GetDoubleFromTextBox(this.m_txtSmoothingThreshold);
+        }
+
+        private void m_txtSmoothingThreshold_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(this.m_txtSmoothingThreshold);
+        }
+
+        private void m_txtSmoothingThreshold_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = this.IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtSmoothingThreshold_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_chkRemoveDoveTails_CheckedChanged(object sender, EventArgs e)
+        {
+            this.m_scCollisionParams.RemoveDoveTails = this.m_chkRemoveDoveTails.Checked;
+        }
+
+        private void m_chkRemoveDoveTails_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_chkWriteNormal_CheckedChanged(object sender, EventArgs e)
+        {
+            this.m_scCollisionParams.WriteNormal = this.m_chkWriteNormal.Checked;
+        }
+
+        private void m_chkWriteNormal_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        private void m_chkRoundCorners_CheckedChanged(object sender, EventArgs e)
+        {
+            this.m_scCuttingParams.RoundCorners = this.m_chkRoundCorners.Checked;
+            this.m_btnRoundCorners.Enabled = this.m_chkRoundCorners.Checked;
+        }
+
+        private void m_chkRoundCorners_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        /**
+		*  The additional radius is edited on a copy of the cutting parameters, copied back with
+		*  op_Assign only on OK.
+		*/
+        private void m_btnRoundCorners_Click(object sender, EventArgs e)
+        {
+            using (CuttingParamsRoundCornersDlg pDlg = new CuttingParamsRoundCornersDlg())
+            {
+                pDlg.m_pParentDlg = this;
+                CuttingParams scParams = new CuttingParams(this.m_scCuttingParams);
+                pDlg.SetParams(scParams);
+                if (pDlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                this.m_scCuttingParams.op_Assign(scParams);
+            }
+        }
+
+        private void m_btnRoundCorners_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
+        }
+
+        /**
+		*  Puts every parameter group back to its defaults and reloads all the tabs from them.
+		*/
+        private void m_btnRestoreDefaults_Click(object sender, EventArgs e)
+        {
+            this.m_scMachParams.RestoreDefaults();
+            this.RefreshTabs();
+        }
+
+        private void m_btnRestoreDefaults_Enter(object sender, EventArgs e)
+        {
+            this.m_picDisplay.Image = null;
         }
 
 

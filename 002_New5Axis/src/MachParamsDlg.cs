@@ -585,6 +585,69 @@ namespace New5Axis
         }
 
         /// <summary>
+        /// Loads a template file into the parameters, then reloads every tab from them and shows
+        /// the template's name in the title. A file that cannot be loaded changes nothing.
+        /// </summary>
+        private void m_btnOpen_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK || m_TemplateWrapper.Open(dlg.FileName) != 0)
+                {
+                    return;
+                }
+            }
+            RefreshTabs();
+            CalcMachParamsDlgTitle();
+        }
+
+        /// <summary>
+        /// Saves to the current template file. A template that has no file yet is saved as a new
+        /// one instead.
+        /// </summary>
+        private void m_btnSave_Click(object sender, EventArgs e)
+        {
+            if (!m_TemplateWrapper.HasCurrTemplateName())
+            {
+                m_btnSaveAs_Click(sender, e);
+                return;
+            }
+            string name = m_TemplateWrapper.GetCurrTemplateName();
+            if (m_TemplateWrapper.Commit(ref name) == 0)
+            {
+                CalcMachParamsDlgTitle();
+            }
+        }
+
+        /// <summary>
+        /// Saves the parameters to a new template file, whose name then shows in the title.
+        /// </summary>
+        private void m_btnSaveAs_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dlg = new SaveFileDialog())
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                string name = dlg.FileName;
+                if (m_TemplateWrapper.SaveAs(ref name) == 0)
+                {
+                    CalcMachParamsDlgTitle();
+                }
+            }
+        }
+
+        /// <summary>
+        /// The one picture box is laid out on the link tab. Clicking a tab moves it onto the
+        /// selected page, so the pictures that page's controls show can be seen there.
+        /// </summary>
+        private void m_tabControlMain_Click(object sender, EventArgs e)
+        {
+            m_tabControlMain.SelectedTab.Controls.Add(m_picDisplay);
+        }
+
+        /// <summary>
         /// Swarf operations have no planar angle, so its box and label are disabled rather than
         /// hidden, which keeps the layout fixed.
         /// </summary>
