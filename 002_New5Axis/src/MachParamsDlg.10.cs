@@ -266,6 +266,456 @@ namespace New5Axis
 		}
 
 		/// <summary>
+		/// Shows the picture of a move-handling index, with the same six pictures in the same
+		/// order as the passes handlers. Any other index leaves the picture unchanged.
+		/// </summary>
+		private void DisplayLinkMoveHandlingBitmap(int index)
+		{
+			switch (index)
+			{
+				case 0:
+					DisplayBitmap(Module1.grc);
+					break;
+				case 1:
+					DisplayBitmap(Module1.gjh);
+					break;
+				case 2:
+					DisplayBitmap(Module1.gip);
+					break;
+				case 3:
+					DisplayBitmap(Module1.goz);
+					break;
+				case 4:
+					DisplayBitmap(Module1.gus);
+					break;
+				case 5:
+					DisplayBitmap(Module1.gvh);
+					break;
+			}
+		}
+
+		/// <summary>
+		/// Shows the lead-use picture of one size of a link group from its lead-in and lead-out
+		/// flags, with the pictures the passes handlers use for each size.
+		/// </summary>
+		private void DisplayLinkLeadsUseBitmap(LinkGroup group, bool isSmall)
+		{
+			switch (group.GetLeadParamsUse(isSmall))
+			{
+				case LeadsParamsUseTypes.USE_LEAD_INOUT:
+					DisplayBitmap(isSmall ? Module1.gju : Module1.glc);
+					break;
+				case LeadsParamsUseTypes.USE_LEAD_IN:
+					DisplayBitmap(isSmall ? Module1.gkf : Module1.giz);
+					break;
+				case LeadsParamsUseTypes.USE_LEAD_OUT:
+					DisplayBitmap(isSmall ? Module1.gla : Module1.gtu);
+					break;
+				default:
+					DisplayBitmap(isSmall ? Module1.gix : Module1.gso);
+					break;
+			}
+		}
+
+		/// <summary>
+		/// Edits a lead-in and a lead-out in the leads dialog; either may be null when it is not
+		/// in use. The dialog works on copies, which are assigned back only on OK.
+		/// </summary>
+		private void EditLeadsParams(string title, LeadsParams leadIn, LeadsParams leadOut)
+		{
+			using (LeadsParamsDlg pDlg = new LeadsParamsDlg())
+			{
+				pDlg.m_pParentDlg = this;
+				pDlg.Text = title;
+
+				//fill dialog with data
+				LeadsParams scLeadIn = leadIn == null ? null : new LeadsParams(leadIn);
+				LeadsParams scLeadOut = leadOut == null ? null : new LeadsParams(leadOut);
+
+				pDlg.SetParams(scLeadIn, m_LeadInOutTitleLeadIn, scLeadOut, m_LeadInOutTitleLeadOut);
+
+				DialogResult res = pDlg.ShowDialog(this);
+
+				if (res != DialogResult.OK)
+				{
+					return;
+				}
+
+				//save entered parameters
+				if (leadIn != null)
+				{
+					leadIn.op_Assign(scLeadIn);
+				}
+				if (leadOut != null)
+				{
+					leadOut.op_Assign(scLeadOut);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Edits the leads of one size of a link group: only the lead-in and lead-out in use.
+		/// </summary>
+		private void EditLinkGroupLeadsParams(string title, LinkGroup group, bool isSmall)
+		{
+			if (isSmall)
+			{
+				EditLeadsParams(title, group.UseLeadInSmall ? group.LeadInSmall : null, group.UseLeadOutSmall ? group.LeadOutSmall : null);
+			}
+			else
+			{
+				EditLeadsParams(title, group.UseLeadInLarge ? group.LeadInLarge : null, group.UseLeadOutLarge ? group.LeadOutLarge : null);
+			}
+		}
+
+		private void m_cbLargePassesUse_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupPasses, false);
+		}
+
+		private void m_btnLeadsSmallPasses_Click(object sender, EventArgs e)
+		{
+			EditLinkGroupLeadsParams(m_LeadInOutTitleSmallPasses, m_scLinkParams.GroupPasses, true);
+		}
+
+		private void m_btnLeadsSmallPasses_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupPasses, true);
+		}
+
+		private void m_btnLeadsLargePasses_Click(object sender, EventArgs e)
+		{
+			EditLinkGroupLeadsParams(m_LeadInOutTitleLargePasses, m_scLinkParams.GroupPasses, false);
+		}
+
+		private void m_btnLeadsLargePasses_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupPasses, false);
+		}
+
+		private void m_cbSmallGapsUse_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupGaps, true);
+		}
+
+		/// <summary>
+		/// As for the passes, only a change the user makes writes the lead usage back; changes
+		/// made in code only refresh the leads button and the picture.
+		/// </summary>
+		private void m_cbSmallGapsUse_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (m_cbSmallGapsUse.Focused)
+			{
+				this.m_scLinkParams.GroupGaps.SetLeadParamsUse(UITypes.UI2DBLeadsParamsUseTypes((UILeadsParamsUseTypes)m_cbSmallGapsUse.SelectedIndex), true);
+			}
+			m_btnLeadsSmallGaps.Enabled = m_scLinkParams.GroupGaps.EnabledLeadParams(true);
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupGaps, true);
+		}
+
+		private void m_cbSmallGaps_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkMoveHandlingBitmap(m_cbSmallGaps.SelectedIndex);
+		}
+
+		private void m_cbSmallGaps_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			m_scLinkParams.GroupGaps.MoveHandlingSmall = UITypes.UI2DBLinkMoveHandlingTypes((UILinkMoveHandlingTypes)m_cbSmallGaps.SelectedIndex);
+			DisplayLinkMoveHandlingBitmap(m_cbSmallGaps.SelectedIndex);
+		}
+
+		private void m_btnLeadsSmallGaps_Click(object sender, EventArgs e)
+		{
+			EditLinkGroupLeadsParams(m_LeadInOutTitleSmallGaps, m_scLinkParams.GroupGaps, true);
+		}
+
+		private void m_btnLeadsSmallGaps_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupGaps, true);
+		}
+
+		private void m_cbLargeGapsUse_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupGaps, false);
+		}
+
+		/// <summary>
+		/// As for the passes, only a change the user makes writes the lead usage back; changes
+		/// made in code only refresh the leads button and the picture.
+		/// </summary>
+		private void m_cbLargeGapsUse_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (m_cbLargeGapsUse.Focused)
+			{
+				this.m_scLinkParams.GroupGaps.SetLeadParamsUse(UITypes.UI2DBLeadsParamsUseTypes((UILeadsParamsUseTypes)m_cbLargeGapsUse.SelectedIndex), false);
+			}
+			m_btnLeadsLargeGaps.Enabled = m_scLinkParams.GroupGaps.EnabledLeadParams(false);
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupGaps, false);
+		}
+
+		private void m_cbLargeGaps_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkMoveHandlingBitmap(m_cbLargeGaps.SelectedIndex);
+		}
+
+		private void m_cbLargeGaps_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			m_scLinkParams.GroupGaps.MoveHandlingLarge = UITypes.UI2DBLinkMoveHandlingTypes((UILinkMoveHandlingTypes)m_cbLargeGaps.SelectedIndex);
+			DisplayLinkMoveHandlingBitmap(m_cbLargeGaps.SelectedIndex);
+		}
+
+		private void m_btnLeadsLargeGaps_Click(object sender, EventArgs e)
+		{
+			EditLinkGroupLeadsParams(m_LeadInOutTitleLargeGaps, m_scLinkParams.GroupGaps, false);
+		}
+
+		private void m_btnLeadsLargeGaps_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupGaps, false);
+		}
+
+		private void m_cbGapSizeSmallGapsType_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.gux);
+		}
+
+		/// <summary>
+		/// Chooses whether the small-move size is a percentage of the tool diameter or a value.
+		/// </summary>
+		private void m_cbGapSizeSmallGapsType_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			m_scLinkParams.GroupGaps.SetLeadsParamsSizeType(UITypes.UI2DBLeadsParamsSizeTypes((UILeadsParamsSizeTypes)m_cbGapSizeSmallGapsType.SelectedIndex));
+			DisplayBitmap(Module1.gux);
+		}
+
+		private void m_txtGapSizeSmallGaps_TextChanged(object sender, EventArgs e)
+		{
+			double num = GetDoubleFromTextBox(m_txtGapSizeSmallGaps);
+			m_scLinkParams.GroupGaps.Size = num;
+			DisplayBitmap(Module1.gux);
+		}
+
+		private void m_txtGapSizeSmallGaps_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.gux);
+		}
+
+		private void m_txtGapSizeSmallGaps_Leave(object sender, EventArgs e)
+		{
+			EvalAsDouble(m_txtGapSizeSmallGaps);
+		}
+
+		private void m_txtGapSizeSmallGaps_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		private void m_cbSmallSlicesUse_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupSlices, true);
+		}
+
+		/// <summary>
+		/// As for the passes, only a change the user makes writes the lead usage back; changes
+		/// made in code only refresh the leads button and the picture.
+		/// </summary>
+		private void m_cbSmallSlicesUse_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (m_cbSmallSlicesUse.Focused)
+			{
+				this.m_scLinkParams.GroupSlices.SetLeadParamsUse(UITypes.UI2DBLeadsParamsUseTypes((UILeadsParamsUseTypes)m_cbSmallSlicesUse.SelectedIndex), true);
+			}
+			m_btnLeadsSmallSlices.Enabled = m_scLinkParams.GroupSlices.EnabledLeadParams(true);
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupSlices, true);
+		}
+
+		private void m_cbSmallSlices_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkMoveHandlingBitmap(m_cbSmallSlices.SelectedIndex);
+		}
+
+		private void m_cbSmallSlices_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			m_scLinkParams.GroupSlices.MoveHandlingSmall = UITypes.UI2DBLinkMoveHandlingTypes((UILinkMoveHandlingTypes)m_cbSmallSlices.SelectedIndex);
+			DisplayLinkMoveHandlingBitmap(m_cbSmallSlices.SelectedIndex);
+		}
+
+		private void m_btnLeadsSmallSlices_Click(object sender, EventArgs e)
+		{
+			EditLinkGroupLeadsParams(m_LeadInOutTitleSmallLinks, m_scLinkParams.GroupSlices, true);
+		}
+
+		private void m_btnLeadsSmallSlices_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupSlices, true);
+		}
+
+		private void m_cbLargeSlicesUse_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupSlices, false);
+		}
+
+		/// <summary>
+		/// As for the passes, only a change the user makes writes the lead usage back; changes
+		/// made in code only refresh the leads button and the picture.
+		/// </summary>
+		private void m_cbLargeSlicesUse_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (m_cbLargeSlicesUse.Focused)
+			{
+				this.m_scLinkParams.GroupSlices.SetLeadParamsUse(UITypes.UI2DBLeadsParamsUseTypes((UILeadsParamsUseTypes)m_cbLargeSlicesUse.SelectedIndex), false);
+			}
+			m_btnLeadsLargeSlices.Enabled = m_scLinkParams.GroupSlices.EnabledLeadParams(false);
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupSlices, false);
+		}
+
+		private void m_cbLargeSlices_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkMoveHandlingBitmap(m_cbLargeSlices.SelectedIndex);
+		}
+
+		private void m_cbLargeSlices_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			m_scLinkParams.GroupSlices.MoveHandlingLarge = UITypes.UI2DBLinkMoveHandlingTypes((UILinkMoveHandlingTypes)m_cbLargeSlices.SelectedIndex);
+			DisplayLinkMoveHandlingBitmap(m_cbLargeSlices.SelectedIndex);
+		}
+
+		private void m_btnLeadsLargeSlices_Click(object sender, EventArgs e)
+		{
+			EditLinkGroupLeadsParams(m_LeadInOutTitleLargeLinks, m_scLinkParams.GroupSlices, false);
+		}
+
+		private void m_btnLeadsLargeSlices_Enter(object sender, EventArgs e)
+		{
+			DisplayLinkLeadsUseBitmap(m_scLinkParams.GroupSlices, false);
+		}
+
+		private void m_cbMoveSizeSmallSlicesType_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.gux);
+		}
+
+		/// <summary>
+		/// Chooses whether the small-move size is a percentage of the tool diameter or a value.
+		/// </summary>
+		private void m_cbMoveSizeSmallSlicesType_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			m_scLinkParams.GroupSlices.SetLeadsParamsSizeType(UITypes.UI2DBLeadsParamsSizeTypes((UILeadsParamsSizeTypes)m_cbMoveSizeSmallSlicesType.SelectedIndex));
+			DisplayBitmap(Module1.gux);
+		}
+
+		private void m_txtMoveSizeSmallSlices_TextChanged(object sender, EventArgs e)
+		{
+			double num = GetDoubleFromTextBox(m_txtMoveSizeSmallSlices);
+			m_scLinkParams.GroupSlices.Size = num;
+			DisplayBitmap(Module1.gux);
+		}
+
+		private void m_txtMoveSizeSmallSlices_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.gux);
+		}
+
+		private void m_txtMoveSizeSmallSlices_Leave(object sender, EventArgs e)
+		{
+			EvalAsDouble(m_txtMoveSizeSmallSlices);
+		}
+
+		private void m_txtMoveSizeSmallSlices_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		/// <summary>
+		/// The first entry is a lead-in: its picture is the lead-in one while it is in use, the
+		/// no-lead one otherwise.
+		/// </summary>
+		private void m_cbLeadInFirstEntry_Enter(object sender, EventArgs e)
+		{
+			if (m_scLinkParams.UseLeadInFirstEntry)
+			{
+				DisplayBitmap(Module1.giz);
+			}
+			else
+			{
+				DisplayBitmap(Module1.gso);
+			}
+		}
+
+		/// <summary>
+		/// Only a change the user makes writes the first entry back; any entry but none puts the
+		/// lead-in to use, as InitializeTabLeadLink reads it. The leads button follows the flag.
+		/// </summary>
+		private void m_cbLeadInFirstEntry_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (m_cbLeadInFirstEntry.Focused)
+			{
+				m_scLinkParams.LinkFirstEntry = UITypes.UI2DBLinkFirstEntryTypes((UILinkFirstEntryTypes)m_cbLeadInFirstEntry.SelectedIndex);
+				m_scLinkParams.UseLeadInFirstEntry = m_scLinkParams.LinkFirstEntry != LinkFirstEntryTypes.NONE;
+			}
+			m_btnLeadsFirstEntry.Enabled = m_scLinkParams.UseLeadInFirstEntry;
+			m_cbLeadInFirstEntry_Enter(sender, e);
+		}
+
+		private void m_cbLeadOutLastExit_Enter(object sender, EventArgs e)
+		{
+			if (m_scLinkParams.UseLeadOutLastExit)
+			{
+				DisplayBitmap(Module1.gtu);
+			}
+			else
+			{
+				DisplayBitmap(Module1.gso);
+			}
+		}
+
+		/// <summary>
+		/// Last-exit counterpart of m_cbLeadInFirstEntry_SelectedIndexChanged.
+		/// </summary>
+		private void m_cbLeadOutLastExit_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (m_cbLeadOutLastExit.Focused)
+			{
+				m_scLinkParams.LinkLastExit = UITypes.UI2DBLinkLastExitTypes((UILinkLastExitTypes)m_cbLeadOutLastExit.SelectedIndex);
+				m_scLinkParams.UseLeadOutLastExit = m_scLinkParams.LinkLastExit != LinkLastExitTypes.NONE;
+			}
+			m_btnLeadsLastExit.Enabled = m_scLinkParams.UseLeadOutLastExit;
+			m_cbLeadOutLastExit_Enter(sender, e);
+		}
+
+		private void m_btnLeadsFirstEntry_Click(object sender, EventArgs e)
+		{
+			EditLeadsParams(m_LeadInOutTitleLeadIn, m_scLinkParams.LeadInFirstEntry, null);
+		}
+
+		private void m_btnLeadsFirstEntry_Enter(object sender, EventArgs e)
+		{
+			m_cbLeadInFirstEntry_Enter(sender, e);
+		}
+
+		private void m_btnLeadsLastExit_Click(object sender, EventArgs e)
+		{
+			EditLeadsParams(m_LeadInOutTitleLeadOut, null, m_scLinkParams.LeadOutLastExit);
+		}
+
+		private void m_btnLeadsLastExit_Enter(object sender, EventArgs e)
+		{
+			m_cbLeadOutLastExit_Enter(sender, e);
+		}
+
+		/// <summary>
+		/// Edits the default lead-in and lead-out that the link falls back to.
+		/// </summary>
+		private void m_btnLinkParamsDefaults_Click(object sender, EventArgs e)
+		{
+			EditLeadsParams(m_LeadInOutTitleDefaults, m_scLinkParams.LeadInDefault, m_scLinkParams.LeadOutDefault);
+		}
+
+		private void m_btnLinkParamsDefaults_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.glc);
+		}
+
+		/// <summary>
 		/// Drive-surface checkbox for check group 1, which is index 0 in GougeCheckParams. Groups 2
 		/// to 4 repeat this logic with indices 1 to 3, and the matching CheckSurfaces handlers
 		/// repeat it too. A change to the rules has to be made in all eight handlers.
@@ -597,6 +1047,98 @@ namespace New5Axis
 		}
 
 		private void m_txtStockToLeave4_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		/// <summary>
+		/// Leave-out strategy of group 1; the combo item order must match UILeaveStrategy.
+		/// </summary>
+		private void m_cbLeaveStrategy1_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			m_scCollisionParams.GougeCheckParams[0].LeaveStrategy = UITypes.UI2DBLeaveStrategy((UILeaveStrategy)m_cbLeaveStrategy1.SelectedIndex);
+		}
+
+		private void m_txtSurfaceTolerance1_TextChanged(object sender, EventArgs e)
+		{
+			m_scCollisionParams.GougeCheckParams[0].SurfaceTolerance = GetDoubleFromTextBox(m_txtSurfaceTolerance1);
+		}
+
+		private void m_txtSurfaceTolerance1_Leave(object sender, EventArgs e)
+		{
+			EvalAsDouble(m_txtSurfaceTolerance1);
+		}
+
+		private void m_txtSurfaceTolerance1_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		/// <summary>
+		/// Leave-out strategy of group 2; the combo item order must match UILeaveStrategy.
+		/// </summary>
+		private void m_cbLeaveStrategy2_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			m_scCollisionParams.GougeCheckParams[1].LeaveStrategy = UITypes.UI2DBLeaveStrategy((UILeaveStrategy)m_cbLeaveStrategy2.SelectedIndex);
+		}
+
+		private void m_txtSurfaceTolerance2_TextChanged(object sender, EventArgs e)
+		{
+			m_scCollisionParams.GougeCheckParams[1].SurfaceTolerance = GetDoubleFromTextBox(m_txtSurfaceTolerance2);
+		}
+
+		private void m_txtSurfaceTolerance2_Leave(object sender, EventArgs e)
+		{
+			EvalAsDouble(m_txtSurfaceTolerance2);
+		}
+
+		private void m_txtSurfaceTolerance2_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		/// <summary>
+		/// Leave-out strategy of group 3; the combo item order must match UILeaveStrategy.
+		/// </summary>
+		private void m_cbLeaveStrategy3_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			m_scCollisionParams.GougeCheckParams[2].LeaveStrategy = UITypes.UI2DBLeaveStrategy((UILeaveStrategy)m_cbLeaveStrategy3.SelectedIndex);
+		}
+
+		private void m_txtSurfaceTolerance3_TextChanged(object sender, EventArgs e)
+		{
+			m_scCollisionParams.GougeCheckParams[2].SurfaceTolerance = GetDoubleFromTextBox(m_txtSurfaceTolerance3);
+		}
+
+		private void m_txtSurfaceTolerance3_Leave(object sender, EventArgs e)
+		{
+			EvalAsDouble(m_txtSurfaceTolerance3);
+		}
+
+		private void m_txtSurfaceTolerance3_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		/// <summary>
+		/// Leave-out strategy of group 4; the combo item order must match UILeaveStrategy.
+		/// </summary>
+		private void m_cbLeaveStrategy4_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			m_scCollisionParams.GougeCheckParams[3].LeaveStrategy = UITypes.UI2DBLeaveStrategy((UILeaveStrategy)m_cbLeaveStrategy4.SelectedIndex);
+		}
+
+		private void m_txtSurfaceTolerance4_TextChanged(object sender, EventArgs e)
+		{
+			m_scCollisionParams.GougeCheckParams[3].SurfaceTolerance = GetDoubleFromTextBox(m_txtSurfaceTolerance4);
+		}
+
+		private void m_txtSurfaceTolerance4_Leave(object sender, EventArgs e)
+		{
+			EvalAsDouble(m_txtSurfaceTolerance4);
+		}
+
+		private void m_txtSurfaceTolerance4_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			e.Handled = IsNonNumericKey_Double(e.KeyChar);
 		}

@@ -692,5 +692,66 @@ namespace New5Axis
                     }
             }
         }
+
+        void m_btnStrategy3ParamsAdvanced4_Click(object sender, EventArgs e)
+        {
+            // m_btnStrategy3ParamsAdvanced4_Click() is an event handler called when the user presses the Advanced... button (for 2 Strategy 4)
+
+            // Display one of two different dialogs depending on what type of Strategy is selected
+            switch (m_scCollisionParams.GougeCheckParams[3].Strategy)
+            {
+                case CollisionStrategy.MOVE_TOOL_ALONG_VECTOR:
+                    {
+                        using (CollisionParamsDlgMovingStrategyAdvanced objAdvanced = new CollisionParamsDlgMovingStrategyAdvanced())
+                        {
+                            // Specify that this is the parent dialog
+                            objAdvanced.m_pParentDlg = this;
+
+                            // Specify that the resourcemanager object lives in the *parent* form (this one)
+                            objAdvanced.m_ResourceManager = m_ResourceManager;
+
+                            // Create a copy of the gouge check parameters so that they can be discarded
+                            // if the user presses the Cancel button on this dialog.
+                            GougeCheckParameters objParams = new GougeCheckParameters(m_scCollisionParams.GougeCheckParams[3]);
+                            objAdvanced.SetParams(objParams);
+
+                            // Run the dialog
+                            DialogResult objResult = objAdvanced.ShowDialog(this);
+                            if (objResult == DialogResult.OK)
+                            {
+                                // Copy the changed Moving Strategy Advanced params over to the passed refernce
+                                m_scCollisionParams.GougeCheckParams[3] = objParams;
+                            }
+                        }
+                        break;
+                    }
+
+                case CollisionStrategy.TILT_TOOL_AWAY:
+                    {
+                        using (CollisionParamsDlgTiltingStrategyAdvanced objAdvanced = new CollisionParamsDlgTiltingStrategyAdvanced())
+                        {
+                            // Specify that this is the parent dialog
+                            objAdvanced.m_pParentDlg = this;
+
+                            // Specify that the resourcemanager object lives in the *parent* form (this one)
+                            objAdvanced.m_ResourceManager = m_ResourceManager;
+
+                            // Create a copy of the gouge check parameters so that they can be discarded
+                            // if the user presses the Cancel button on this dialog.
+                            GougeCheckParameters objParams = new GougeCheckParameters(m_scCollisionParams.GougeCheckParams[3]);
+                            objAdvanced.SetParams(objParams);
+
+                            // Run the dialog
+                            DialogResult objResult = objAdvanced.ShowDialog(this);
+                            if (objResult == DialogResult.OK)
+                            {
+                                // Copy the changed Tilting Strategy Advanced params over to the passed refernce
+                                m_scCollisionParams.GougeCheckParams[3] = objParams;
+                            }
+                        }
+                        break;
+                    }
+            }
+        }
     }
 }

@@ -864,5 +864,279 @@ namespace New5Axis
                 m_scVectorParams.TiltUserDefinedDirectionZ = pDlg.GetZ();
             }
         }
+
+        #region Tool-axis page: strategy, flags and value events
+
+        /// <summary>
+        /// Saves the tilt strategy and reruns CalcControls, which switches on the controls the new
+        /// strategy uses and refills the approximation and curve-tilt lists.
+        /// </summary>
+        private void m_cbTiltStrategy_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            m_scVectorParams.TiltStrategy =
+                UITypes.UI2DBTiltStrategyTypes((UITiltStrategyTypes)m_cbTiltStrategy.SelectedIndex);
+
+            CalcControls();
+
+            m_cbTiltStrategy_Enter(sender, e);
+        }
+
+        /// <summary>
+        /// Shows the picture of the stored tilt strategy. Strategies without a picture of their own
+        /// get the generic one.
+        /// </summary>
+        private void m_cbTiltStrategy_Enter(object sender, EventArgs e)
+        {
+            switch (m_scVectorParams.TiltStrategy)
+            {
+                case TiltStrategyTypes.NO_TILT:
+                    DisplayBitmap(Resource.new_5axis_no_tilt);
+                    break;
+                case TiltStrategyTypes.RELATIVE_TO_CUTTING_DIR:
+                    DisplayBitmap(Resource.new_5axis_relative_to_cutting_dir);
+                    break;
+                case TiltStrategyTypes.RELATIVE_ANGLE:
+                    DisplayBitmap(Resource.new_5axis_relative_angle);
+                    break;
+                case TiltStrategyTypes.FIXED_ANGLE:
+                    DisplayBitmap(Resource.new_5axis_fixed_angle);
+                    break;
+                case TiltStrategyTypes.THRU_CURVE:
+                    DisplayBitmap(Resource.new_5axis_thru_curve);
+                    break;
+                default:
+                    DisplayBitmap(Resource.new_5axis_thru_lines_from_start_to_end);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Saves the external axis. The axis-line button applies only to a user-defined axis, and
+        /// only while the axis combo itself is in use.
+        /// </summary>
+        private void m_cbExtAxis_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            m_scVectorParams.ExtAxis =
+                UITypes.UI2DBExtAxisTypes((UIExtAxisTypes)m_cbExtAxis.SelectedIndex);
+
+            m_btnAxisLine.Enabled = m_cbExtAxis.Enabled
+                && m_scVectorParams.ExtAxis == ExtAxisTypes.EXT_USER_AXIS;
+
+            m_cbExtAxis_Enter(sender, e);
+        }
+
+        /// <summary>
+        /// Repeats the picture part of m_cbSideTiltAproximation_SelectedIndexChanged. No values
+        /// are saved here.
+        /// </summary>
+        private void m_cbSideTiltAproximation_Enter(object sender, EventArgs e)
+        {
+            TiltStrategyTypes curTiltStrategy = m_scVectorParams.TiltStrategy;
+            if (curTiltStrategy == TiltStrategyTypes.RELATIVE_TO_CUTTING_DIR)
+            {
+                switch (m_scVectorParams.SideTiltAproximation)
+                {
+                    case SideTiltAproximationTypes.NONE_APPROXIMATION:
+                        DisplayBitmap(Resource.new_5axis_relative_to_cutting_dir_side_approximation_none);
+                        break;
+                    case SideTiltAproximationTypes.APPROXIMATE_BY_TWO_VECTORS:
+                        DisplayBitmap(Resource.new_5axis_relative_to_cutting_dir_side_approximation_two_vectors);
+                        break;
+                    case SideTiltAproximationTypes.SMOOTH_APPROXIMATION:
+                        DisplayBitmap(Resource.new_5axis_relative_to_cutting_dir_side_approximation_smooth);
+                        break;
+                    case SideTiltAproximationTypes.SMOOTH_LOCAL_APPROXIMATION:
+                        DisplayBitmap(Resource.new_5axis_relative_to_cutting_dir_side_approximation_smooth_local);
+                        break;
+                }
+            }
+            else if (curTiltStrategy == TiltStrategyTypes.RELATIVE_TO_IMPELLER_MACH_LAYER)
+            {
+                if (m_scVectorParams.SideTiltAproximation == SideTiltAproximationTypes.SMOOTH_LOCAL_APPROXIMATION)
+                {
+                    DisplayBitmap(Resource.new_5axis_relative_to_imp_mach_layer_side_type_existing);
+                }
+                else
+                {
+                    DisplayBitmap(Resource.new_5axis_relative_to_imp_mach_layer_side_type_none);
+                }
+            }
+        }
+
+        private void m_chkTiltPoleLimitFlag_CheckedChanged(object sender, EventArgs e)
+        {
+            m_scVectorParams.TiltPoleLimitFlag = m_chkTiltPoleLimitFlag.Checked;
+        }
+
+        /// <summary>
+        /// Reversing the tool only applies once the tool axis meets the tilt, so the reverse box
+        /// follows this one while this one is in use (as CalcControls sets it).
+        /// </summary>
+        private void m_chkToolAxisMeetTiltFlag_CheckedChanged(object sender, EventArgs e)
+        {
+            m_scVectorParams.ToolAxisMeetTiltFlag = m_chkToolAxisMeetTiltFlag.Checked;
+
+            m_chkReverseToolFlag.Enabled = m_chkToolAxisMeetTiltFlag.Enabled
+                && m_scVectorParams.ToolAxisMeetTiltFlag;
+        }
+
+        private void m_chkReverseToolFlag_CheckedChanged(object sender, EventArgs e)
+        {
+            m_scVectorParams.ReverseToolFlag = m_chkReverseToolFlag.Checked;
+        }
+
+        private void m_btnAdditionalLeadAngle_Enter(object sender, EventArgs e)
+        {
+            DisplayBitmap(Resource.new_5axis_lead_angle);
+        }
+
+        /// <summary>
+        /// The axis line is the user-defined external axis, so the button shows that axis picture
+        /// for the current strategy.
+        /// </summary>
+        private void m_btnAxisLine_Enter(object sender, EventArgs e)
+        {
+            m_cbExtAxis_Enter(sender, e);
+        }
+
+        private void m_btnLimits_Enter(object sender, EventArgs e)
+        {
+            DisplayBitmap(Resource.new_5axis_vector_control_limits_tilt_pole_limit_flag);
+        }
+
+        private void m_btnSideTiltDirection_Enter(object sender, EventArgs e)
+        {
+            DisplayBitmap(Resource.new_5axis_side_use_user_defined_dir);
+        }
+
+        /// <summary>
+        /// The advanced options refine the side tilt, so the button shows the side tilt picture.
+        /// </summary>
+        private void m_btnToolAxisAdvanced_Enter(object sender, EventArgs e)
+        {
+            m_cbSideTilt_Enter(sender, e);
+        }
+
+        private void m_txtTiltAngle_TextChanged(object sender, EventArgs e)
+        {
+            m_scVectorParams.TiltAngle = GetDoubleFromTextBox(m_txtTiltAngle);
+        }
+
+        private void m_txtTiltAngle_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(m_txtTiltAngle);
+        }
+
+        private void m_txtTiltAngle_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtGlobalLeadAngle_TextChanged(object sender, EventArgs e)
+        {
+            m_scVectorParams.GlobalLeadAngle = GetDoubleFromTextBox(m_txtGlobalLeadAngle);
+        }
+
+        private void m_txtGlobalLeadAngle_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(m_txtGlobalLeadAngle);
+        }
+
+        private void m_txtGlobalLeadAngle_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtGlobalSideAngle_TextChanged(object sender, EventArgs e)
+        {
+            m_scVectorParams.GlobalSideAngle = GetDoubleFromTextBox(m_txtGlobalSideAngle);
+        }
+
+        private void m_txtGlobalSideAngle_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(m_txtGlobalSideAngle);
+        }
+
+        private void m_txtGlobalSideAngle_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtLagAngle_TextChanged(object sender, EventArgs e)
+        {
+            m_scVectorParams.LagAngle = GetDoubleFromTextBox(m_txtLagAngle);
+        }
+
+        private void m_txtLagAngle_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(m_txtLagAngle);
+        }
+
+        private void m_txtLagAngle_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtSideTiltAngle_TextChanged(object sender, EventArgs e)
+        {
+            m_scVectorParams.SideTiltAngle = GetDoubleFromTextBox(m_txtSideTiltAngle);
+        }
+
+        private void m_txtSideTiltAngle_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(m_txtSideTiltAngle);
+        }
+
+        private void m_txtSideTiltAngle_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtDampingDistance_TextChanged(object sender, EventArgs e)
+        {
+            m_scVectorParams.DampingDistance = GetDoubleFromTextBox(m_txtDampingDistance);
+        }
+
+        private void m_txtDampingDistance_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(m_txtDampingDistance);
+        }
+
+        private void m_txtDampingDistance_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtPctToolRadius_TextChanged(object sender, EventArgs e)
+        {
+            m_scVectorParams.PctToolRadius = GetDoubleFromTextBox(m_txtPctToolRadius);
+        }
+
+        private void m_txtPctToolRadius_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(m_txtPctToolRadius);
+        }
+
+        private void m_txtPctToolRadius_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtTiltLinesMaxSnapDistance_TextChanged(object sender, EventArgs e)
+        {
+            m_scVectorParams.TiltLinesMaxSnapDistance = GetDoubleFromTextBox(m_txtTiltLinesMaxSnapDistance);
+        }
+
+        private void m_txtTiltLinesMaxSnapDistance_Leave(object sender, EventArgs e)
+        {
+            EvalAsDouble(m_txtTiltLinesMaxSnapDistance);
+        }
+
+        private void m_txtTiltLinesMaxSnapDistance_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        #endregion
     }
 }
