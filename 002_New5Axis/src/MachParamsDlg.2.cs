@@ -273,8 +273,8 @@ namespace New5Axis
 
             // The spinner shows 1 and stays locked unless the area type is number-of-cuts, which
             // puts in the stored count and unlocks it.
-            m_numNumberOfCuts.Value = System.Convert.ToDecimal((int)index);
             m_numNumberOfCuts.Enabled = false;
+            m_numNumberOfCuts.Value = System.Convert.ToDecimal((int)index);
             m_btnCuttingAreaSelect.Enabled = true;
             // The button Tag carries the action for the area button: 0 for all (button off), 1 for
             // margins on exact surface or number of cuts, 2 for set points on limit cuts.

@@ -196,9 +196,9 @@ namespace New5Axis
 		{
 			double tool_diam, tool_diam_2;
 			string str_tool_desc = null;
-			m_scToolParams.ToolDiameter = GetDoubleFromTextBox(m_txtToolDiameter);
 			tool_diam_2 = GetDoubleFromTextBox(m_txtToolDiameter);
 			tool_diam = m_scToolParams.ToolDiameter;
+			m_scToolParams.ToolDiameter = tool_diam_2;
 			
 			// The description is rebuilt only for user typing, so loading a tool from code keeps
 			// its catalogue description.
@@ -235,9 +235,9 @@ namespace New5Axis
 		{
 			double cner_rad, cner_rad_2, tool_diam;
 			string str_tool_desc = null;
-			m_scToolParams.CornerRadius = GetDoubleFromTextBox(m_txtCornerRadius);
 			cner_rad = m_scToolParams.CornerRadius;
 			cner_rad_2 = GetDoubleFromTextBox(m_txtCornerRadius);
+			m_scToolParams.CornerRadius = cner_rad_2;
 
 			if(m_txtCornerRadius.Focused)
 			{
@@ -270,10 +270,10 @@ namespace New5Axis
 
 		private void m_txtNumberOfFlutes_TextChanged(object sender, EventArgs e)
 		{
-			m_scToolParams.NumberOfFlutes = GetIntFromTextBox(m_txtNumberOfFlutes);
 			int flutes, flutes_2;
 			flutes = m_scToolParams.NumberOfFlutes;
 			flutes_2 = GetIntFromTextBox(m_txtNumberOfFlutes);
+			m_scToolParams.NumberOfFlutes = flutes_2;
 			
 			if(m_txtNumberOfFlutes.Focused && flutes != flutes_2)
 				m_scToolParams.NumberOfFlutes = flutes_2;
@@ -573,6 +573,15 @@ namespace New5Axis
 			}
 		}
 
+		/// <summary>
+		/// The tool's post-processor inserts are its three IText blocks, which belong to the host.
+		/// The host's editor changes them in place on OK, as the getVecStrIText methods allow.
+		/// </summary>
+		private unsafe void m_btnInsertPostProcessorCommand_Click(object sender, EventArgs e)
+		{
+			PostProcessorEditor.Edit(this, m_scToolParams.getVecStrITextPreTC(), m_scToolParams.getVecStrITextPostTC(), m_scToolParams.getVecStrITextPostTP());
+		}
+
 		private void m_cbSpindle_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			SpindleTypes sp;
@@ -698,6 +707,537 @@ namespace New5Axis
 		private void m_txtAirMoveSafetyClearance_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		private void m_txtRapidClearance_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_rapid_clearance);
+		}
+
+		private void m_txtRapidDistance_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_rapid_distance);
+		}
+
+		private void m_txtPlungeClearance_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_plunge_clearance);
+		}
+
+		private void m_txtAirMoveSafetyClearance_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_air_move_safety_clearance);
+		}
+
+		private void m_btnRapidDistance_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_rapid_area);
+		}
+
+		private void m_btnSelectRapidArea_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_rapid_area);
+		}
+
+		/// <summary>
+		/// The rapid area dialog edits a copy, which is assigned back only on OK; the area button
+		/// then shows the new area type.
+		/// </summary>
+		private void m_btnSelectRapidArea_Click(object sender, EventArgs e)
+		{
+			using (RapidAreaDlg pDlg = new RapidAreaDlg())
+			{
+				pDlg.m_pParentDlg = this;
+				pDlg.m_ResourceManager = m_ResourceManager;
+
+				RapidAreaParams scRapidAreaParams = new RapidAreaParams(m_scRapidAreaParams);
+				pDlg.SetParams(scRapidAreaParams);
+				pDlg.InitControls();
+
+				if (pDlg.ShowDialog(this) != DialogResult.OK)
+				{
+					return;
+				}
+
+				m_scRapidAreaParams.op_Assign(scRapidAreaParams);
+				m_btnRapidDistance.Text = pDlg.GetRapidAreaTypeTextString(m_scRapidAreaParams);
+			}
+		}
+
+		private void m_cbCuttingMode_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_cutting_mode);
+		}
+
+		/// <summary>
+		/// Cut direction and spiral are offered only for zig retrace, and so is the enforce check,
+		/// as in InitializeTabCutControl.
+		/// </summary>
+		private void m_cbRetraceType_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			// A list being refilled has no selection, and nothing is stored.
+			if (m_cbRetraceType.SelectedIndex < 0)
+				return;
+			m_scCuttingParams.RetraceType = UITypes.UI2DBRetraceTypes((UIRetraceTypes)m_cbRetraceType.SelectedIndex);
+			m_cbCutDirection.Enabled = m_scCuttingParams.RetraceType == RetraceTypes.RETRACE_TYPE_ZIG;
+			m_chkSpiralFlag.Enabled = m_cbCutDirection.Enabled;
+			m_chkEnforceCuttingDirection.Enabled = m_cbCutDirection.Enabled;
+			m_cbCutOrder.Enabled = !(m_chkSpiralFlag.Enabled && m_chkSpiralFlag.Checked);
+		}
+
+		private void m_cbRetraceType_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_retrace_type);
+		}
+
+		/// <summary>
+		/// A checked spiral locks the cut order while spiral is available.
+		/// </summary>
+		private void m_chkSpiralFlag_CheckedChanged(object sender, EventArgs e)
+		{
+			m_scCuttingParams.SpiralFlag = m_chkSpiralFlag.Checked;
+			m_cbCutOrder.Enabled = !(m_chkSpiralFlag.Enabled && m_chkSpiralFlag.Checked);
+		}
+
+		private void m_chkSpiralFlag_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_spiral);
+		}
+
+		private void m_cbCutDirection_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (m_cbCutDirection.SelectedIndex < 0)
+				return;
+			m_scCuttingParams.CutDirection = UITypes.UI2DBCutDirectionTypes((UICutDirectionTypes)m_cbCutDirection.SelectedIndex);
+		}
+
+		private void m_cbCutDirection_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_cut_direction);
+		}
+
+		private void m_chkEnforceCuttingDirection_CheckedChanged(object sender, EventArgs e)
+		{
+			m_scCuttingParams.EnforceCuttingDirection = m_chkEnforceCuttingDirection.Checked;
+		}
+
+		private void m_chkEnforceCuttingDirection_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_enforce_cutting_direction);
+		}
+
+		private void m_txtPlanarAngle_TextChanged(object sender, EventArgs e)
+		{
+			m_scCuttingParams.PlanarAngle = GetDoubleFromTextBox(m_txtPlanarAngle);
+		}
+
+		private void m_txtPlanarAngle_Leave(object sender, EventArgs e)
+		{
+			EvalAsDouble(m_txtPlanarAngle);
+		}
+
+		private void m_txtPlanarAngle_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		private void m_txtPlanarAngle_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_planar_angle);
+		}
+
+		private void m_cbCutOrder_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (m_cbCutOrder.SelectedIndex < 0)
+				return;
+			m_scCuttingParams.CutOrder = UITypes.UI2DBCutOrderTypes((UICutOrderTypes)m_cbCutOrder.SelectedIndex);
+		}
+
+		private void m_cbCutOrder_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_cut_order);
+		}
+
+		/// <summary>
+		/// The increment field takes the increment or the scallop caption with the step type.
+		/// </summary>
+		private void m_cbStepType_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (m_cbStepType.SelectedIndex < 0)
+				return;
+			m_scCuttingParams.StepType = UITypes.UI2DBStepTypes((UIStepTypes)m_cbStepType.SelectedIndex);
+			if (m_scCuttingParams.StepType == StepTypes.STEP_TYPE_INCREMENT)
+				m_lblIncrement.Text = m_ResourceManager.GetString("IDS_LABEL_INCR");
+			else
+				m_lblIncrement.Text = m_ResourceManager.GetString("IDS_LABEL_SCALLOP");
+		}
+
+		private void m_cbStepType_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_step_type);
+		}
+
+		private void m_txtIncrement_TextChanged(object sender, EventArgs e)
+		{
+			m_scCuttingParams.Increment = GetDoubleFromTextBox(m_txtIncrement);
+		}
+
+		private void m_txtIncrement_Leave(object sender, EventArgs e)
+		{
+			EvalAsDouble(m_txtIncrement);
+		}
+
+		private void m_txtIncrement_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		private void m_txtIncrement_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_increment);
+		}
+
+		/// <summary>
+		/// As in InitializeTabCutControl: the spinner is live only for number of cuts, and the
+		/// area button's caption and Tag (0 off, 1 margins, 2 set points) follow the area.
+		/// </summary>
+		private void m_cbCuttingArea_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (m_cbCuttingArea.SelectedIndex < 0)
+				return;
+			m_scCuttingParams.CuttingArea = UITypes.UI2DBCuttingAreaTypes((UICuttingAreaTypes)m_cbCuttingArea.SelectedIndex);
+			m_numNumberOfCuts.Enabled = false;
+			m_numNumberOfCuts.Value = 1;
+			m_btnCuttingAreaSelect.Enabled = true;
+			switch (m_scCuttingParams.CuttingArea)
+			{
+				case CuttingAreaTypes.CUT_AREA_AVOID_CUTS:
+					m_btnCuttingAreaSelect.Enabled = false;
+					m_btnCuttingAreaSelect.Text = m_lblBtnCuttingAreaSelect;
+					m_btnCuttingAreaSelect.Tag = 0;
+					break;
+				case CuttingAreaTypes.CUT_AREA_EXACT_SURFACE:
+					m_btnCuttingAreaSelect.Text = m_lblBtnCuttingAreaMargins;
+					m_btnCuttingAreaSelect.Tag = 1;
+					break;
+				case CuttingAreaTypes.CUT_AREA_NUMBER_OF_CUTS:
+					m_btnCuttingAreaSelect.Text = m_lblBtnCuttingAreaMargins;
+					if (m_scCuttingParams.NumberOfCuts < 1)
+						m_scCuttingParams.NumberOfCuts = 1;
+					m_numNumberOfCuts.Value = System.Convert.ToDecimal(m_scCuttingParams.NumberOfCuts);
+					m_numNumberOfCuts.Enabled = true;
+					m_btnCuttingAreaSelect.Tag = 1;
+					break;
+				case CuttingAreaTypes.CUT_AREA_LIMIT_CUTS:
+					m_btnCuttingAreaSelect.Text = m_lblBtnCuttingAreaSetPoints;
+					m_btnCuttingAreaSelect.Tag = 2;
+					break;
+			}
+		}
+
+		private void m_cbCuttingArea_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_cutting_area);
+		}
+
+		/// <summary>
+		/// The area button's Tag picks the dialog: margins (1) or the two limit points (2). The
+		/// dialog's boxes hold the edits, and they are written back only on OK.
+		/// </summary>
+		private void m_btnCuttingAreaSelect_Click(object sender, EventArgs e)
+		{
+			string fmt = GetDoubleFormatString();
+			if ((int)m_btnCuttingAreaSelect.Tag == 1)
+			{
+				using (CuttingParamsMarginsDlg pDlg = new CuttingParamsMarginsDlg())
+				{
+					pDlg.m_pParentDlg = this;
+					pDlg.m_txtStartMargin.Text = m_scCuttingParams.StartMargin.ToString(fmt);
+					pDlg.m_txtEndMargin.Text = m_scCuttingParams.EndMargin.ToString(fmt);
+					pDlg.m_txtAdditionalMargin.Text = m_scCuttingParams.AdditionalMargin.ToString(fmt);
+					pDlg.m_chkAddToolRadius.Checked = m_scCuttingParams.AddToolRadiusToMargin;
+					if (pDlg.ShowDialog(this) != DialogResult.OK)
+					{
+						return;
+					}
+					m_scCuttingParams.StartMargin = GetDoubleFromTextBox(pDlg.m_txtStartMargin);
+					m_scCuttingParams.EndMargin = GetDoubleFromTextBox(pDlg.m_txtEndMargin);
+					m_scCuttingParams.AdditionalMargin = GetDoubleFromTextBox(pDlg.m_txtAdditionalMargin);
+					m_scCuttingParams.AddToolRadiusToMargin = pDlg.m_chkAddToolRadius.Checked;
+				}
+			}
+			else if ((int)m_btnCuttingAreaSelect.Tag == 2)
+			{
+				using (CuttingParamsPointsDlg pDlg = new CuttingParamsPointsDlg())
+				{
+					pDlg.m_pParentDlg = this;
+					pDlg.m_txtX1.Text = m_scCuttingParams.Point1X.ToString(fmt);
+					pDlg.m_txtY1.Text = m_scCuttingParams.Point1Y.ToString(fmt);
+					pDlg.m_txtZ1.Text = m_scCuttingParams.Point1Z.ToString(fmt);
+					pDlg.m_txtX2.Text = m_scCuttingParams.Point2X.ToString(fmt);
+					pDlg.m_txtY2.Text = m_scCuttingParams.Point2Y.ToString(fmt);
+					pDlg.m_txtZ2.Text = m_scCuttingParams.Point2Z.ToString(fmt);
+					if (pDlg.ShowDialog(this) != DialogResult.OK)
+					{
+						return;
+					}
+					m_scCuttingParams.Point1X = GetDoubleFromTextBox(pDlg.m_txtX1);
+					m_scCuttingParams.Point1Y = GetDoubleFromTextBox(pDlg.m_txtY1);
+					m_scCuttingParams.Point1Z = GetDoubleFromTextBox(pDlg.m_txtZ1);
+					m_scCuttingParams.Point2X = GetDoubleFromTextBox(pDlg.m_txtX2);
+					m_scCuttingParams.Point2Y = GetDoubleFromTextBox(pDlg.m_txtY2);
+					m_scCuttingParams.Point2Z = GetDoubleFromTextBox(pDlg.m_txtZ2);
+				}
+			}
+		}
+
+		private void m_btnCuttingAreaSelect_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_cutting_area);
+		}
+
+		private void m_numNumberOfCuts_Changed(object sender, EventArgs e)
+		{
+			// Only the unlocked spinner holds the count; the 1 it shows while locked is not stored.
+			if (m_numNumberOfCuts.Enabled)
+				m_scCuttingParams.NumberOfCuts = System.Convert.ToInt32(m_numNumberOfCuts.Value);
+		}
+
+		private void m_numNumberOfCuts_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_number_of_cuts);
+		}
+
+		private void m_chkReverseToolPath_CheckedChanged(object sender, EventArgs e)
+		{
+			m_scCuttingParams.ReverseToolPath = m_chkReverseToolPath.Checked;
+		}
+
+		private void m_chkReverseToolPath_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_reverse_tool_path);
+		}
+
+		private void m_txtAxialShift_TextChanged(object sender, EventArgs e)
+		{
+			m_scCuttingParams.AxialShift = GetDoubleFromTextBox(m_txtAxialShift);
+		}
+
+		private void m_txtAxialShift_Leave(object sender, EventArgs e)
+		{
+			EvalAsDouble(m_txtAxialShift);
+		}
+
+		private void m_txtAxialShift_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		private void m_txtAxialShift_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_axial_shift);
+		}
+
+		private void m_txtDriveSurfacesStockToLeave_TextChanged(object sender, EventArgs e)
+		{
+			m_scCuttingParams.DriveSurfacesStockToLeave = GetDoubleFromTextBox(m_txtDriveSurfacesStockToLeave);
+		}
+
+		private void m_txtDriveSurfacesStockToLeave_Leave(object sender, EventArgs e)
+		{
+			EvalAsDouble(m_txtDriveSurfacesStockToLeave);
+		}
+
+		private void m_txtDriveSurfacesStockToLeave_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		private void m_txtDriveSurfacesStockToLeave_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_drive_surfaces_stock_to_leave);
+		}
+
+		private void m_chkUseBoundary_CheckedChanged(object sender, EventArgs e)
+		{
+			m_scCuttingParams.UseBoundary = m_chkUseBoundary.Checked;
+		}
+
+		private void m_chkUseBoundary_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_use_boundary);
+		}
+
+		private void m_txtSurfaceTolerance_TextChanged(object sender, EventArgs e)
+		{
+			m_scCuttingParams.SurfaceTolerance = GetDoubleFromTextBox(m_txtSurfaceTolerance);
+		}
+
+		private void m_txtSurfaceTolerance_Leave(object sender, EventArgs e)
+		{
+			EvalAsDouble(m_txtSurfaceTolerance);
+		}
+
+		private void m_txtSurfaceTolerance_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		private void m_txtSurfaceTolerance_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_surface_tolerance);
+		}
+
+		private void m_chkStartPoint_CheckedChanged(object sender, EventArgs e)
+		{
+			m_scStartPointParams.Use = m_chkStartPoint.Checked;
+			m_btnStartPoint.Enabled = m_chkStartPoint.Checked;
+		}
+
+		private void m_chkStartPoint_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_start_point);
+		}
+
+		/// <summary>
+		/// The start point dialog edits a copy, which is assigned back only on OK.
+		/// </summary>
+		private void m_btnStartPoint_Click(object sender, EventArgs e)
+		{
+			using (StartPointDlg pDlg = new StartPointDlg())
+			{
+				pDlg.m_pParentDlg = this;
+
+				StartPointParams scStartPointParams = new StartPointParams(m_scStartPointParams);
+				pDlg.SetParams(scStartPointParams);
+				pDlg.InitControls();
+
+				if (pDlg.ShowDialog(this) != DialogResult.OK)
+				{
+					return;
+				}
+
+				m_scStartPointParams.op_Assign(scStartPointParams);
+			}
+		}
+
+		private void m_btnStartPoint_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_start_point);
+		}
+
+		private void m_txtSurfaceEdgeMergeDistance_TextChanged(object sender, EventArgs e)
+		{
+			m_scCuttingParams.SurfaceEdgeMergeDistance = GetDoubleFromTextBox(m_txtSurfaceEdgeMergeDistance);
+		}
+
+		private void m_txtSurfaceEdgeMergeDistance_Leave(object sender, EventArgs e)
+		{
+			EvalAsDouble(m_txtSurfaceEdgeMergeDistance);
+		}
+
+		private void m_txtSurfaceEdgeMergeDistance_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		private void m_txtSurfaceEdgeMergeDistance_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_surface_edge_merge_distance);
+		}
+
+		/// <summary>
+		/// The run-tool shift group is usable only when the tool runs at a user-given point.
+		/// </summary>
+		private void m_cbToolContact_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (m_cbToolContact.SelectedIndex < 0)
+				return;
+			m_scCuttingParams.ToolContact = UITypes.UI2DBToolContactTypes((UIToolContactTypes)m_cbToolContact.SelectedIndex);
+			m_gbRunToolShift.Enabled = m_scCuttingParams.ToolContact == ToolContactTypes.RUN_AT_USER_GIVE_POINT;
+		}
+
+		private void m_cbToolContact_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_tool_contact);
+		}
+
+		private void m_txtShiftFront_TextChanged(object sender, EventArgs e)
+		{
+			m_scCuttingParams.ShiftFront = GetDoubleFromTextBox(m_txtShiftFront);
+		}
+
+		private void m_txtShiftFront_Leave(object sender, EventArgs e)
+		{
+			EvalAsDouble(m_txtShiftFront);
+		}
+
+		private void m_txtShiftFront_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		private void m_txtShiftFront_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_shift_front);
+		}
+
+		private void m_txtShiftSide_TextChanged(object sender, EventArgs e)
+		{
+			m_scCuttingParams.ShiftSide = GetDoubleFromTextBox(m_txtShiftSide);
+		}
+
+		private void m_txtShiftSide_Leave(object sender, EventArgs e)
+		{
+			EvalAsDouble(m_txtShiftSide);
+		}
+
+		private void m_txtShiftSide_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		private void m_txtShiftSide_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_shift_side);
+		}
+
+		private void m_chkExtendTrim_CheckedChanged(object sender, EventArgs e)
+		{
+			m_scCuttingParams.ExtendTrim = m_chkExtendTrim.Checked;
+			m_btnExtendTrim.Enabled = m_chkExtendTrim.Checked;
+		}
+
+		private void m_chkExtendTrim_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_extend_trim);
+		}
+
+		/// <summary>
+		/// The extend/trim dialog edits a copy, which is assigned back only on OK.
+		/// </summary>
+		private void m_btnExtendTrim_Click(object sender, EventArgs e)
+		{
+			using (ExtendTrimDlg pDlg = new ExtendTrimDlg())
+			{
+				pDlg.m_pParentDlg = this;
+				pDlg.m_ResourceManager = m_ResourceManager;
+
+				CuttingParams scCuttingParams = new CuttingParams(m_scCuttingParams);
+				pDlg.SetParams(scCuttingParams);
+
+				if (pDlg.ShowDialog(this) != DialogResult.OK)
+				{
+					return;
+				}
+
+				m_scCuttingParams.op_Assign(scCuttingParams);
+			}
+		}
+
+		private void m_btnExtendTrim_Enter(object sender, EventArgs e)
+		{
+			DisplayBitmap(Module1.cut_extend_trim);
 		}
     }
 }
