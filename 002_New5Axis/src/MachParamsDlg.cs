@@ -523,11 +523,12 @@ namespace New5Axis
 
         /// <summary>
         /// Shows the picture stored under the id (its decimal text) in the module's resources;
-        /// an id with no picture clears the box.
+        /// an id with no picture of its own shows the blank placeholder.
         /// </summary>
         public void DisplayBitmap(int id, PictureBox pic)
         {
-            DisplayBitmap(New5Axis.Properties.Resources.ResourceManager.GetObject(id.ToString(), New5Axis.Properties.Resources.Culture) as Image, pic);
+            System.Resources.ResourceManager resources = New5Axis.Properties.Resources.ResourceManager;
+            DisplayBitmap((resources.GetObject(id.ToString(), New5Axis.Properties.Resources.Culture) ?? resources.GetObject("Blank", New5Axis.Properties.Resources.Culture)) as Image, pic);
         }
 
         public void DisplayBitmap(Image image, PictureBox pic)

@@ -5,10 +5,14 @@ namespace Host
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;
+	using New5Axis;
 
-	public class HostForm : Form
+	public unsafe class HostForm : Form
 	{
 		public FlowLayoutPanel m_buttons = new FlowLayoutPanel();
+		public ComboBox m_cbUnits = new ComboBox();
+		public ComboBox m_cbOperationType = new ComboBox();
+		MachParams m_scMachParams;
 
 		public HostForm()
 		{
@@ -16,6 +20,47 @@ namespace Host
 			ClientSize = new Size(480, 120);
 			m_buttons.Dock = DockStyle.Fill;
 			Controls.Add(m_buttons);
+
+			m_cbUnits.DropDownStyle = m_cbOperationType.DropDownStyle = ComboBoxStyle.DropDownList;
+			m_cbUnits.Items.AddRange(new object[] { "inch", "mm" });
+			m_cbUnits.SelectedIndex = 0;
+			m_cbOperationType.DataSource = Enum.GetValues(typeof(OperationType));
+			Button fiveAxis = new Button();
+			fiveAxis.Text = "5-axis...";
+			fiveAxis.Click += new EventHandler(m_btnFiveAxis_Click);
+			m_buttons.Controls.AddRange(new Control[] { m_cbUnits, m_cbOperationType, fiveAxis });
+		}
+
+		/// <summary>
+		/// The host's part for a 5-axis operation: the dialog edits a copy of the operation's
+		/// parameters; on OK they are kept and written to a new packet store, which is shown.
+		/// </summary>
+		void m_btnFiveAxis_Click(object sender, EventArgs e)
+		{
+			int units = m_cbUnits.SelectedIndex;
+			if (m_scMachParams == null || m_scMachParams.GetUnits() != units)
+				m_scMachParams = new MachParams(units);
+			MachParams scEdited = new MachParams(m_scMachParams);
+			using (MachParamsDlg dlg = new MachParamsDlg(scEdited, new TemplateWrapper(scEdited, units), (OperationType)m_cbOperationType.SelectedItem, true, false))
+			{
+				if (dlg.ShowDialog(this) != DialogResult.OK)
+					return;
+			}
+			m_scMachParams.op_Assign(scEdited);
+			PacketDB packetDB = new PacketDB();
+			void* hPacketDB = packetDB.NewHandle();
+			new PacketUtils(hPacketDB).MachParamsToPDB(m_scMachParams);
+			PacketDB.FreeHandle(hPacketDB);
+			Form written = new Form();
+			written.Text = "Written to the packet store";
+			TextBox text = new TextBox();
+			text.Multiline = text.ReadOnly = true;
+			text.ScrollBars = ScrollBars.Both;
+			text.Dock = DockStyle.Fill;
+			foreach (string key in packetDB.Keys)
+				text.AppendText(key + " = " + packetDB.Get(key) + Environment.NewLine);
+			written.Controls.Add(text);
+			written.ShowDialog(this);
 		}
 
 		[STAThread]
