@@ -44,7 +44,7 @@ namespace TrueMill_Calculator
         /// MaterialStrings[i] is always Materials[i].Name.
         /// </summary>
         public static string[] MaterialStrings = null;  // names of all materials
-        public static int MaterialIndex = 0;            // index of the current material
+        public static int MaterialIndex { get { return Settings.MaterialIndex; } set { Settings.MaterialIndex = value; } }  // index of the current material
         public static int CoolantIndex = 0;
 
 #region Consolidation

@@ -234,7 +234,7 @@ namespace TrueMill_Calculator
                 // Failures are reported but not rethrown. Fields after the failing step keep their
                 // previous values.
                 ResourceManager RM = new ResourceManager("TMCalc.Resources.TMCalcStrings.TMCalcStrings", Assembly.GetExecutingAssembly());
-                MessageBox.Show(RM.GetString("IDS_ERROR_OPENING_EXTERNAL_PDF_FILE") + " '" + SettingsFile + "': " + exc.ToString());
+                MessageBox.Show(RM.GetString("IDS_ERROR_READING_SETTINGS_FILE") + " '" + SettingsFile + "': " + exc.ToString());
             }
         }
 

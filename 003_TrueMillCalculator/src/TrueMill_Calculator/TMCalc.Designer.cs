@@ -439,6 +439,7 @@ namespace TrueMill_Calculator
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
+            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
             // 
             // ComboBoxMaterial
             // 
@@ -476,6 +477,7 @@ namespace TrueMill_Calculator
             resources.ApplyResources(this.richTextBox1, "richTextBox1");
             this.richTextBox1.Name = "richTextBox1";
             this.richTextBox1.ReadOnly = true;
+            this.richTextBox1.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.richTextBox_LinkClicked);
             // 
             // tabPage2
             // 
@@ -489,6 +491,7 @@ namespace TrueMill_Calculator
             resources.ApplyResources(this.richTextBox2, "richTextBox2");
             this.richTextBox2.Name = "richTextBox2";
             this.richTextBox2.ReadOnly = true;
+            this.richTextBox2.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.richTextBox_LinkClicked);
             // 
             // tabPage3
             // 
@@ -502,6 +505,7 @@ namespace TrueMill_Calculator
             resources.ApplyResources(this.richTextBox3, "richTextBox3");
             this.richTextBox3.Name = "richTextBox3";
             this.richTextBox3.ReadOnly = true;
+            this.richTextBox3.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.richTextBox_LinkClicked);
             // 
             // tabPage4
             // 
@@ -515,6 +519,7 @@ namespace TrueMill_Calculator
             resources.ApplyResources(this.richTextBox4, "richTextBox4");
             this.richTextBox4.Name = "richTextBox4";
             this.richTextBox4.ReadOnly = true;
+            this.richTextBox4.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.richTextBox_LinkClicked);
             // 
             // tabPage5
             // 
@@ -528,6 +533,7 @@ namespace TrueMill_Calculator
             resources.ApplyResources(this.richTextBox5, "richTextBox5");
             this.richTextBox5.Name = "richTextBox5";
             this.richTextBox5.ReadOnly = true;
+            this.richTextBox5.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.richTextBox_LinkClicked);
             // 
             // tabPage6
             // 
@@ -541,6 +547,7 @@ namespace TrueMill_Calculator
             resources.ApplyResources(this.richTextBox6, "richTextBox6");
             this.richTextBox6.Name = "richTextBox6";
             this.richTextBox6.ReadOnly = true;
+            this.richTextBox6.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.richTextBox_LinkClicked);
             // 
             // tabPage7
             // 
@@ -554,6 +561,7 @@ namespace TrueMill_Calculator
             resources.ApplyResources(this.richTextBox7, "richTextBox7");
             this.richTextBox7.Name = "richTextBox7";
             this.richTextBox7.ReadOnly = true;
+            this.richTextBox7.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.richTextBox_LinkClicked);
             // 
             // tabPage8
             // 
@@ -567,6 +575,7 @@ namespace TrueMill_Calculator
             resources.ApplyResources(this.richTextBox8, "richTextBox8");
             this.richTextBox8.Name = "richTextBox8";
             this.richTextBox8.ReadOnly = true;
+            this.richTextBox8.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.richTextBox_LinkClicked);
             // 
             // labelExpand
             // 

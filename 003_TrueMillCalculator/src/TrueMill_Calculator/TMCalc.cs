@@ -566,8 +566,8 @@ namespace TrueMill_Calculator
 
             Location = LocationLast = Settings.Location;
 
-            // Setting index 0 fires the SelectedIndexChanged handlers when the index changes. Tool
-            // maker reloads tools, tool reloads materials, and material runs LoadRecos.
+            // Setting the stored indexes fires the SelectedIndexChanged handlers when the index
+            // changes. Tool maker reloads tools, tool reloads materials, and material runs LoadRecos.
             SetToolMfgSelection();
             SetToolSelection();
             Material.LoadMaterials();
@@ -578,7 +578,9 @@ namespace TrueMill_Calculator
             SetCoolantSelection();
 
 
+            int materialIndex = GetMaterialIndex();
             SetDefaults();
+            SetMaterialIndex(materialIndex);
             SetBackgroundColors();
             // LoadRecos runs after SetDefaults, so the material's mid recommendations replace the
             // fixed SFM, chip and TEA defaults.
@@ -651,7 +653,7 @@ namespace TrueMill_Calculator
         {
             ComboBoxToolMfg.Items.Clear();
             ComboBoxToolMfg.Items.AddRange(Settings.ToolFolderDisplayArray);
-            SetToolMfgIndex(0);
+            SetToolMfgIndex(Settings.ToolFolderIndex);
         }
 
         int GetToolMfgIndex()
@@ -667,7 +669,7 @@ namespace TrueMill_Calculator
         {
             ComboBoxTool.Items.Clear();
             ComboBoxTool.Items.AddRange(Settings.ToolFileDisplayArray);
-            SetToolIndex(0);
+            SetToolIndex(Settings.ToolFileIndex);
         }
 
         int GetToolIndex()
@@ -1521,6 +1523,7 @@ namespace TrueMill_Calculator
             SFM.UpdateLable();
             Chip.UpdateLable();
             IPM.UpdateLable();
+            IPF.UpdateLable();
             Step.UpdateLable();
             Depth.UpdateLable();
             MRR.UpdateLable();
@@ -2398,7 +2401,24 @@ namespace TrueMill_Calculator
 
         private void printToolStripButton_Click(object sender, EventArgs e)
         {
-
+            // The window as shown is drawn on the page.
+            Bitmap window = new Bitmap(Width, Height);
+            DrawToBitmap(window, new Rectangle(0, 0, Width, Height));
+            System.Drawing.Printing.PrintDocument doc = new System.Drawing.Printing.PrintDocument();
+            doc.PrintPage += delegate(object s, System.Drawing.Printing.PrintPageEventArgs pe) { pe.Graphics.DrawImage(window, pe.MarginBounds.Location); };
+            PrintDialog printDlg = new PrintDialog();
+            printDlg.Document = doc;
+            if (printDlg.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    doc.Print();
+                }
+                catch (Exception exception)
+                {
+                    MessageBox.Show(exception.Message);
+                }
+            }
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
@@ -2631,8 +2651,6 @@ namespace TrueMill_Calculator
         private void TMCalc_FormClosing(object sender, FormClosingEventArgs e)
         {
             Settings.SaveSettings();
-            // Settings are saved before Application.Exit closes every form of the application.
-            Application.Exit();
         }
 
 
@@ -2642,7 +2660,7 @@ namespace TrueMill_Calculator
 
         public void AllowUserConfirmation(bool bAllow)
         {
-                 this.toolStripConfirm.Visible = true;
+                 this.toolStripConfirm.Visible = bAllow;
         }
 
         /// <summary>
