@@ -29,6 +29,11 @@ namespace Host
 			fiveAxis.Text = "5-axis...";
 			fiveAxis.Click += new EventHandler(m_btnFiveAxis_Click);
 			m_buttons.Controls.AddRange(new Control[] { m_cbUnits, m_cbOperationType, fiveAxis });
+			Button calc = new Button();
+			calc.Text = "Speeds and feeds...";
+			calc.AutoSize = true;
+			calc.Click += delegate { OpenCalculator(); };
+			m_buttons.Controls.Add(calc);
 		}
 
 		/// <summary>
@@ -61,6 +66,26 @@ namespace Host
 				text.AppendText(key + " = " + packetDB.Get(key) + Environment.NewLine);
 			written.Controls.Add(text);
 			written.ShowDialog(this);
+		}
+
+		// Opens the calculator as the host does: the tool's diameter and flutes handed in, Apply/Cancel shown.
+		void OpenCalculator()
+		{
+			TrueMill_Calculator.ITMCalcIO calc = new TrueMill_Calculator.TMCalc();
+			calc.InputValue(TrueMill_Calculator.eTMCalcInParameter.Diameter, "0.375");
+			calc.InputValue(TrueMill_Calculator.eTMCalcInParameter.Flutes, "4");
+			calc.AllowUserConfirmation(true);
+			((Form)calc).ShowDialog(this);
+
+			if (calc.GetUserFinalAction() != TrueMill_Calculator.eTMCalcIOUserAction.Apply)
+			{
+				MessageBox.Show(this, "The user cancelled the calculator.", Text);
+				return;
+			}
+			string values = "";
+			foreach (TrueMill_Calculator.eTMCalcOutParameter p in Enum.GetValues(typeof(TrueMill_Calculator.eTMCalcOutParameter)))
+				values += p + " = " + calc.OutputValue(p) + "\n";
+			MessageBox.Show(this, values, Text);
 		}
 
 		[STAThread]
