@@ -934,11 +934,12 @@ namespace New5Axis
             t = text.Replace(m_numberGroupSeparator, "");
 
             int dec = t.IndexOf(m_decimalSeparator);
-            //Start at 1 as a negative sign could be present
+            //A leading negative sign is part of the number; any other leading sign (such as the
+            //"(" an expression starts with) makes the text an expression.
 
-            for (i = 1; i < t.Length; i++)
+            for (i = 0; i < t.Length; i++)
             {
-                if (i == dec)
+                if (i == dec || (i == 0 && t.StartsWith(m_negativeSign)))
                     continue;
                 char ch = t[i];
                 if (Module1.iswdigit(ch) == 0) {

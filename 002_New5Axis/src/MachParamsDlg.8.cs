@@ -20,12 +20,14 @@ namespace New5Axis
 
 		/// <summary>
 		/// Opens the module's help file, New5Axis.html beside the module, at the topic of the
-		/// current tab; each topic's anchor is the tab page's name.
+		/// current tab; each topic's anchor is the tab page's name. The keyword overload opens the
+		/// topic as HelpNavigator.Topic does, and under Mono it runs MONO_HELP_VIEWER with
+		/// "file::/topic" (Mono's HelpNavigator overload does nothing).
 		/// </summary>
 		private void m_btnHelp_Click(object sender, EventArgs e)
 		{
 			string helpFile = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(MachParamsDlg).Assembly.Location), "New5Axis.html");
-			Help.ShowHelp(this, helpFile, HelpNavigator.Topic, m_tabControlMain.SelectedTab.Name);
+			Help.ShowHelp(this, helpFile, m_tabControlMain.SelectedTab.Name);
 		}
 
 		private void m_btnSelectTool_Click(object sender, EventArgs e)
