@@ -183,6 +183,24 @@ public class DialogTests
 	}
 
 	[Fact]
+	public void TypingAToolDiameterRebuildsTheCustomToolDescription()
+	{
+		OnSta(() =>
+		{
+			MachParams copy = new MachParams(new MachParams(0));
+			using (MachParamsDlg dlg = Open(copy))
+				ShowWith(dlg, f =>
+				{
+					TextBox diameter = Field<TextBox>(f, "m_txtToolDiameter");
+					diameter.Focus();
+					diameter.Text = "0.75";
+					Click(f, "m_btnOk");
+				});
+			Assert.Equal("Custom 0.75", copy.GetToolParams().ToolDescription);
+		});
+	}
+
+	[Fact]
 	public void ASubDialogEditsACopyKeptOnOkOnly()
 	{
 		OnSta(() =>
