@@ -12,9 +12,8 @@ namespace New5Axis
             RestoreDefaults();
         }
         /// <summary>
-        /// Copies every setting and copies the source's units value, so both objects
-        /// read one units value. m_boolFlags is not copied and starts at zero until FlagsFromParams
-        /// runs.
+        /// Copies every setting and the source's units value. m_boolFlags is not copied and starts
+        /// at zero until FlagsFromParams runs.
         /// </summary>
         public unsafe RoughingParamsDepthCuts(RoughingParamsDepthCuts param)
         {

@@ -169,8 +169,8 @@ namespace New5Axis
         }
 
         /// <summary>
-        /// The step-over default depends on the shared units value, so m_scUnits must point at
-        /// valid memory or this dereference fails. A nonzero value gives 3, zero gives 0.1.
+        /// The step-over default depends on the units value: a nonzero value gives 3, zero gives
+        /// 0.1.
         /// </summary>
         public unsafe void RestoreDefaults()
         {

@@ -50,7 +50,7 @@ namespace New5Axis
         /// <summary>
         /// Compares the offset mode, the six booleans, the contour size and the tolerance in that
         /// order, stopping at the first difference. The doubles use exact equality, and the flag
-        /// word and units pointer are not compared.
+        /// word and units value are not compared.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool op_Equality(RoughingParamsStockDefinition param)

@@ -211,8 +211,7 @@ namespace New5Axis
         private int m_boolFlags;
 
         /// <summary>
-        /// Units value copied from the source object. It is never
-        /// freed or dereferenced in this class.
+        /// Units value copied from the source object. It is never read in this class.
         /// </summary>
         private unsafe int m_scUnits;
         // Construction
