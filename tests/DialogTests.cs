@@ -101,16 +101,6 @@ public class DialogTests
 		return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 	}
 
-	// What MachParamsToPDB writes for p.
-	static unsafe Dictionary<string, string> Packet(MachParams p)
-	{
-		PacketDB db = new PacketDB();
-		void* handle = db.NewHandle();
-		new PacketUtils(handle).MachParamsToPDB(p);
-		PacketDB.FreeHandle(handle);
-		return db.Keys.ToDictionary(k => k, k => db.Get(k));
-	}
-
 	static List<string> Changed(Dictionary<string, string> a, Dictionary<string, string> b)
 	{
 		return a.Keys.Where(k => a[k] != b[k]).OrderBy(k => k).ToList();
@@ -164,7 +154,7 @@ public class DialogTests
 		OnSta(() =>
 		{
 			MachParams original = new MachParams(0);
-			Dictionary<string, string> before = Packet(original);
+			Dictionary<string, string> before = ModelTests.Packet(original);
 			foreach (DialogResult answer in new[] { DialogResult.Cancel, DialogResult.OK })
 			{
 				// the host's part: edit a copy, assign it back on OK only
@@ -173,9 +163,9 @@ public class DialogTests
 					if (ShowWith(dlg, f => { EditEveryTab(f); Click(f, answer == DialogResult.OK ? "m_btnOk" : "m_btnCancel"); }) == DialogResult.OK)
 						original.op_Assign(copy);
 				if (answer == DialogResult.Cancel)
-					Assert.Empty(Changed(before, Packet(original)));
+					Assert.Empty(Changed(before, ModelTests.Packet(original)));
 			}
-			Dictionary<string, string> after = Packet(original);
+			Dictionary<string, string> after = ModelTests.Packet(original);
 			Assert.Equal(new[] { "CollisionParams.GougeCheckParams[1].DriveSurfaces", "CuttingParams.m_dblIncrement", "LinkParams.m_groupGaps.m_size",
 				"RoughingParams.m_plunge", "ToolParams.m_toolNumber", "VectorParams.m_LagAngle", "VectorParams.m_MaxAngleDeparture" }, Changed(before, after));
 			Assert.Equal(new[] { "True", "0.25", "40", "True", "7", "2.5", "7.5" }, Changed(before, after).Select(k => after[k]));
@@ -211,17 +201,17 @@ public class DialogTests
 				ShowWith(dlg,
 					f => Click(f, "m_btnToolAxisAdvanced"),
 					sub => { Field<TextBox>(sub, "m_txtRuledSurfaceRadiusLimit").Text = "0.7"; Click(sub, "m_btnCancel"); },
-					f => { radiusOnCancel = Packet(copy)["VectorParams.m_RuledSurfaceRadiusLimit"]; Click(f, "m_btnToolAxisAdvanced"); },
+					f => { radiusOnCancel = ModelTests.Packet(copy)["VectorParams.m_RuledSurfaceRadiusLimit"]; Click(f, "m_btnToolAxisAdvanced"); },
 					sub => { Field<TextBox>(sub, "m_txtRuledSurfaceRadiusLimit").Text = "0.5"; Click(sub, "m_btnOk"); },
 					f => Click(f, "m_btnLinkParamsDefaults"),
 					sub => { Field<TextBox[]>(sub, "m_txtHeight")[0].Text = "0.7"; Click(sub, "m_btnCancel"); },
-					f => { heightOnCancel = Packet(copy)["LinkParams.m_leadInDefault.height"]; Click(f, "m_btnLinkParamsDefaults"); },
+					f => { heightOnCancel = ModelTests.Packet(copy)["LinkParams.m_leadInDefault.height"]; Click(f, "m_btnLinkParamsDefaults"); },
 					sub => { Field<TextBox[]>(sub, "m_txtHeight")[0].Text = "0.5"; Click(sub, "m_btnOk"); },
 					f => Click(f, "m_btnOk"));
 			Assert.Equal("0", radiusOnCancel);
 			Assert.Equal("0", heightOnCancel);
-			Assert.Equal("0.5", Packet(copy)["VectorParams.m_RuledSurfaceRadiusLimit"]);
-			Assert.Equal("0.5", Packet(copy)["LinkParams.m_leadInDefault.height"]);
+			Assert.Equal("0.5", ModelTests.Packet(copy)["VectorParams.m_RuledSurfaceRadiusLimit"]);
+			Assert.Equal("0.5", ModelTests.Packet(copy)["LinkParams.m_leadInDefault.height"]);
 		});
 	}
 
@@ -287,7 +277,7 @@ public class DialogTests
 			File.Delete(file);
 			Assert.Equal(savedAsTitle, openedTitle);
 			Assert.Equal("0.4000", increment);
-			Assert.Empty(Changed(Packet(saved), Packet(opened)));
+			Assert.Empty(Changed(ModelTests.Packet(saved), ModelTests.Packet(opened)));
 		});
 	}
 
@@ -303,7 +293,7 @@ public class DialogTests
 					f => { EditEveryTab(f); Click(f, "m_btnRestoreDefaults"); },
 					f => { increment = Field<TextBox>(f, "m_txtIncrement").Text; Click(f, "m_btnOk"); });
 			Assert.Equal("0.1000", increment);
-			Assert.Empty(Changed(Packet(new MachParams(new MachParams(0))), Packet(copy)));
+			Assert.Empty(Changed(ModelTests.Packet(new MachParams(new MachParams(0))), ModelTests.Packet(copy)));
 		});
 	}
 

@@ -13,7 +13,7 @@ public class ModelTests
 		"UtilityParams", "ToolAxisDirectionLimitsParams" };
 
 	// What MachParamsToPDB writes for p, as key/value pairs.
-	static unsafe Dictionary<string, string> Packet(MachParams p)
+	internal static unsafe Dictionary<string, string> Packet(MachParams p)
 	{
 		PacketDB db = new PacketDB();
 		void* handle = db.NewHandle();

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -100,9 +101,9 @@ public class TMCalcTests
 	{
 		Run(c =>
 		{
-			Assert.Equal(new object[] { "ExampleMaker" }, F<ComboBox>(c, "ComboBoxToolMfg").Items.Cast());
-			Assert.Equal(new object[] { "Endmills" }, F<ComboBox>(c, "ComboBoxTool").Items.Cast());
-			Assert.Equal(new object[] { "Aluminum", "Steel" }, F<ComboBox>(c, "ComboBoxMaterial").Items.Cast());
+			Assert.Equal(new object[] { "ExampleMaker" }, F<ComboBox>(c, "ComboBoxToolMfg").Items.Cast<object>());
+			Assert.Equal(new object[] { "Endmills" }, F<ComboBox>(c, "ComboBoxTool").Items.Cast<object>());
+			Assert.Equal(new object[] { "Aluminum", "Steel" }, F<ComboBox>(c, "ComboBoxMaterial").Items.Cast<object>());
 			Assert.Equal("1100", Text(c, "TextBoxSFM"));
 			Assert.Equal("60.0", Text(c, "TextBoxTEA"));
 			Assert.Contains("Choose the tool maker", F<RichTextBox>(c, "richTextBox1").Text);
@@ -281,15 +282,5 @@ public class TMCalcTests
 		Assert.Equal(eTMCalcIOUserAction.Apply, io.GetUserFinalAction());
 		Assert.Equal(rpm, io.OutputValue(eTMCalcOutParameter.SpindleRPM));
 		Assert.Equal("60.0", io.OutputValue(eTMCalcOutParameter.ToolEngagementAngle));
-	}
-}
-
-static class ItemsExtension
-{
-	public static object[] Cast(this ComboBox.ObjectCollection items)
-	{
-		object[] all = new object[items.Count];
-		items.CopyTo(all, 0);
-		return all;
 	}
 }
