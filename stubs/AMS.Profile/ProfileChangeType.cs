@@ -6,9 +6,6 @@ namespace AMS.Profile
 	/// </summary>
 	public enum ProfileChangeType
 	{
-		Name,
-		ReadOnly,
-		SetValue,
 		Other
 	}
 }

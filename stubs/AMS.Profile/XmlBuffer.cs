@@ -10,25 +10,15 @@ namespace AMS.Profile
 	public class XmlBuffer
 	{
 		private XmlDocument m_doc = new XmlDocument();
-		private FileStream m_file;
 		internal bool m_needsFlushing;
 
 		/// <summary>
-		/// Loads the profile's file when it exists; with lockFile the file stays open so that
-		/// no other writer can change it.
+		/// Loads the profile's file when it exists.
 		/// </summary>
 		internal XmlBuffer(XmlBased profile, bool lockFile)
 		{
-			m_doc.XmlResolver = null;
-			if (!File.Exists(profile.Name))
-				return;
-
-			FileStream file = new FileStream(profile.Name, FileMode.Open, FileAccess.ReadWrite, lockFile ? FileShare.Read : FileShare.ReadWrite);
-			m_doc.Load(file);
-			if (lockFile)
-				m_file = file;
-			else
-				file.Close();
+			if (File.Exists(profile.Name))
+				m_doc.Load(profile.Name);
 		}
 
 		public XmlDocument XmlDocument
