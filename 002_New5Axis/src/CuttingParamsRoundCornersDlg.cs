@@ -51,6 +51,7 @@ namespace New5Axis
             m_txtRoundCornersAdditionalRadius.Size = new Size(114, 20);
             m_txtRoundCornersAdditionalRadius.TextChanged += new EventHandler(m_txtRoundCornersAdditionalRadius_TextChanged);
             m_txtRoundCornersAdditionalRadius.KeyPress += new KeyPressEventHandler(m_txtRoundCornersAdditionalRadius_KeyPress);
+            m_txtRoundCornersAdditionalRadius.Leave += new EventHandler(m_txtRoundCornersAdditionalRadius_Leave);
 
             m_btnOk.Text = "OK";
             m_btnOk.DialogResult = DialogResult.OK;
@@ -93,6 +94,11 @@ namespace New5Axis
         private void m_txtRoundCornersAdditionalRadius_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = m_pParentDlg.IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txtRoundCornersAdditionalRadius_Leave(object sender, EventArgs e)
+        {
+            m_pParentDlg.EvalAsDouble(m_txtRoundCornersAdditionalRadius);
         }
     }
 }

@@ -79,11 +79,17 @@ namespace New5Axis
                 this.m_txtArcDiaOverToolDia[i] = new TextBox();
                 this.m_txtMaxAngleChange[i] = new TextBox();
                 this.m_txtHeight[i].KeyPress += new KeyPressEventHandler(this.m_txtDouble_KeyPress);
+                this.m_txtHeight[i].Leave += new EventHandler(this.m_txtDouble_Leave);
                 this.m_txtWidth[i].KeyPress += new KeyPressEventHandler(this.m_txtDouble_KeyPress);
+                this.m_txtWidth[i].Leave += new EventHandler(this.m_txtDouble_Leave);
                 this.m_txtLength[i].KeyPress += new KeyPressEventHandler(this.m_txtDouble_KeyPress);
+                this.m_txtLength[i].Leave += new EventHandler(this.m_txtDouble_Leave);
                 this.m_txtMaxAngleChange[i].KeyPress += new KeyPressEventHandler(this.m_txtDouble_KeyPress);
+                this.m_txtMaxAngleChange[i].Leave += new EventHandler(this.m_txtDouble_Leave);
                 this.m_txtArcSweep[i].KeyPress += new KeyPressEventHandler(this.m_txtInt_KeyPress);
+                this.m_txtArcSweep[i].Leave += new EventHandler(this.m_txtInt_Leave);
                 this.m_txtArcDiaOverToolDia[i].KeyPress += new KeyPressEventHandler(this.m_txtInt_KeyPress);
+                this.m_txtArcDiaOverToolDia[i].Leave += new EventHandler(this.m_txtInt_Leave);
 
                 Control[] rows = { this.m_cbLeadsParam[i], this.m_cbAxisOrientation[i], this.m_txtHeight[i], this.m_chkUseWidthLength[i],
                                    this.m_txtWidth[i], this.m_txtLength[i], this.m_txtArcSweep[i], this.m_txtArcDiaOverToolDia[i], this.m_txtMaxAngleChange[i] };
@@ -184,6 +190,16 @@ namespace New5Axis
         private void m_txtInt_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = this.m_pParentDlg.IsNonNumericKey_Int(e.KeyChar);
+        }
+
+        private void m_txtDouble_Leave(object sender, EventArgs e)
+        {
+            this.m_pParentDlg.EvalAsDouble((TextBox)sender);
+        }
+
+        private void m_txtInt_Leave(object sender, EventArgs e)
+        {
+            this.m_pParentDlg.EvalAsInt((TextBox)sender);
         }
 
         private void LeadsParamsDlg_Load(object sender, EventArgs e)

@@ -106,6 +106,7 @@ namespace New5Axis
             m_txtSmallContoursSize.Size = new Size(74, 20);
             m_txtSmallContoursSize.TextChanged += new EventHandler(m_txtSmallContoursSize_TextChanged);
             m_txtSmallContoursSize.KeyPress += new KeyPressEventHandler(m_txtSmallContoursSize_KeyPress);
+            m_txtSmallContoursSize.Leave += new EventHandler(m_txt_Leave);
             m_chkSmallCountourSizeIsPercent.Text = "Size in percent";
             m_chkSmallCountourSizeIsPercent.Location = new Point(30, 180);
             m_chkSmallCountourSizeIsPercent.Size = new Size(242, 24);
@@ -118,6 +119,7 @@ namespace New5Axis
             m_txtTolerance.Size = new Size(114, 20);
             m_txtTolerance.TextChanged += new EventHandler(m_txtTolerance_TextChanged);
             m_txtTolerance.KeyPress += new KeyPressEventHandler(m_txtTolerance_KeyPress);
+            m_txtTolerance.Leave += new EventHandler(m_txt_Leave);
 
             m_btnOk.Text = "OK";
             m_btnOk.DialogResult = DialogResult.OK;
@@ -219,6 +221,11 @@ namespace New5Axis
         private void m_txtTolerance_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = m_pParentDlg.IsNonNumericKey_Double(e.KeyChar);
+        }
+
+        private void m_txt_Leave(object sender, EventArgs e)
+        {
+            m_pParentDlg.EvalAsDouble((TextBox)sender);
         }
     }
 }

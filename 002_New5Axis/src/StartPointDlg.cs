@@ -33,7 +33,10 @@ namespace New5Axis
 				controls[i].SetBounds(125, 12 + i * 28, 200, 21);
 				Controls.Add(controls[i]);
 				if (controls[i] is TextBox)
+				{
 					controls[i].KeyPress += new KeyPressEventHandler(m_txt_KeyPress);
+					controls[i].Leave += new EventHandler(m_txt_Leave);
+				}
 			}
 			m_cbSelectionType.DropDownStyle = m_cbOffsetType.DropDownStyle = ComboBoxStyle.DropDownList;
 			m_cbSelectionType.Items.AddRange(new object[] { "Position", "Surface normal" });
@@ -89,6 +92,11 @@ namespace New5Axis
 		private void m_txt_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			e.Handled = m_pParentDlg.IsNonNumericKey_Double(e.KeyChar);
+		}
+
+		private void m_txt_Leave(object sender, EventArgs e)
+		{
+			m_pParentDlg.EvalAsDouble((TextBox)sender);
 		}
 
 		private void m_btnOk_Click(object sender, EventArgs e)
