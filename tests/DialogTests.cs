@@ -167,8 +167,8 @@ public class DialogTests
 			}
 			Dictionary<string, string> after = ModelTests.Packet(original);
 			Assert.Equal(new[] { "CollisionParams.GougeCheckParams[1].DriveSurfaces", "CuttingParams.m_dblIncrement", "LinkParams.m_groupGaps.m_size",
-				"RoughingParams.m_plunge", "ToolParams.m_toolNumber", "VectorParams.m_LagAngle", "VectorParams.m_MaxAngleDeparture" }, Changed(before, after));
-			Assert.Equal(new[] { "True", "0.25", "40", "True", "7", "2.5", "7.5" }, Changed(before, after).Select(k => after[k]));
+				"RoughingParams.m_boolFlags", "RoughingParams.m_plunge", "ToolParams.m_toolNumber", "VectorParams.m_LagAngle", "VectorParams.m_MaxAngleDeparture" }, Changed(before, after));
+			Assert.Equal(new[] { "True", "0.25", "40", "32", "True", "7", "2.5", "7.5" }, Changed(before, after).Select(k => after[k]));
 		});
 	}
 
@@ -196,7 +196,7 @@ public class DialogTests
 		OnSta(() =>
 		{
 			MachParams copy = new MachParams(new MachParams(0));
-			string radiusOnCancel = null, heightOnCancel = null;
+			string radiusOnCancel = null, heightOnCancel = null, comments = null;
 			using (MachParamsDlg dlg = Open(copy))
 				ShowWith(dlg,
 					f => Click(f, "m_btnToolAxisAdvanced"),
@@ -207,11 +207,16 @@ public class DialogTests
 					sub => { Field<TextBox[]>(sub, "m_txtHeight")[0].Text = "0.7"; Click(sub, "m_btnCancel"); },
 					f => { heightOnCancel = ModelTests.Packet(copy)["LinkParams.m_leadInDefault.height"]; Click(f, "m_btnLinkParamsDefaults"); },
 					sub => { Field<TextBox[]>(sub, "m_txtHeight")[0].Text = "0.5"; Click(sub, "m_btnOk"); },
-					f => Click(f, "m_btnOk"));
+					f => Click(f, "m_btnComments"),
+					sub => { Field<TextBox>(sub, "m_txtComments").Text = "test"; Click(sub, "m_btnOK"); },
+					f => { comments = Field<Button>(f, "m_btnComments").Text; Click(f, "m_btnOk"); });
 			Assert.Equal("0", radiusOnCancel);
 			Assert.Equal("0", heightOnCancel);
 			Assert.Equal("0.5", ModelTests.Packet(copy)["VectorParams.m_RuledSurfaceRadiusLimit"]);
 			Assert.Equal("0.5", ModelTests.Packet(copy)["LinkParams.m_leadInDefault.height"]);
+			// a comment as long as the "none" text is kept too
+			Assert.Equal("test", comments);
+			Assert.Equal("test", ModelTests.Packet(copy)["ToolParams.m_userComments"]);
 		});
 	}
 
@@ -241,6 +246,41 @@ public class DialogTests
 				Assert.Equal("", increment.Text);
 				dlg.Close();
 			}
+		});
+	}
+
+	[Fact]
+	public void ALoneMinusSignReadsAsZeroAndANegativeCountIsClampedToZero()
+	{
+		OnSta(() =>
+		{
+			MachParams copy = new MachParams(new MachParams(0));
+			string typed = null;
+			using (MachParamsDlg dlg = Open(copy))
+				ShowWith(dlg,
+					f => { Field<CheckBox>(f, "m_chkDepthCuts").Checked = true; Click(f, "m_btnDepthCuts"); },
+					sub => { TextBox number = Field<TextBox>(sub, "m_txtRoughingNumber"); number.Text = "-"; number.Text = "-3"; typed = number.Text; Click(sub, "m_btnOk"); },
+					f => Click(f, "m_btnOk"));
+			Assert.Equal("0", typed);
+			Assert.Equal(0u, copy.GetRoughingParamsDepthCuts().RoughingNumber);
+		});
+	}
+
+	[Fact]
+	public void ParametersMadeForASwarfOperationOpenWithTheSwarfCuttingModes()
+	{
+		OnSta(() =>
+		{
+			// the host's part: the operation's parameters are made for its type
+			MachParams operation = new MachParams(0);
+			operation.SetOperationType(OperationType.SWARF5X);
+			operation.InitSwarfParams();
+			MachParams copy = new MachParams(operation);
+			object[] modes = null;
+			using (MachParamsDlg dlg = Open(copy, OperationType.SWARF5X))
+				ShowWith(dlg, f => { modes = Field<ComboBox>(f, "m_cbCuttingMode").Items.Cast<object>().ToArray(); Click(f, "m_btnOk"); });
+			Assert.Equal(2, modes.Length);
+			Assert.Equal("True", ModelTests.Packet(copy)["CuttingParams.m_IsSwarf"]);
 		});
 	}
 

@@ -74,16 +74,47 @@ public class ModelTests
 		Assert.Equal(40, original.GetLinkParams().GroupGaps.Size);
 	}
 
+	// One switch on in each group that packs its switches into a flag word.
+	static void SwitchOnePerFlagWord(MachParams p)
+	{
+		p.GetCuttingParams().ExtendTrim = true;
+		p.GetCollisionParams().GougeCheckParams[1].ProjectToolOnDirFlg = true;
+		p.GetCollisionParams().GougeCheckParams[1].Enable_minimize_rotary_axis_moves = false;
+		p.GetLinkParams().UseLeadInFirstEntry = true;
+		p.GetRoughingParamsAreaRoughing().TrimCuts = true;
+		p.GetRoughingParamsDepthCuts().UseRamp = true;
+		p.GetRoughingParamsMorphPocket().SpiralMachining = true;
+		p.GetRoughingParamsStockDefinition().CheckHolder = true;
+		p.GetUtilityParams().SmoothSurfaceNormals = true;
+		p.GetToolAxisDirectionLimitsParams().LimitFlagXZ = true;
+		p.GetRoughingParams().Plunge = true;
+		p.GetRoughingParamsSortingOptions().ReverseOrder = true;
+	}
+
 	[Fact]
-	public void MachParamsToPDBWritesEveryGroup()
+	public void MachParamsToPDBWritesEveryGroupWithItsFlagWords()
 	{
 		MachParams p = new MachParams(1);
 		p.GetToolParams().ChipLoadPerFlute = 0.1;
+		SwitchOnePerFlagWord(p);
 		Dictionary<string, string> packet = Packet(p);
 		Assert.All(Groups, g => Assert.Contains(packet.Keys, k => k.StartsWith(g + ".")));
 		Assert.Equal("0.1", packet["ToolParams.m_chipLoadPerFlute"]);
 		Assert.Equal("25.4", packet["VectorParams.m_TiltLinesMaxSnapDistance"]);
 		Assert.Equal("ROT_Z_AXIS", packet["RotaryAxis"]);
+		// each flag word agrees with its switches (gouge check set 2 keeps its defaults)
+		Assert.Equal("2", packet["CuttingParams.m_scBoolFlags"]);
+		Assert.Equal(new[] { "1", "0" }, new[] { 1, 2 }.Select(i => packet["CollisionParams.GougeCheckParams[" + i + "].BoolFlags"]));
+		Assert.Equal(new[] { 0x123C.ToString(), 0x12BC.ToString() }, new[] { 1, 2 }.Select(i => packet["CollisionParams.GougeCheckParams[" + i + "].ListPositions"]));
+		Assert.Equal((0x1264C9A | 1).ToString(), packet["LinkParams.m_flags"]);
+		Assert.Equal("4", packet["RoughingParamsAreaRoughing.m_boolFlags"]);
+		Assert.Equal("1", packet["RoughingParamsDepthCuts.m_boolFlags"]);
+		Assert.Equal("3", packet["RoughingParamsMorphPocket.m_boolFlags"]);
+		Assert.Equal("36", packet["RoughingParamsStockDefinition.m_boolFlags"]);
+		Assert.Equal("2", packet["UtilityParams.m_boolFlags"]);
+		Assert.Equal("2", packet["ToolAxisDirectionLimitsParams.m_boolFlags"]);
+		Assert.Equal("32", packet["RoughingParams.m_boolFlags"]);
+		Assert.Equal("1", packet["RoughingParamsSortingOptions.m_boolFlags"]);
 	}
 
 	[Fact]
@@ -99,6 +130,7 @@ public class ModelTests
 		saved.GetStartPointParams().Use = true;
 		saved.GetUtilityParams().SetYAxisLimit = true;
 		saved.SetRotaryAxis(RotaryAxis.ROT_X_AXIS);
+		SwitchOnePerFlagWord(saved);
 		using (TemplateWrapper wrapper = new TemplateWrapper(saved, 0))
 		{
 			string name = file;

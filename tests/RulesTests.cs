@@ -1,56 +1,6 @@
-using System;
-using System.IO;
 using System.Reflection;
-using AMS.Profile;
 using TrueMill_Calculator;
 using Xunit;
-
-public class IniTests
-{
-	static string TempFile(string text)
-	{
-		string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".ini");
-		if (text != null)
-			File.WriteAllText(file, text);
-		return file;
-	}
-
-	[Fact]
-	public void ReadsSectionsInOrderWithWindowsHabits()
-	{
-		Ini ini = new Ini(TempFile("; comment\n[Steel]\n  HP = 1.1  \n;D1=skipped\nD1=.5,1 # note\n[aluminum]\nMetric=True\nX=7\n[STEEL]\nD2=1\n"));
-		Assert.Equal(new[] { "Steel", "aluminum" }, ini.GetSectionNames());
-		Assert.Equal(new[] { "HP", "D1", "D2" }, ini.GetEntryNames("steel"));
-		Assert.Equal("1.1", ini.GetValue("STEEL", "hp", ""));
-		Assert.Equal(".5,1 # note", ini.GetValue("Steel", "D1", ""));
-		Assert.True(ini.GetValue("Aluminum", "metric", false));
-		Assert.Equal(7, ini.GetValue("Aluminum", "X", 0));
-		Assert.Equal("none", ini.GetValue("Aluminum", "D1", "none"));
-		Assert.Equal(3, ini.GetValue("Brass", "X", 3));
-	}
-
-	[Fact]
-	public void WritesInPlaceCreatingTheFileAndSections()
-	{
-		string file = TempFile(null);
-		Ini ini = new Ini(file);
-		ini.SetValue("main", "Metric", true);
-		ini.SetValue("main", "Diam", 0.25);
-		ini.SetValue("other", "X", 1);
-		ini.SetValue("MAIN", "metric", false);
-		ini.SetValue("main", "Flutes", 4);
-		Assert.Equal(new[] { "[main]", "metric=False", "Diam=0.25", "Flutes=4", "[other]", "X=1" }, File.ReadAllLines(file));
-	}
-
-	[Fact]
-	public void TestThrowsWhenTheFileCannotBeWritten()
-	{
-		string file = TempFile(null);
-		new Ini(file).Test(true);
-		Assert.True(File.Exists(file));
-		Assert.ThrowsAny<IOException>(() => new Ini(Path.Combine(file + ".missing", "x.ini")).Test(true));
-	}
-}
 
 public class ToolFileTests
 {

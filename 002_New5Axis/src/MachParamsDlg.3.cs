@@ -920,10 +920,10 @@ namespace New5Axis
         }
 
         /// <summary>
-        /// This returns true when any character after the first is not a digit. Group separators
-        /// are removed first, and the first decimal separator is skipped. For example, "1,234.5"
-        /// gives false and "2*3" gives true. Any further decimal separator counts as a non-digit.
-        /// Empty or one-character text gives false.
+        /// This returns true when any character is not a digit. Group separators are removed
+        /// first, and a leading minus sign and the first decimal separator are skipped. For
+        /// example, "1,234.5" and "-" give false, and "2*3" and "(" give true. Any further decimal
+        /// separator counts as a non-digit. Empty text gives false.
         /// </summary>
         private bool IsMathExpr(string text)
         {

@@ -572,7 +572,7 @@ namespace New5Axis
 				str_None = m_ResourceManager.GetString("IDS_COMMENTS_NONE");
 				str_Return = dlgComments.GetCommentText();
 				str_Return.Trim();
-				if(str_None.Length != str_Return.Length || String.Compare(str_Return, str_None, true) == 0)
+				if(str_None.Length != str_Return.Length || String.Compare(str_Return, str_None, true) != 0)
 				{
 					m_scToolParams.UserComments = str_Return;
 					m_btnComments.Text = str_Return;

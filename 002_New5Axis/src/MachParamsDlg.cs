@@ -498,9 +498,10 @@ namespace New5Axis
 
         public int GetIntFromTextBox(TextBox txtBox)
         {
-            // Empty text or an expression reads as 0; int.Parse still throws on any other text
-            // that is not a valid integer, including values beyond the int range.
-            if (txtBox.Text.Length == 0 || IsMathExpr(txtBox.Text))
+            // Empty text, only a minus sign (while still typing) or an expression reads as 0;
+            // int.Parse still throws on any other text that is not a valid integer, including
+            // values beyond the int range.
+            if (txtBox.Text.Length == 0 || txtBox.Text.Equals(m_negativeSign) || IsMathExpr(txtBox.Text))
             {
                 return 0;
             }

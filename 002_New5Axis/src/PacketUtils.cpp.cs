@@ -204,6 +204,8 @@ namespace New5Axis
         /// </summary>
         void GroupToPDB(string key, object group)
         {
+            // A group that packs its switches into a flag word packs them before it is written.
+            Flags(group, "FlagsFromParams");
             foreach (FieldInfo field in GroupFields(group))
             {
                 object value = field.GetValue(group);
@@ -242,6 +244,15 @@ namespace New5Axis
                 if (array == null)
                     field.SetValue(group, ItemFromPDB(key + "." + field.Name, value, field.FieldType));
             }
+            // ... and unpacks the word it read back into its switches.
+            Flags(group, "FlagsToParams");
+        }
+
+        static void Flags(object group, string method)
+        {
+            MethodInfo flags = group.GetType().GetMethod(method, Type.EmptyTypes);
+            if (flags != null)
+                flags.Invoke(group, null);
         }
 
         object ItemFromPDB(string key, object value, Type type)

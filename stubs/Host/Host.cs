@@ -43,10 +43,17 @@ namespace Host
 		void m_btnFiveAxis_Click(object sender, EventArgs e)
 		{
 			int units = m_cbUnits.SelectedIndex;
-			if (m_scMachParams == null || m_scMachParams.GetUnits() != units)
+			OperationType type = (OperationType)m_cbOperationType.SelectedItem;
+			// the operation's parameters belong to its units and its operation type
+			if (m_scMachParams == null || m_scMachParams.GetUnits() != units || m_scMachParams.GetOperationType() != type)
+			{
 				m_scMachParams = new MachParams(units);
+				m_scMachParams.SetOperationType(type);
+				if (type == OperationType.SWARF4X || type == OperationType.SWARF5X)
+					m_scMachParams.InitSwarfParams();
+			}
 			MachParams scEdited = new MachParams(m_scMachParams);
-			using (MachParamsDlg dlg = new MachParamsDlg(scEdited, new TemplateWrapper(scEdited, units), (OperationType)m_cbOperationType.SelectedItem, true, false))
+			using (MachParamsDlg dlg = new MachParamsDlg(scEdited, new TemplateWrapper(scEdited, units), type, true, false))
 			{
 				if (dlg.ShowDialog(this) != DialogResult.OK)
 					return;
