@@ -177,7 +177,7 @@ namespace New5Axis
         /// <summary>
         /// The unit value; 0 selects inch, any other value metric.
         /// </summary>
-        public unsafe int m_scUnits;
+        public int m_scUnits;
 
         /// <summary>
         /// GougeCheckParameters copy operator.

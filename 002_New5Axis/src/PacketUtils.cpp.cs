@@ -133,7 +133,7 @@ namespace New5Axis
             nParams = scMachParams.GetToolAxisDirectionLimitsParams();
             ToolAxisDirectionLimitsParamsToPDB( nParams);
 
-            PacketDB.FromHandle(m_pPacketDB).Set("RotaryAxis", scMachParams.GetRotaryAxis().ToString());
+            ItemToPDB("RotaryAxis", scMachParams.GetRotaryAxis());
         }
 
         /// <summary>
@@ -173,8 +173,7 @@ namespace New5Axis
         /// </summary>
         public RotaryAxis GetRotary4Axis()
         {
-            string value = (m_pPacketDB == null) ? null : PacketDB.FromHandle(m_pPacketDB).Get("RotaryAxis");
-            return (value == null) ? RotaryAxis.ROT_Z_AXIS : (RotaryAxis)Enum.Parse(typeof(RotaryAxis), value);
+            return (m_pPacketDB == null) ? RotaryAxis.ROT_Z_AXIS : (RotaryAxis)ItemFromPDB("RotaryAxis", RotaryAxis.ROT_Z_AXIS, typeof(RotaryAxis));
         }
 
         void CollisionParamsToPDB(CollisionParams cParams) { GroupToPDB("CollisionParams", cParams); }

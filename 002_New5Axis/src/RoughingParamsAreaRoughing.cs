@@ -43,7 +43,7 @@ namespace New5Axis
         /// <summary>
         /// The unit system; RestoreDefaults reads it.
         /// </summary>
-        private unsafe int m_scUnits;
+        private int m_scUnits;
         
 
         public RoughingParamsAreaRoughing(int scUnits)

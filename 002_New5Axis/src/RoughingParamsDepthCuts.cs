@@ -371,7 +371,7 @@ namespace New5Axis
         private double m_finishingSpacing;
         private bool m_useRamp;
         private int m_boolFlags;
-        private unsafe int m_scUnits;
+        private int m_scUnits;
 
     }
 }

@@ -295,7 +295,7 @@ namespace New5Axis
         private double m_numberOfCuts;
         private bool m_spiralMachining;
         private int m_boolFlags;
-        private unsafe int m_scUnits;
+        private int m_scUnits;
 
     }
 }

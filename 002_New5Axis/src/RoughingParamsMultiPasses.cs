@@ -260,7 +260,7 @@ namespace New5Axis
         private double m_finishingSpacing;
         private MultiPassesSortTypes m_multiPassesSortType;
         private double m_gradualMachining;
-        private unsafe int m_scUnits;
+        private int m_scUnits;
 
     }
 }

@@ -111,7 +111,6 @@ namespace New5Axis
         /// <summary>
         /// Slide length and retract angle reset to 0 in either unit system. Step length and plunge
         /// height depend on the units value: nonzero gives 2 and 5, zero gives 0.1 and 0.5.
-        /// m_scUnits must be valid before this is called.
         /// </summary>
         public unsafe void RestoreDefaults()
         {
@@ -194,7 +193,7 @@ namespace New5Axis
         private double m_slideLength;
         private double m_plungeHeight;
         private double m_retractAngle;
-        private unsafe int m_scUnits;
+        private int m_scUnits;
 
     }
 }

@@ -502,7 +502,7 @@ namespace New5Axis
         private double m_smallContoursSize;
         private double m_tolerance;
         private int m_boolFlags;
-        private unsafe int m_scUnits;
+        private int m_scUnits;
 
     }
 }

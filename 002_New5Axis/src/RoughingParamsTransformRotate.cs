@@ -29,7 +29,7 @@ namespace New5Axis
         /// <summary>
         /// The unit system. The copy constructor copies it.
         /// </summary>
-        private unsafe int m_scUnits;
+        private int m_scUnits;
 
         public RoughingParamsTransformRotate(int scUnits)
         {
@@ -44,7 +44,6 @@ namespace New5Axis
         unsafe public RoughingParamsTransformRotate(RoughingParamsTransformRotate param)
         {
             // The units value is copied from the source.
-            // A later change to that int is seen by both.
             m_scUnits = param.m_scUnits;
             m_transformOrientationType = param.m_transformOrientationType;
             m_transformSortType = param.m_transformSortType;

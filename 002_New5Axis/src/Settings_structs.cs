@@ -213,7 +213,7 @@ namespace New5Axis
         /// <summary>
         /// Units value copied from the source object. It is never read in this class.
         /// </summary>
-        private unsafe int m_scUnits;
+        private int m_scUnits;
         // Construction
 
         public UtilityParams(int scUnits)
@@ -430,7 +430,7 @@ namespace New5Axis
         /// </summary>
         private int m_boolFlags;
 
-        private unsafe int m_scUnits;
+        private int m_scUnits;
 
         // Construction
 
@@ -1063,7 +1063,7 @@ namespace New5Axis
         /// <summary>
         /// The units value is copied to any copy.
         /// </summary>
-        private unsafe int m_scUnits;
+        private int m_scUnits;
 
         public RoughingParamsSortingOptions(int scUnits)
         {
