@@ -7,7 +7,7 @@ namespace New5Axis
     /// <summary>
     /// Edits a lead-in and a lead-out LeadsParams: those of a link group, of the first entry or
     /// last exit, or the link defaults. Either may be null and then its column stays hidden. The
-    /// values are written into the given params only on OK, so the caller hands in copies.
+    /// values are written into the given params only on OK.
     /// SetParams and m_pParentDlg must be set before the form loads.
     /// </summary>
     public class LeadsParamsDlg : Form

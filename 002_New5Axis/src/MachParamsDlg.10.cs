@@ -319,7 +319,7 @@ namespace New5Axis
 
 		/// <summary>
 		/// Edits a lead-in and a lead-out in the leads dialog; either may be null when it is not
-		/// in use. The dialog works on copies, which are assigned back only on OK.
+		/// in use. The dialog writes them only on OK.
 		/// </summary>
 		private void EditLeadsParams(string title, LeadsParams leadIn, LeadsParams leadOut)
 		{
@@ -327,29 +327,8 @@ namespace New5Axis
 			{
 				pDlg.m_pParentDlg = this;
 				pDlg.Text = title;
-
-				//fill dialog with data
-				LeadsParams scLeadIn = leadIn == null ? null : new LeadsParams(leadIn);
-				LeadsParams scLeadOut = leadOut == null ? null : new LeadsParams(leadOut);
-
-				pDlg.SetParams(scLeadIn, m_LeadInOutTitleLeadIn, scLeadOut, m_LeadInOutTitleLeadOut);
-
-				DialogResult res = pDlg.ShowDialog(this);
-
-				if (res != DialogResult.OK)
-				{
-					return;
-				}
-
-				//save entered parameters
-				if (leadIn != null)
-				{
-					leadIn.op_Assign(scLeadIn);
-				}
-				if (leadOut != null)
-				{
-					leadOut.op_Assign(scLeadOut);
-				}
+				pDlg.SetParams(leadIn, m_LeadInOutTitleLeadIn, leadOut, m_LeadInOutTitleLeadOut);
+				pDlg.ShowDialog(this);
 			}
 		}
 

@@ -787,9 +787,6 @@ namespace New5Axis
 		/// </summary>
 		private void m_cbRetraceType_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// A list being refilled has no selection, and nothing is stored.
-			if (m_cbRetraceType.SelectedIndex < 0)
-				return;
 			m_scCuttingParams.RetraceType = UITypes.UI2DBRetraceTypes((UIRetraceTypes)m_cbRetraceType.SelectedIndex);
 			m_cbCutDirection.Enabled = m_scCuttingParams.RetraceType == RetraceTypes.RETRACE_TYPE_ZIG;
 			m_chkSpiralFlag.Enabled = m_cbCutDirection.Enabled;
@@ -818,8 +815,6 @@ namespace New5Axis
 
 		private void m_cbCutDirection_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (m_cbCutDirection.SelectedIndex < 0)
-				return;
 			m_scCuttingParams.CutDirection = UITypes.UI2DBCutDirectionTypes((UICutDirectionTypes)m_cbCutDirection.SelectedIndex);
 		}
 
@@ -860,8 +855,6 @@ namespace New5Axis
 
 		private void m_cbCutOrder_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (m_cbCutOrder.SelectedIndex < 0)
-				return;
 			m_scCuttingParams.CutOrder = UITypes.UI2DBCutOrderTypes((UICutOrderTypes)m_cbCutOrder.SelectedIndex);
 		}
 
@@ -875,8 +868,6 @@ namespace New5Axis
 		/// </summary>
 		private void m_cbStepType_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (m_cbStepType.SelectedIndex < 0)
-				return;
 			m_scCuttingParams.StepType = UITypes.UI2DBStepTypes((UIStepTypes)m_cbStepType.SelectedIndex);
 			if (m_scCuttingParams.StepType == StepTypes.STEP_TYPE_INCREMENT)
 				m_lblIncrement.Text = m_ResourceManager.GetString("IDS_LABEL_INCR");
@@ -915,8 +906,6 @@ namespace New5Axis
 		/// </summary>
 		private void m_cbCuttingArea_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (m_cbCuttingArea.SelectedIndex < 0)
-				return;
 			m_scCuttingParams.CuttingArea = UITypes.UI2DBCuttingAreaTypes((UICuttingAreaTypes)m_cbCuttingArea.SelectedIndex);
 			m_numNumberOfCuts.Enabled = false;
 			m_numNumberOfCuts.Value = 1;
@@ -1163,8 +1152,6 @@ namespace New5Axis
 		/// </summary>
 		private void m_cbToolContact_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (m_cbToolContact.SelectedIndex < 0)
-				return;
 			m_scCuttingParams.ToolContact = UITypes.UI2DBToolContactTypes((UIToolContactTypes)m_cbToolContact.SelectedIndex);
 			m_gbRunToolShift.Enabled = m_scCuttingParams.ToolContact == ToolContactTypes.RUN_AT_USER_GIVE_POINT;
 		}
