@@ -57,6 +57,7 @@ namespace New5Axis
             m_V6clr_TextNonActive = SystemColors.ControlText;
 
             InitializeComponent();
+            m_tabControlMain.DrawMode = TabDrawMode.OwnerDrawFixed;
             m_tabControlMain.DrawItem += new DrawItemEventHandler(OnDrawItem_TabControl);
 
             m_InitializingDialog = true;
