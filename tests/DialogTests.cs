@@ -16,7 +16,7 @@ public class DialogTests
 	const BindingFlags Members = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
 	// Runs body on its own STA thread; a failure or a hang (past 60 s) fails the test.
-	static void OnSta(Action body)
+	internal static void OnSta(Action body)
 	{
 		Exception error = null;
 		Thread thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
@@ -285,7 +285,7 @@ public class DialogTests
 	}
 
 	// Mono's file dialog: types the file name and presses Save or Open.
-	static void ChooseFile(Form fileDialog, string file)
+	internal static void ChooseFile(Form fileDialog, string file)
 	{
 		List<Control> controls = All(fileDialog).ToList();
 		controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using AMS.Profile;
 using TrueMill_Calculator;
@@ -29,10 +28,7 @@ public class TMCalcTests
 
 	static T F<T>(object o, string name)
 	{
-		Type t = o.GetType();
-		while (t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
-			t = t.BaseType;
-		return (T)t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+		return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 	}
 
 	static void Call(object o, string name, object sender = null)
@@ -45,31 +41,23 @@ public class TMCalcTests
 		if (freshSettings)
 			File.Copy(Path.Combine(s_data, "TRUEMillCalc.ini"), Path.Combine(s_dir, "TRUEMillCalc.ini"), true);
 		Material.Materials = null;
-		Exception error = null;
-		Thread ui = new Thread(() =>
+		DialogTests.OnSta(() =>
 		{
-			try
+			Exception error = null;
+			Calc calc = new Calc();
+			calc.UseCurrentDirectory(true);
+			if (before != null)
+				before(calc);
+			calc.Shown += delegate
 			{
-				Calc calc = new Calc();
-				calc.UseCurrentDirectory(true);
-				if (before != null)
-					before(calc);
-				calc.Shown += delegate
-				{
-					try { act(calc); }
-					catch (Exception e) { error = e; }
-					calc.Close();
-				};
-				calc.ShowDialog();
-			}
-			catch (Exception e) { error = error ?? e; }
+				try { act(calc); }
+				catch (Exception e) { error = e; }
+				calc.Close();
+			};
+			calc.ShowDialog();
+			if (error != null)
+				throw new Exception("in the calculator", error);
 		});
-		ui.SetApartmentState(ApartmentState.STA);
-		ui.IsBackground = true;
-		ui.Start();
-		Assert.True(ui.Join(60000), "the calculator did not close");
-		if (error != null)
-			throw new Exception("in the calculator", error);
 	}
 
 	// Clicks an item that opens a modal window, and lets handle act on that window when it shows.
@@ -204,13 +192,7 @@ public class TMCalcTests
 	public void NewOpenAndSaveAJob()
 	{
 		string job = Path.Combine(s_dir, "job.tmcal");
-		Func<Form, bool> name = f =>
-		{
-			object dlg = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-			F<ComboBox>(dlg, "fileNameComboBox").Text = job;
-			F<Button>(dlg, "openSaveButton").PerformClick();
-			return true;
-		};
+		Func<Form, bool> name = f => { DialogTests.ChooseFile(f, job); return true; };
 		Run(c =>
 		{
 			F<ComboBox>(c, "ComboBoxMaterial").SelectedIndex = 1;

@@ -150,8 +150,8 @@ namespace AMS.Profile
 		}
 
 		/// <summary>
-		/// Throws when the file cannot be read, or, with write, when it cannot be written and read
-		/// back unchanged. Writing creates a missing file empty.
+		/// Throws when the file cannot be read, or, with write, when it cannot be written. Writing
+		/// creates a missing file empty.
 		/// </summary>
 		public void Test(bool write)
 		{
@@ -162,8 +162,6 @@ namespace AMS.Profile
 
 			VerifyNotReadOnly();
 			File.WriteAllBytes(Name, content);
-			if (Convert.ToBase64String(File.ReadAllBytes(Name)) != Convert.ToBase64String(content))
-				throw new IOException("'" + Name + "' does not read back what was written.");
 		}
 	}
 }

@@ -32,7 +32,6 @@ namespace AMS.Profile
 		public string Name
 		{
 			get{return m_name;}
-			set{m_name = value;}
 		}
 
 		public bool ReadOnly

@@ -19,8 +19,7 @@ namespace Support
 
 	internal class ModuleLoadExceptionHandlerException : ModuleLoadException
 	{
-		internal Exception NestedException;
-		internal ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException) : base(message, innerException) { NestedException = nestedException; }
+		internal ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException) : base(message, innerException) { }
 	}
 
 	internal class ModuleUninitializer
