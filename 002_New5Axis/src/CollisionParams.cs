@@ -109,6 +109,7 @@ namespace New5Axis
 
             int num4 = param.NewParams_driveGroupReservedMorph;
             NewParams_driveGroupReservedMorph = num4;
+            SurfaceTolerance = param.SurfaceTolerance;
             CollisionPointsLayer = param.CollisionPointsLayer;
             CollisionPointsLayerName = param.CollisionPointsLayerName;
 
@@ -167,6 +168,7 @@ namespace New5Axis
             SetupGougeCheckParams();
             NewParams_groupReservedMorph = param.NewParams_groupReservedMorph;
             NewParams_driveGroupReservedMorph = param.NewParams_driveGroupReservedMorph;
+            SurfaceTolerance = param.SurfaceTolerance;
             CollisionPointsLayer = param.CollisionPointsLayer;
             CollisionPointsLayerName = param.CollisionPointsLayerName;
 
