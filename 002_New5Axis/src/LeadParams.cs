@@ -71,6 +71,20 @@ namespace New5Axis
 			this.leadOutSideClear = num;
 		}
 
+		[System.Runtime.CompilerServices.SpecialName]
+		public LeadParams op_Assign(LeadParams param)
+		{
+			this.leadInType = param.leadInType;
+			this.leadOutType = param.leadOutType;
+			this.leadInPlane = param.leadInPlane;
+			this.leadOutPlane = param.leadOutPlane;
+			this.leadInRadius = param.leadInRadius;
+			this.leadOutRadius = param.leadOutRadius;
+			this.leadInSideClear = param.leadInSideClear;
+			this.leadOutSideClear = param.leadOutSideClear;
+			return this;
+		}
+
 		public LeadParams()
 		{
 			this.leadInType = LeadTypes.LEAD_TYPE_NONE;

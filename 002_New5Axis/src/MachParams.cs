@@ -134,6 +134,7 @@ namespace New5Axis
             m_RapidAreaParams.op_Assign(param.m_RapidAreaParams);
             m_CollisionParams.op_Assign(param.m_CollisionParams);
             m_ToolParams.op_Assign(param.m_ToolParams);
+            m_LeadParams.op_Assign(param.m_LeadParams);
             m_LinkParams.op_Assign(param.m_LinkParams);
             m_CuttingParams.op_Assign(param.m_CuttingParams);
             m_VectorParams.op_Assign(param.m_VectorParams);
