@@ -346,7 +346,7 @@ namespace New5Axis
                                 
                     }
                     break;
-                case TiltStrategyTypes.FROM_CURVE_AWAY:
+                case TiltStrategyTypes.RELATIVE_TO_IMPELLER_MACH_LAYER:
                     this.m_lblImpellerRotationAxis.Enabled = true;
                     this.m_lblImpellerRotationAxis.Visible=true;
                     this.m_cbExtAxis.Enabled = true;
