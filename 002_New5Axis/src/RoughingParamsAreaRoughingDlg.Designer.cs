@@ -798,6 +798,7 @@ namespace New5Axis
         private void m_rbByPctOfCutLength_CheckedChanged(object sender, System.EventArgs e)
         {
             m_scRoughingParamsAreaRoughing.TrimCutsMethodType = TrimCutsMethodTypes.TC_BY_CUT_LEN_PERCENTAGE;
+            m_txtLengthTrimmingPercent.Enabled = m_rbByPctOfCutLength.Checked;
 
             switch (m_scRoughingParamsAreaRoughing.SectionMachModeType)
             {
