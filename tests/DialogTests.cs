@@ -284,6 +284,34 @@ public class DialogTests
 		});
 	}
 
+	[Fact]
+	public void AChoiceEnablesTheBoxesItUsesAndNoOthers()
+	{
+		OnSta(() =>
+		{
+			MachParams copy = new MachParams(new MachParams(0));
+			copy.GetRoughingParamsAreaRoughing().TrimCuts = true;
+			copy.GetRoughingParamsAreaRoughing().TrimCutsMethodType = TrimCutsMethodTypes.TC_WHEN_CURVATURE_EXCEEDS_TOOL_DIA;
+			bool impellerAxis = true, approximation = true, percent = false;
+			using (MachParamsDlg dlg = Open(copy))
+				ShowWith(dlg,
+					f =>
+					{
+						// "From curve away" uses none of the impeller strategy's boxes
+						Field<ComboBox>(f, "m_cbTiltStrategy").SelectedIndex = (int)UITiltStrategyTypes.UI_FROM_CURVE_AWAY;
+						impellerAxis = Field<Label>(f, "m_lblImpellerRotationAxis").Visible;
+						approximation = Field<ComboBox>(f, "m_cbSideTiltAproximation").Enabled;
+						Field<CheckBox>(f, "m_chkAreaRoughing").Checked = true;
+						Click(f, "m_btnAreaRoughing");
+					},
+					sub => { Field<RadioButton>(sub, "m_rbByPctOfCutLength").Checked = true; percent = Field<TextBox>(sub, "m_txtLengthTrimmingPercent").Enabled; Click(sub, "m_btnCancel"); },
+					f => Click(f, "m_btnCancel"));
+			Assert.False(impellerAxis);
+			Assert.False(approximation);
+			Assert.True(percent);
+		});
+	}
+
 	// Mono's file dialog: types the file name and presses Save or Open.
 	internal static void ChooseFile(Form fileDialog, string file)
 	{

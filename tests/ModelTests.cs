@@ -64,6 +64,8 @@ public class ModelTests
 		copy.GetCollisionParams().GougeCheckParams[3].SurfaceTolerance = 0.002;
 		copy.GetRoughingParamsPlunge().StepLength = 0.3;
 		copy.GetLinkParams().GroupGaps.Size = 40;
+		copy.GetLeadParams().LeadInRadius = 0.2;
+		copy.GetCollisionParams().SurfaceTolerance = 0.0005;
 		Assert.Equal(0.004, original.GetToolParams().ChipLoadPerFlute);
 		original.op_Assign(copy);
 		Assert.Equal(0.007, original.GetToolParams().ChipLoadPerFlute);
@@ -72,6 +74,8 @@ public class ModelTests
 		Assert.Equal(0.002, original.GetCollisionParams().GougeCheckParams[3].SurfaceTolerance);
 		Assert.Equal(0.3, original.GetRoughingParamsPlunge().StepLength);
 		Assert.Equal(40, original.GetLinkParams().GroupGaps.Size);
+		Assert.Equal(0.2, original.GetLeadParams().LeadInRadius);
+		Assert.Equal(0.0005, original.GetCollisionParams().SurfaceTolerance);
 	}
 
 	// One switch on in each group that packs its switches into a flag word.
