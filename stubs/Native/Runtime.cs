@@ -1,4 +1,4 @@
-// Stand-in for the C++/CLI runtime's module-support declarations that Module1.2 reads.
+// Stand-in for the C++/CLI runtime's module-support declarations that Module1.ReleaseAndInit.cs reads.
 using System;
 
 namespace Support
