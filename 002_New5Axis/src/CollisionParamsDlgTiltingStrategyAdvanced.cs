@@ -721,92 +721,92 @@ namespace New5Axis
 		{
 			// On focus, each field shows its help picture in m_picDisplay, and several fields
 			// share the same picture.
-			m_pParentDlg.DisplayBitmap(Module1.bkc, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_avoid_min_tilt_angle, m_picDisplay);
 		}
 
 		private void m_txtAvoidMaxTiltAngle_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.boc, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_avoid_max_tilt_angle, m_picDisplay);
 		}
 
 		private void m_lstCCWith2DegListOptions_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bum, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_advanced_general, m_picDisplay);
 		}
 
 		private void m_btnListUp_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bum, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_advanced_general, m_picDisplay);
 		}
 
 		private void m_btnListDown_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bum, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_advanced_general, m_picDisplay);
 		}
 
 		private void m_txtDistForToolAxOrContinuous_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bum, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_advanced_general, m_picDisplay);
 		}
 
 		private void m_txtMinAllowedAngleInCutDirection_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bud, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_min_allowed_angle_in_cut_direction, m_picDisplay);
 		}
 
 		private void m_txtMaxAllowedAngleInCutDirection_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bme, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_max_allowed_angle_in_cut_direction, m_picDisplay);
 		}
 
 		private void m_chkRotaryAxisFixFlg_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bum, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_advanced_general, m_picDisplay);
 		}
 
 		private void m_chkTiltAxisFixFlg_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bum, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_advanced_general, m_picDisplay);
 		}
 
 		private void m_txtMaxAngleStep_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bum, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_advanced_general, m_picDisplay);
 		}
 
 		private void m_txtReOptimizeFor_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bum, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_advanced_general, m_picDisplay);
 		}
 
 		private void m_chkReusePastContoursSolutionFlg_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bum, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_advanced_general, m_picDisplay);
 		}
 
 		private void m_chkTiltNonGroupingSegments_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bum, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_advanced_general, m_picDisplay);
 		}
 
 		private void m_chkToolAxOrContinuousFlg_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bum, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_advanced_general, m_picDisplay);
 		}
 
 		private void m_chkUseSplitContourWithinDistanceFlag_Enter(object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bum, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_advanced_general, m_picDisplay);
 		}
 
 		private void m_txtDeviationAngle_Enter(Object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bwe, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_deviation_angle, m_picDisplay);
 		}
 
 		private void m_txtSplitContourWithinDistance_Enter(object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.bum, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.tilting_advanced_general, m_picDisplay);
 		}
 
 		private void m_lstCCWith2DegListOptions_Click(Object sender, EventArgs e)

@@ -28,22 +28,22 @@ namespace New5Axis
 			if (m_scLinkParams.GroupPasses.UseLeadInLarge && m_scLinkParams.GroupPasses.UseLeadOutLarge)
 			{
 				m_btnLeadsLargePasses.Enabled = true;
-				DisplayBitmap(Module1.glc);
+				DisplayBitmap(Module1.link_lead_in_out);
 			}
 			else if (m_scLinkParams.GroupPasses.UseLeadInLarge)
 			{
 				m_btnLeadsLargePasses.Enabled = true;
-				DisplayBitmap(Module1.giz);
+				DisplayBitmap(Module1.link_lead_in);
 			}
 			else if (m_scLinkParams.GroupPasses.UseLeadOutLarge)
 			{
 				m_btnLeadsLargePasses.Enabled = true;
-				DisplayBitmap(Module1.gtu);
+				DisplayBitmap(Module1.link_lead_out);
 			}
 			else
 			{
 				m_btnLeadsLargePasses.Enabled = false;
-				DisplayBitmap(Module1.gso);
+				DisplayBitmap(Module1.link_lead_none);
 			}
 		}
 
@@ -59,22 +59,22 @@ namespace New5Axis
 				// An index outside 0 to 5, including -1 when nothing is selected, matches no case
 				// and leaves the current picture unchanged.
 				case 0:
-					DisplayBitmap(Module1.grc);
+					DisplayBitmap(Module1.link_move_handling_direct);
 					break;
 				case 1:
-					DisplayBitmap(Module1.gjh);
+					DisplayBitmap(Module1.link_move_handling_follow_surfaces);
 					break;
 				case 2:
-					DisplayBitmap(Module1.gip);
+					DisplayBitmap(Module1.link_move_handling_blend_spline);
 					break;
 				case 3:
-					DisplayBitmap(Module1.goz);
+					DisplayBitmap(Module1.link_move_handling_broken_feed);
 					break;
 				case 4:
-					DisplayBitmap(Module1.gus);
+					DisplayBitmap(Module1.link_move_handling_rapid_plane);
 					break;
 				case 5:
-					DisplayBitmap(Module1.gvh);
+					DisplayBitmap(Module1.link_move_handling_broken_feed_rapid);
 					break;
 			}
 		}
@@ -90,22 +90,22 @@ namespace New5Axis
 			switch (m_cbLargePasses.SelectedIndex)
 			{
 				case 0:
-					DisplayBitmap(Module1.grc);
+					DisplayBitmap(Module1.link_move_handling_direct);
 					break;
 				case 1:
-					DisplayBitmap(Module1.gjh);
+					DisplayBitmap(Module1.link_move_handling_follow_surfaces);
 					break;
 				case 2:
-					DisplayBitmap(Module1.gip);
+					DisplayBitmap(Module1.link_move_handling_blend_spline);
 					break;
 				case 3:
-					DisplayBitmap(Module1.goz);
+					DisplayBitmap(Module1.link_move_handling_broken_feed);
 					break;
 				case 4:
-					DisplayBitmap(Module1.gus);
+					DisplayBitmap(Module1.link_move_handling_rapid_plane);
 					break;
 				case 5:
-					DisplayBitmap(Module1.gvh);
+					DisplayBitmap(Module1.link_move_handling_broken_feed_rapid);
 					break;
 			}
 		}
@@ -118,19 +118,19 @@ namespace New5Axis
 		{
 			if (m_scLinkParams.GroupPasses.UseLeadInSmall && m_scLinkParams.GroupPasses.UseLeadOutSmall)
 			{
-				DisplayBitmap(Module1.gju);
+				DisplayBitmap(Module1.link_lead_in_out_small);
 			}
 			else if (m_scLinkParams.GroupPasses.UseLeadInSmall)
 			{
-				DisplayBitmap(Module1.gkf);
+				DisplayBitmap(Module1.link_lead_in_small);
 			}
 			else if (m_scLinkParams.GroupPasses.UseLeadOutSmall)
 			{
-				DisplayBitmap(Module1.gla);
+				DisplayBitmap(Module1.link_lead_out_small);
 			}
 			else
 			{
-				DisplayBitmap(Module1.gix);
+				DisplayBitmap(Module1.link_lead_none_small);
 			}
 		}
 
@@ -152,22 +152,22 @@ namespace New5Axis
 			if (m_scLinkParams.GroupPasses.UseLeadInSmall && m_scLinkParams.GroupPasses.UseLeadOutSmall)
 			{
 				m_btnLeadsSmallPasses.Enabled = true;
-				DisplayBitmap(Module1.gju);
+				DisplayBitmap(Module1.link_lead_in_out_small);
 			}
 			else if (m_scLinkParams.GroupPasses.UseLeadInSmall)
 			{
 				m_btnLeadsSmallPasses.Enabled = true;
-				DisplayBitmap(Module1.gkf);
+				DisplayBitmap(Module1.link_lead_in_small);
 			}
 			else if (m_scLinkParams.GroupPasses.UseLeadOutSmall)
 			{
 				m_btnLeadsSmallPasses.Enabled = true;
-				DisplayBitmap(Module1.gla);
+				DisplayBitmap(Module1.link_lead_out_small);
 			}
 			else
 			{
 				m_btnLeadsSmallPasses.Enabled = false;
-				DisplayBitmap(Module1.gix);
+				DisplayBitmap(Module1.link_lead_none_small);
 			}
 		}
 
@@ -180,22 +180,22 @@ namespace New5Axis
 			switch (m_cbSmallPasses.SelectedIndex)
 			{
 				case 0:
-					DisplayBitmap(Module1.grc);
+					DisplayBitmap(Module1.link_move_handling_direct);
 					break;
 				case 1:
-					DisplayBitmap(Module1.gjh);
+					DisplayBitmap(Module1.link_move_handling_follow_surfaces);
 					break;
 				case 2:
-					DisplayBitmap(Module1.gip);
+					DisplayBitmap(Module1.link_move_handling_blend_spline);
 					break;
 				case 3:
-					DisplayBitmap(Module1.goz);
+					DisplayBitmap(Module1.link_move_handling_broken_feed);
 					break;
 				case 4:
-					DisplayBitmap(Module1.gus);
+					DisplayBitmap(Module1.link_move_handling_rapid_plane);
 					break;
 				case 5:
-					DisplayBitmap(Module1.gvh);
+					DisplayBitmap(Module1.link_move_handling_broken_feed_rapid);
 					break;
 			}
 		}
@@ -210,22 +210,22 @@ namespace New5Axis
 			switch (m_cbSmallPasses.SelectedIndex)
 			{
 				case 0:
-					DisplayBitmap(Module1.grc);
+					DisplayBitmap(Module1.link_move_handling_direct);
 					break;
 				case 1:
-					DisplayBitmap(Module1.gjh);
+					DisplayBitmap(Module1.link_move_handling_follow_surfaces);
 					break;
 				case 2:
-					DisplayBitmap(Module1.gip);
+					DisplayBitmap(Module1.link_move_handling_blend_spline);
 					break;
 				case 3:
-					DisplayBitmap(Module1.goz);
+					DisplayBitmap(Module1.link_move_handling_broken_feed);
 					break;
 				case 4:
-					DisplayBitmap(Module1.gus);
+					DisplayBitmap(Module1.link_move_handling_rapid_plane);
 					break;
 				case 5:
-					DisplayBitmap(Module1.gvh);
+					DisplayBitmap(Module1.link_move_handling_broken_feed_rapid);
 					break;
 			}
 		}
@@ -239,12 +239,12 @@ namespace New5Axis
 		{
 			double num = GetDoubleFromTextBox(m_txtMoveSizeSmallPasses);
 			m_scLinkParams.GroupPasses.Size = num;
-			DisplayBitmap(Module1.gux);
+			DisplayBitmap(Module1.link_small_move_size);
 		}
 
 		private void m_txtMoveSizeSmallPasses_Enter(object sender, EventArgs e)
 		{
-			DisplayBitmap(Module1.gux);
+			DisplayBitmap(Module1.link_small_move_size);
 		}
 
 		/// <summary>
@@ -274,22 +274,22 @@ namespace New5Axis
 			switch (index)
 			{
 				case 0:
-					DisplayBitmap(Module1.grc);
+					DisplayBitmap(Module1.link_move_handling_direct);
 					break;
 				case 1:
-					DisplayBitmap(Module1.gjh);
+					DisplayBitmap(Module1.link_move_handling_follow_surfaces);
 					break;
 				case 2:
-					DisplayBitmap(Module1.gip);
+					DisplayBitmap(Module1.link_move_handling_blend_spline);
 					break;
 				case 3:
-					DisplayBitmap(Module1.goz);
+					DisplayBitmap(Module1.link_move_handling_broken_feed);
 					break;
 				case 4:
-					DisplayBitmap(Module1.gus);
+					DisplayBitmap(Module1.link_move_handling_rapid_plane);
 					break;
 				case 5:
-					DisplayBitmap(Module1.gvh);
+					DisplayBitmap(Module1.link_move_handling_broken_feed_rapid);
 					break;
 			}
 		}
@@ -303,16 +303,16 @@ namespace New5Axis
 			switch (group.GetLeadParamsUse(isSmall))
 			{
 				case LeadsParamsUseTypes.USE_LEAD_INOUT:
-					DisplayBitmap(isSmall ? Module1.gju : Module1.glc);
+					DisplayBitmap(isSmall ? Module1.link_lead_in_out_small : Module1.link_lead_in_out);
 					break;
 				case LeadsParamsUseTypes.USE_LEAD_IN:
-					DisplayBitmap(isSmall ? Module1.gkf : Module1.giz);
+					DisplayBitmap(isSmall ? Module1.link_lead_in_small : Module1.link_lead_in);
 					break;
 				case LeadsParamsUseTypes.USE_LEAD_OUT:
-					DisplayBitmap(isSmall ? Module1.gla : Module1.gtu);
+					DisplayBitmap(isSmall ? Module1.link_lead_out_small : Module1.link_lead_out);
 					break;
 				default:
-					DisplayBitmap(isSmall ? Module1.gix : Module1.gso);
+					DisplayBitmap(isSmall ? Module1.link_lead_none_small : Module1.link_lead_none);
 					break;
 			}
 		}
@@ -454,7 +454,7 @@ namespace New5Axis
 
 		private void m_cbGapSizeSmallGapsType_Enter(object sender, EventArgs e)
 		{
-			DisplayBitmap(Module1.gux);
+			DisplayBitmap(Module1.link_small_move_size);
 		}
 
 		/// <summary>
@@ -463,19 +463,19 @@ namespace New5Axis
 		private void m_cbGapSizeSmallGapsType_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			m_scLinkParams.GroupGaps.SetLeadsParamsSizeType(UITypes.UI2DBLeadsParamsSizeTypes((UILeadsParamsSizeTypes)m_cbGapSizeSmallGapsType.SelectedIndex));
-			DisplayBitmap(Module1.gux);
+			DisplayBitmap(Module1.link_small_move_size);
 		}
 
 		private void m_txtGapSizeSmallGaps_TextChanged(object sender, EventArgs e)
 		{
 			double num = GetDoubleFromTextBox(m_txtGapSizeSmallGaps);
 			m_scLinkParams.GroupGaps.Size = num;
-			DisplayBitmap(Module1.gux);
+			DisplayBitmap(Module1.link_small_move_size);
 		}
 
 		private void m_txtGapSizeSmallGaps_Enter(object sender, EventArgs e)
 		{
-			DisplayBitmap(Module1.gux);
+			DisplayBitmap(Module1.link_small_move_size);
 		}
 
 		private void m_txtGapSizeSmallGaps_Leave(object sender, EventArgs e)
@@ -570,7 +570,7 @@ namespace New5Axis
 
 		private void m_cbMoveSizeSmallSlicesType_Enter(object sender, EventArgs e)
 		{
-			DisplayBitmap(Module1.gux);
+			DisplayBitmap(Module1.link_small_move_size);
 		}
 
 		/// <summary>
@@ -579,19 +579,19 @@ namespace New5Axis
 		private void m_cbMoveSizeSmallSlicesType_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			m_scLinkParams.GroupSlices.SetLeadsParamsSizeType(UITypes.UI2DBLeadsParamsSizeTypes((UILeadsParamsSizeTypes)m_cbMoveSizeSmallSlicesType.SelectedIndex));
-			DisplayBitmap(Module1.gux);
+			DisplayBitmap(Module1.link_small_move_size);
 		}
 
 		private void m_txtMoveSizeSmallSlices_TextChanged(object sender, EventArgs e)
 		{
 			double num = GetDoubleFromTextBox(m_txtMoveSizeSmallSlices);
 			m_scLinkParams.GroupSlices.Size = num;
-			DisplayBitmap(Module1.gux);
+			DisplayBitmap(Module1.link_small_move_size);
 		}
 
 		private void m_txtMoveSizeSmallSlices_Enter(object sender, EventArgs e)
 		{
-			DisplayBitmap(Module1.gux);
+			DisplayBitmap(Module1.link_small_move_size);
 		}
 
 		private void m_txtMoveSizeSmallSlices_Leave(object sender, EventArgs e)
@@ -612,11 +612,11 @@ namespace New5Axis
 		{
 			if (m_scLinkParams.UseLeadInFirstEntry)
 			{
-				DisplayBitmap(Module1.giz);
+				DisplayBitmap(Module1.link_lead_in);
 			}
 			else
 			{
-				DisplayBitmap(Module1.gso);
+				DisplayBitmap(Module1.link_lead_none);
 			}
 		}
 
@@ -639,11 +639,11 @@ namespace New5Axis
 		{
 			if (m_scLinkParams.UseLeadOutLastExit)
 			{
-				DisplayBitmap(Module1.gtu);
+				DisplayBitmap(Module1.link_lead_out);
 			}
 			else
 			{
-				DisplayBitmap(Module1.gso);
+				DisplayBitmap(Module1.link_lead_none);
 			}
 		}
 
@@ -691,7 +691,7 @@ namespace New5Axis
 
 		private void m_btnLinkParamsDefaults_Enter(object sender, EventArgs e)
 		{
-			DisplayBitmap(Module1.glc);
+			DisplayBitmap(Module1.link_lead_in_out);
 		}
 
 		/// <summary>

@@ -3,16 +3,16 @@
 /// </summary>
 internal partial class Module1
 {
-	internal static int bkc = 1001, bme = 1002, boc = 1003, bud = 1004, bum = 1005, bwe = 1006, dbu = 1007, dco = 1008;
-	internal static int dob = 1009, gip = 1010, gix = 1011, giz = 1012, gjh = 1013, gju = 1014, gkf = 1015, gla = 1016;
-	internal static int glc = 1017, goz = 1018, grc = 1019, gso = 1020, gtu = 1021, gus = 1022, gux = 1023, gvh = 1024;
-	internal static int mec = 1025, mfe = 1026, mfk = 1027, mgv = 1028, mhi = 1029, mhy = 1030, min = 1031, miv = 1032;
-	internal static int mjk = 1033, mkt = 1034, mlb = 1035, mli = 1036, mlr = 1037, mlz = 1038, moc = 1039, moz = 1040;
-	internal static int mpf = 1041, mqf = 1042, mqx = 1043, mrf = 1044, mri = 1045, mrl = 1046, mru = 1047, mso = 1048;
-	internal static int msv = 1049, mto = 1050, mtp = 1051, mxx = 1052, ncl = 1053, ndh = 1054, nfa = 1055, nkv = 1056;
-	internal static int nmr = 1057, nmw = 1058, nos = 1059, nql = 1060, nsi = 1061, ooh = 1062, opx = 1063, oww = 1064;
-	internal static int qfo = 1065, qgf = 1066, qgi = 1067, qgn = 1068, qgz = 1069, qhb = 1070, qkz = 1071, qln = 1072;
-	internal static int qmh = 1073, qnc = 1074, qnj = 1075, qoa = 1076, qpd = 1077, qps = 1078, qpv = 1079, qqm = 1080;
-	internal static int qqo = 1081, qqx = 1082, qrs = 1083, sfb = 1084, slm = 1085, sng = 1086, szx = 1087, szz = 1088;
-	internal static int tae = 1089, tak = 1090, tgi = 1091, tgj = 1092, ths = 1093, tkp = 1094;
+	internal static int tilting_avoid_min_tilt_angle = 1001, tilting_max_allowed_angle_in_cut_direction = 1002, tilting_avoid_max_tilt_angle = 1003, tilting_min_allowed_angle_in_cut_direction = 1004, tilting_advanced_general = 1005, tilting_deviation_angle = 1006, extend_trim_extra_length_end = 1007, extend_trim_extra_length_start = 1008;
+	internal static int extend_trim_gaps = 1009, link_move_handling_blend_spline = 1010, link_lead_none_small = 1011, link_lead_in = 1012, link_move_handling_follow_surfaces = 1013, link_lead_in_out_small = 1014, link_lead_in_small = 1015, link_lead_out_small = 1016;
+	internal static int link_lead_in_out = 1017, link_move_handling_broken_feed = 1018, link_move_handling_direct = 1019, link_lead_none = 1020, link_lead_out = 1021, link_move_handling_rapid_plane = 1022, link_small_move_size = 1023, link_move_handling_broken_feed_rapid = 1024;
+	internal static int area_roughing_rotary_axis_x = 1025, area_roughing_one_way_along_rotary_axis = 1026, area_roughing_depth_cuts_spacing = 1027, area_roughing_alternate_direction = 1028, area_roughing_depth_cuts_number = 1029, area_roughing_left_side = 1030, area_roughing_max_stepover = 1031, area_roughing_length_trimming_percent = 1032;
+	internal static int area_roughing_rotary_axis_u = 1033, area_roughing_complete_area = 1034, area_roughing_depth_cuts_start_height = 1035, area_roughing_before_tilting = 1036, area_roughing_continue_at_end = 1037, area_roughing_after_collision_control = 1038, area_roughing_rotary_axis_y = 1039, area_roughing_number_of_cuts = 1040;
+	internal static int area_roughing_right_side = 1041, area_roughing_general = 1042, area_roughing_continue_at_start = 1043, area_roughing_zig_zag_climb_only = 1044, area_roughing_zig_zag = 1045, area_roughing_rotary_axis_z = 1046, area_roughing_one_way_along_reverse_rotary_axis = 1047, depth_cuts_sort_by_slices = 1048;
+	internal static int depth_cuts_finishing_number = 1049, depth_cuts_sort_by_passes = 1050, depth_cuts_roughing_spacing = 1051, depth_cuts_finishing_spacing = 1052, depth_cuts_roughing_number = 1053, depth_cuts_use_ramp = 1054, depth_cuts_apply_depth_to = 1055, morph_pocket_full_area = 1056;
+	internal static int morph_pocket_step_over = 1057, morph_pocket_outside_to_inside = 1058, morph_pocket_inside_to_outside = 1059, morph_pocket_spiral_machining = 1060, morph_pocket_number_of_cuts = 1061, plunge_step_length = 1062, plunge_height = 1063, plunge_slide_length = 1064;
+	internal static int transform_rotate_sort_by_passes = 1065, transform_rotate_start_distance = 1066, transform_rotate_rotated_toolpath_percent = 1067, transform_rotate_steps = 1068, transform_rotate_start_angle = 1069, transform_rotate_axis_direction_x = 1070, transform_rotate_axis_direction_u = 1071, transform_rotate_sort_by_partial_toolpath = 1072;
+	internal static int transform_rotate_link_before_rotate = 1073, transform_rotate_rotation_angle = 1074, transform_rotate_axis_direction_y = 1075, transform_rotate_stock_after_rotation = 1076, transform_rotate_stepover_distance = 1077, transform_rotate_sort_by_slices = 1078, transform_rotate_axis_and_base_point = 1079, transform_rotate_stock_before_rotation = 1080;
+	internal static int transform_rotate_axis_direction_z = 1081, transform_rotate_link_after_rotate = 1082, transform_rotate_sort_by_complete_toolpath = 1083, lead_angle_at_splitter_end = 1084, lead_angle_at_blade_end = 1085, lead_angle_at_blade_start = 1086, allow_flip_side_direction = 1087, ruled_surface_radius_limit = 1088;
+	internal static int side_tilt_fanning_distance = 1089, improve_side_tilt_for_twisted_surfaces = 1090, gradual_side_angle_change = 1091, align_tool_axis_to_planar_surface_edges = 1092, gradual_lead_angle_change = 1093, tool_axis_direction_limits = 1094;
 }

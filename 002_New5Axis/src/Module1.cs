@@ -1293,42 +1293,42 @@ internal unsafe partial class Module1
 
     internal static void CopyGttToGju()
     {
-        gju = gtt;
+        link_lead_in_out_small = gtt;
     }
 
     internal static void CopyGqlToGkf()
     {
-        gkf = gql;
+        link_lead_in_small = gql;
     }
 
     internal static void CopyGuyToGix()
     {
-        gix = guy;
+        link_lead_none_small = guy;
     }
 
     internal static void CopyGvfToGla()
     {
-        gla = gvf;
+        link_lead_out_small = gvf;
     }
 
     internal static void CopyGttToGlc()
     {
-        glc = gtt;
+        link_lead_in_out = gtt;
     }
 
     internal static void CopyGqlToGiz()
     {
-        giz = gql;
+        link_lead_in = gql;
     }
 
     internal static void CopyGuyToGso()
     {
-        gso = guy;
+        link_lead_none = guy;
     }
 
     internal static void CopyGvfToGtu()
     {
-        gtu = gvf;
+        link_lead_out = gvf;
     }
 
     internal static void CopyGnnToGlo()

@@ -380,7 +380,7 @@ namespace New5Axis
 		{
 			m_scCuttingParams.ExtendTrimGaps = m_chkExtendTrimGaps.Checked;
 			// Redraws the picture, because checking the box does not by itself give it focus.
-			m_pParentDlg.DisplayBitmap(Module1.dob, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.extend_trim_gaps, m_picDisplay);
 		}
 
 		private System.Windows.Forms.RadioButton m_rbExtendTrimExtraLengthStartIsValue;
@@ -450,7 +450,7 @@ namespace New5Axis
 		/// </summary>
 		private void m_txtExtendTrimExtraLengthStart_Enter(object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.dco, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.extend_trim_extra_length_start, m_picDisplay);
 		}
 
 		private void m_rbExtendTrimExtraLengthEndIsPercent_Enter(object sender, EventArgs e)
@@ -465,12 +465,12 @@ namespace New5Axis
 
 		private void m_txtExtendTrimExtraLengthEnd_Enter(object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.dbu, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.extend_trim_extra_length_end, m_picDisplay);
 		}
 
 		private void m_chkExtendTrimGaps_Enter(object sender, EventArgs e)
 		{
-            m_pParentDlg.DisplayBitmap(Module1.dob, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.extend_trim_gaps, m_picDisplay);
 		}
 
         private void ExtendTrimDlg_Load(object sender, EventArgs e)

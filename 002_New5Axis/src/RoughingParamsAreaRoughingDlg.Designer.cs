@@ -710,7 +710,7 @@ namespace New5Axis
         {
             m_scRoughingParamsAreaRoughing.AlternateDirection = m_chkAlternateDirection.Checked;
 
-            m_pParentDlg.DisplayBitmap(Module1.mgv, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_alternate_direction, m_picDisplay);
         }
 
         private void m_chkTrimCuts_CheckedChanged(object sender, System.EventArgs e)
@@ -718,7 +718,7 @@ namespace New5Axis
             m_scRoughingParamsAreaRoughing.TrimCuts = m_chkTrimCuts.Checked;
             m_gbTrimCuts.Enabled = m_chkTrimCuts.Checked;
 
-            m_pParentDlg.DisplayBitmap(Module1.mqf, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_general, m_picDisplay);
         }
 
         private void m_chkDepthCuts_CheckedChanged(object sender, System.EventArgs e)
@@ -729,14 +729,14 @@ namespace New5Axis
             m_txtDepthCutsSpacing.Enabled = m_chkDepthCuts.Checked;
             m_txtDepthCutsStartHeight.Enabled = m_chkDepthCuts.Checked;
 
-            m_pParentDlg.DisplayBitmap(Module1.mqf, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_general, m_picDisplay);
         }
 
         private void m_chkSmoothingAboveSplitter_CheckedChanged(object sender, System.EventArgs e)
         {
             m_scRoughingParamsAreaRoughing.SmoothingAboveSplitter = m_chkSmoothingAboveSplitter.Checked;
 
-            m_pParentDlg.DisplayBitmap(Module1.mqf, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_general, m_picDisplay);
         }
 
         private void m_rbMaximumStepover_CheckedChanged(object sender, System.EventArgs e)
@@ -754,12 +754,12 @@ namespace New5Axis
             {
                 case SectionMachModeTypes.SMM_USE_STEPOVER:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.min, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_max_stepover, m_picDisplay);
                         break;
                     }
                 case SectionMachModeTypes.SMM_USE_NR_OF_CUTS:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.moz, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_number_of_cuts, m_picDisplay);
                         break;
                     }
             }
@@ -782,12 +782,12 @@ namespace New5Axis
             {
                 case SectionMachModeTypes.SMM_USE_STEPOVER:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.min, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_max_stepover, m_picDisplay);
                         break;
                     }
                 case SectionMachModeTypes.SMM_USE_NR_OF_CUTS:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.moz, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_number_of_cuts, m_picDisplay);
                         break;
                     }
             }
@@ -804,12 +804,12 @@ namespace New5Axis
             {
                 case SectionMachModeTypes.SMM_USE_STEPOVER:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.min, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_max_stepover, m_picDisplay);
                         break;
                     }
                 case SectionMachModeTypes.SMM_USE_NR_OF_CUTS:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.moz, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_number_of_cuts, m_picDisplay);
                         break;
                     }
             }
@@ -825,12 +825,12 @@ namespace New5Axis
             {
                 case TrimCutsMethodTypes.TC_BY_CUT_LEN_PERCENTAGE:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mqf, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_general, m_picDisplay);
                         break;
                     }
                 case TrimCutsMethodTypes.TC_WHEN_CURVATURE_EXCEEDS_TOOL_DIA:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mqf, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_general, m_picDisplay);
                         break;
                     }
             }
@@ -858,12 +858,12 @@ namespace New5Axis
             {
                 case UsageStageTypes.USE_BEFORE_TILTING:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mli, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_before_tilting, m_picDisplay);
                         break;
                     }
                 case UsageStageTypes.USE_AFTER_COLL_CONTROL:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mlz, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_after_collision_control, m_picDisplay);
                         break;
                     }
             }
@@ -880,22 +880,22 @@ namespace New5Axis
             {
                 case RotaryAxisAroundTypes.RAA_AxisX:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mec, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_rotary_axis_x, m_picDisplay);
                         break;
                     }
                 case RotaryAxisAroundTypes.RAA_AxisY:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.moc, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_rotary_axis_y, m_picDisplay);
                         break;
                     }
                 case RotaryAxisAroundTypes.RAA_AxisZ:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mrl, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_rotary_axis_z, m_picDisplay);
                         break;
                     }
                 case RotaryAxisAroundTypes.RAA_AxisU:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mjk, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_rotary_axis_u, m_picDisplay);
                         break;
                     }
             }
@@ -916,22 +916,22 @@ namespace New5Axis
             {
                 case CuttingMethodTypes.CM_ONE_WAY_ALONG_ROT_AXIS:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mfe, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_one_way_along_rotary_axis, m_picDisplay);
                         break;
                     }
                 case CuttingMethodTypes.CM_ONE_WAY_ALONG_REV_ROT_AXIS:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mru, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_one_way_along_reverse_rotary_axis, m_picDisplay);
                         break;
                     }
                 case CuttingMethodTypes.CM_ZIG_ZAG:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mri, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_zig_zag, m_picDisplay);
                         break;
                     }
                 case CuttingMethodTypes.CM_ZIG_ZAG_CLIMB_ONLY:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mrf, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_zig_zag_climb_only, m_picDisplay);
                         break;
                     }
             }
@@ -945,17 +945,17 @@ namespace New5Axis
             {
                 case AreaTypes.AT_COMPLETE:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mkt, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_complete_area, m_picDisplay);
                         break;
                     }
                 case AreaTypes.AT_LEFT_SIDE:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mhy, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_left_side, m_picDisplay);
                         break;
                     }
                 case AreaTypes.AT_RIGHT_SIDE:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mpf, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_right_side, m_picDisplay);
                         break;
                     }
             }
@@ -1011,22 +1011,22 @@ namespace New5Axis
             {
                 case CuttingMethodTypes.CM_ONE_WAY_ALONG_ROT_AXIS:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mfe, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_one_way_along_rotary_axis, m_picDisplay);
                         break;
                     }
                 case CuttingMethodTypes.CM_ONE_WAY_ALONG_REV_ROT_AXIS:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mru, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_one_way_along_reverse_rotary_axis, m_picDisplay);
                         break;
                     }
                 case CuttingMethodTypes.CM_ZIG_ZAG:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mri, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_zig_zag, m_picDisplay);
                         break;
                     }
                 case CuttingMethodTypes.CM_ZIG_ZAG_CLIMB_ONLY:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mrf, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_zig_zag_climb_only, m_picDisplay);
                         break;
                     }
             }
@@ -1038,17 +1038,17 @@ namespace New5Axis
             {
                 case AreaTypes.AT_COMPLETE:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mkt, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_complete_area, m_picDisplay);
                         break;
                     }
                 case AreaTypes.AT_LEFT_SIDE:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mhy, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_left_side, m_picDisplay);
                         break;
                     }
                 case AreaTypes.AT_RIGHT_SIDE:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mpf, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_right_side, m_picDisplay);
                         break;
                     }
             }
@@ -1060,12 +1060,12 @@ namespace New5Axis
             {
                 case SectionMachModeTypes.SMM_USE_STEPOVER:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.min, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_max_stepover, m_picDisplay);
                         break;
                     }
                 case SectionMachModeTypes.SMM_USE_NR_OF_CUTS:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.moz, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_number_of_cuts, m_picDisplay);
                         break;
                     }
             }
@@ -1079,12 +1079,12 @@ namespace New5Axis
             {
                 case SectionMachModeTypes.SMM_USE_STEPOVER:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.min, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_max_stepover, m_picDisplay);
                         break;
                     }
                 case SectionMachModeTypes.SMM_USE_NR_OF_CUTS:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.moz, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_number_of_cuts, m_picDisplay);
                         break;
                     }
             }
@@ -1098,12 +1098,12 @@ namespace New5Axis
             {
                 case SectionMachModeTypes.SMM_USE_STEPOVER:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.min, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_max_stepover, m_picDisplay);
                         break;
                     }
                 case SectionMachModeTypes.SMM_USE_NR_OF_CUTS:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.moz, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_number_of_cuts, m_picDisplay);
                         break;
                     }
             }
@@ -1117,12 +1117,12 @@ namespace New5Axis
             {
                 case TrimCutsMethodTypes.TC_BY_CUT_LEN_PERCENTAGE:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mqf, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_general, m_picDisplay);
                         break;
                     }
                 case TrimCutsMethodTypes.TC_WHEN_CURVATURE_EXCEEDS_TOOL_DIA:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mqf, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_general, m_picDisplay);
                         break;
                     }
             }
@@ -1130,72 +1130,72 @@ namespace New5Axis
 
         private void m_chkAlternateDirection_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.mgv, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_alternate_direction, m_picDisplay);
         }
 
         private void m_chkTrimCuts_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.mqf, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_general, m_picDisplay);
         }
 
         private void m_chkDepthCuts_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.mqf, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_general, m_picDisplay);
         }
 
         private void m_chkSmoothingAboveSplitter_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.mqf, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_general, m_picDisplay);
         }
 
         private void m_btnSelectPoint_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.mqf, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_general, m_picDisplay);
         }
 
         private void m_btnSelectAxis_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.mqf, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_general, m_picDisplay);
         }
 
         private void m_txtMaxStepover_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.min, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_max_stepover, m_picDisplay);
         }
 
         private void m_txtNumberOfCuts_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.moz, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_number_of_cuts, m_picDisplay);
         }
 
         private void m_txtLengthTrimmingPercent_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.miv, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_length_trimming_percent, m_picDisplay);
         }
 
         private void m_txtContinueAtStart_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.mqx, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_continue_at_start, m_picDisplay);
         }
 
         private void m_txtContinueAtEnd_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.mlr, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_continue_at_end, m_picDisplay);
         }
 
         private void m_txtDepthCutsNumber_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.mhi, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_depth_cuts_number, m_picDisplay);
         }
 
         private void m_txtDepthCutsSpacing_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.mfk, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_depth_cuts_spacing, m_picDisplay);
         }
 
         private void m_txtDepthCutsStartHeight_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.mlb, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.area_roughing_depth_cuts_start_height, m_picDisplay);
         }
 
         private void m_cbCalculationApplied_Enter(object sender, System.EventArgs e)
@@ -1204,12 +1204,12 @@ namespace New5Axis
             {
                 case UsageStageTypes.USE_BEFORE_TILTING:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mli, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_before_tilting, m_picDisplay);
                         break;
                     }
                 case UsageStageTypes.USE_AFTER_COLL_CONTROL:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mlz, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_after_collision_control, m_picDisplay);
                         break;
                     }
             }
@@ -1221,22 +1221,22 @@ namespace New5Axis
             {
                 case RotaryAxisAroundTypes.RAA_AxisX:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mec, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_rotary_axis_x, m_picDisplay);
                         break;
                     }
                 case RotaryAxisAroundTypes.RAA_AxisY:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.moc, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_rotary_axis_y, m_picDisplay);
                         break;
                     }
                 case RotaryAxisAroundTypes.RAA_AxisZ:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mrl, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_rotary_axis_z, m_picDisplay);
                         break;
                     }
                 case RotaryAxisAroundTypes.RAA_AxisU:
                     {
-                        m_pParentDlg.DisplayBitmap(Module1.mjk, m_picDisplay);
+                        m_pParentDlg.DisplayBitmap(Module1.area_roughing_rotary_axis_u, m_picDisplay);
                         break;
                     }
             }

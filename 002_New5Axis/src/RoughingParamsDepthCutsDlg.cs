@@ -327,7 +327,7 @@ namespace New5Axis
 		{
 			m_scRoughingParamsDepthCuts.UseRamp = m_chkUseRamp.Checked;
 			
-			m_pParentDlg.DisplayBitmap(Module1.ndh, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.depth_cuts_use_ramp, m_picDisplay);
 		}
 		
 		private void m_cbApplyDepthTo_SelectedIndexChanged(object sender, EventArgs e)
@@ -337,13 +337,13 @@ namespace New5Axis
 			switch (m_scRoughingParamsDepthCuts.ApplyDepthModeType)
 			{
 				case ApplyDepthModeTypes.DC_APPLY_WHOLE_TP:
-					m_pParentDlg.DisplayBitmap(Module1.nfa, m_picDisplay);
+					m_pParentDlg.DisplayBitmap(Module1.depth_cuts_apply_depth_to, m_picDisplay);
 					break;
 				case ApplyDepthModeTypes.DC_APPLY_FIRST_SLICE_ONLY:
-					m_pParentDlg.DisplayBitmap(Module1.nfa, m_picDisplay);
+					m_pParentDlg.DisplayBitmap(Module1.depth_cuts_apply_depth_to, m_picDisplay);
 					break;
 				case ApplyDepthModeTypes.DC_APPLY_FIRST_PASS_ONLY:
-					m_pParentDlg.DisplayBitmap(Module1.nfa, m_picDisplay);
+					m_pParentDlg.DisplayBitmap(Module1.depth_cuts_apply_depth_to, m_picDisplay);
 					break;
 			}
 		}
@@ -355,10 +355,10 @@ namespace New5Axis
 			switch (m_scRoughingParamsDepthCuts.DepthCutsSortType)
 			{
 				case DepthCutsSortTypes.DC_SORT_BY_SLICES:
-					m_pParentDlg.DisplayBitmap(Module1.mso, m_picDisplay);
+					m_pParentDlg.DisplayBitmap(Module1.depth_cuts_sort_by_slices, m_picDisplay);
 					break;
 				case DepthCutsSortTypes.DC_SORT_BY_PASSES:
-					m_pParentDlg.DisplayBitmap(Module1.mto, m_picDisplay);
+					m_pParentDlg.DisplayBitmap(Module1.depth_cuts_sort_by_passes, m_picDisplay);
 					break;
 			}
 		}
@@ -390,22 +390,22 @@ namespace New5Axis
 		/// </summary>
 		private void m_txtRoughingNumber_Enter(object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.ncl, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.depth_cuts_roughing_number, m_picDisplay);
 		}
 		
 		private void m_txtRoughingSpacing_Enter(object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.mtp, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.depth_cuts_roughing_spacing, m_picDisplay);
 		}
 		
 		private void m_txtFinishingNumber_Enter(object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.msv, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.depth_cuts_finishing_number, m_picDisplay);
 		}
 		
 		private void m_txtFinishingSpacing_Enter(object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.mxx, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.depth_cuts_finishing_spacing, m_picDisplay);
 		}
 		
 		private void m_cbApplyDepthTo_Enter(object sender, EventArgs e)
@@ -415,13 +415,13 @@ namespace New5Axis
 			switch (m_scRoughingParamsDepthCuts.ApplyDepthModeType)
 			{
 				case ApplyDepthModeTypes.DC_APPLY_WHOLE_TP:
-					m_pParentDlg.DisplayBitmap(Module1.nfa, m_picDisplay);
+					m_pParentDlg.DisplayBitmap(Module1.depth_cuts_apply_depth_to, m_picDisplay);
 					break;
 				case ApplyDepthModeTypes.DC_APPLY_FIRST_SLICE_ONLY:
-					m_pParentDlg.DisplayBitmap(Module1.nfa, m_picDisplay);
+					m_pParentDlg.DisplayBitmap(Module1.depth_cuts_apply_depth_to, m_picDisplay);
 					break;
 				case ApplyDepthModeTypes.DC_APPLY_FIRST_PASS_ONLY:
-					m_pParentDlg.DisplayBitmap(Module1.nfa, m_picDisplay);
+					m_pParentDlg.DisplayBitmap(Module1.depth_cuts_apply_depth_to, m_picDisplay);
 					break;
 			}
 		}
@@ -431,17 +431,17 @@ namespace New5Axis
 			switch (m_scRoughingParamsDepthCuts.DepthCutsSortType)
 			{
 				case DepthCutsSortTypes.DC_SORT_BY_SLICES:
-					m_pParentDlg.DisplayBitmap(Module1.mso, m_picDisplay);
+					m_pParentDlg.DisplayBitmap(Module1.depth_cuts_sort_by_slices, m_picDisplay);
 					break;
 				case DepthCutsSortTypes.DC_SORT_BY_PASSES:
-					m_pParentDlg.DisplayBitmap(Module1.mto, m_picDisplay);
+					m_pParentDlg.DisplayBitmap(Module1.depth_cuts_sort_by_passes, m_picDisplay);
 					break;
 			}
 		}
 		
 		private void m_chkUseRamp_Enter(object sender, EventArgs e)
 		{
-			m_pParentDlg.DisplayBitmap(Module1.ndh, m_picDisplay);
+			m_pParentDlg.DisplayBitmap(Module1.depth_cuts_use_ramp, m_picDisplay);
 		}
 		
 		protected override void Dispose(bool disposing)

@@ -235,11 +235,11 @@ namespace New5Axis
             // The picture follows the stored flag, not the combo's current text.
             if (this.m_scRoughingParamsMorphPocket.InsideToOutsideFlag)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.nos, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.morph_pocket_inside_to_outside, this.m_picDisplay);
             }
             else
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.nmw, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.morph_pocket_outside_to_inside, this.m_picDisplay);
             }
         }
 
@@ -248,12 +248,12 @@ namespace New5Axis
             if (this.m_cbMove.SelectedIndex == 0)
             {
                 this.m_scRoughingParamsMorphPocket.InsideToOutsideFlag = true;
-                this.m_pParentDlg.DisplayBitmap(Module1.nos, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.morph_pocket_inside_to_outside, this.m_picDisplay);
             }
             else
             {
                 this.m_scRoughingParamsMorphPocket.InsideToOutsideFlag = false;
-                this.m_pParentDlg.DisplayBitmap(Module1.nmw, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.morph_pocket_outside_to_inside, this.m_picDisplay);
             }
         }
 
@@ -263,11 +263,11 @@ namespace New5Axis
             switch (this.m_scRoughingParamsMorphPocket.PocketAreaType)
             {
                 case PocketAreaTypes.MP_FULL:
-                    this.m_pParentDlg.DisplayBitmap(Module1.nkv, this.m_picDisplay);
+                    this.m_pParentDlg.DisplayBitmap(Module1.morph_pocket_full_area, this.m_picDisplay);
                     return;
 
                 case PocketAreaTypes.MP_BY_NO_CUTS:
-                    this.m_pParentDlg.DisplayBitmap(Module1.nsi, this.m_picDisplay);
+                    this.m_pParentDlg.DisplayBitmap(Module1.morph_pocket_number_of_cuts, this.m_picDisplay);
                     return;
             }
         }
@@ -294,11 +294,11 @@ namespace New5Axis
             switch (this.m_scRoughingParamsMorphPocket.PocketAreaType)
             {
                 case PocketAreaTypes.MP_FULL:
-                    this.m_pParentDlg.DisplayBitmap(Module1.nkv, this.m_picDisplay);
+                    this.m_pParentDlg.DisplayBitmap(Module1.morph_pocket_full_area, this.m_picDisplay);
                     return;
 
                 case PocketAreaTypes.MP_BY_NO_CUTS:
-                    this.m_pParentDlg.DisplayBitmap(Module1.nsi, this.m_picDisplay);
+                    this.m_pParentDlg.DisplayBitmap(Module1.morph_pocket_number_of_cuts, this.m_picDisplay);
                     return;
             }
         }
@@ -306,17 +306,17 @@ namespace New5Axis
         private void m_chkSpiralMachining_CheckedChanged(object sender, EventArgs e)
         {
             this.m_scRoughingParamsMorphPocket.SpiralMachining = this.m_chkSpiralMachining.Checked;
-            this.m_pParentDlg.DisplayBitmap(Module1.nql, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.morph_pocket_spiral_machining, this.m_picDisplay);
         }
 
         private void m_chkSpiralMachining_Enter(object sender, EventArgs e)
         {
-            this.m_pParentDlg.DisplayBitmap(Module1.nql, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.morph_pocket_spiral_machining, this.m_picDisplay);
         }
 
         private void m_txtNumberOfCuts_Enter(object sender, EventArgs e)
         {
-            this.m_pParentDlg.DisplayBitmap(Module1.nsi, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.morph_pocket_number_of_cuts, this.m_picDisplay);
         }
 
         private void m_txtNumberOfCuts_TextChanged(object sender, EventArgs e)
@@ -335,7 +335,7 @@ namespace New5Axis
 
         private void m_txtStepOver_Enter(object sender, EventArgs e)
         {
-            this.m_pParentDlg.DisplayBitmap(Module1.nmr, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.morph_pocket_step_over, this.m_picDisplay);
         }
 
         private void m_txtStepOver_TextChanged(object sender, EventArgs e)

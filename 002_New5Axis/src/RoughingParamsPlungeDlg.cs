@@ -164,7 +164,7 @@ namespace New5Axis
 
         private void m_txtPlungeHeight_Enter(object sender, EventArgs e)
         {
-            this.m_pParentDlg.DisplayBitmap(Module1.opx, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.plunge_height, this.m_picDisplay);
         }
 
         private void m_txtPlungeHeight_TextChanged(object sender, EventArgs e)
@@ -183,7 +183,7 @@ namespace New5Axis
 
         private void m_txtSlideLength_Enter(object sender, EventArgs e)
         {
-            this.m_pParentDlg.DisplayBitmap(Module1.oww, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.plunge_slide_length, this.m_picDisplay);
         }
 
         private void m_txtSlideLength_TextChanged(object sender, EventArgs e)
@@ -199,7 +199,7 @@ namespace New5Axis
 
         private void m_txtStepLength_Enter(object sender, EventArgs e)
         {
-            this.m_pParentDlg.DisplayBitmap(Module1.ooh, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.plunge_step_length, this.m_picDisplay);
         }
 
         private void m_txtStepLength_TextChanged(object sender, EventArgs e)

@@ -433,19 +433,19 @@ namespace New5Axis
             TransformOrientationTypes transformOrientationType = this.m_scRoughingParamsTransformRotate.TransformOrientationType;
             if (transformOrientationType == TransformOrientationTypes.OR_AxisX)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qhb, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_axis_direction_x, this.m_picDisplay);
             }
             else if (transformOrientationType == TransformOrientationTypes.OR_AxisY)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qnj, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_axis_direction_y, this.m_picDisplay);
             }
             else if (transformOrientationType == TransformOrientationTypes.OR_AxisZ)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qqo, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_axis_direction_z, this.m_picDisplay);
             }
             else if (transformOrientationType == TransformOrientationTypes.OR_AxisU)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qkz, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_axis_direction_u, this.m_picDisplay);
             }
         }
 
@@ -458,19 +458,19 @@ namespace New5Axis
             TransformOrientationTypes transformOrientationType = this.m_scRoughingParamsTransformRotate.TransformOrientationType;
             if (transformOrientationType == TransformOrientationTypes.OR_AxisX)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qhb, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_axis_direction_x, this.m_picDisplay);
             }
             else if (transformOrientationType == TransformOrientationTypes.OR_AxisY)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qnj, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_axis_direction_y, this.m_picDisplay);
             }
             else if (transformOrientationType == TransformOrientationTypes.OR_AxisZ)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qqo, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_axis_direction_z, this.m_picDisplay);
             }
             else if (transformOrientationType == TransformOrientationTypes.OR_AxisU)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qkz, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_axis_direction_u, this.m_picDisplay);
             }
         }
 
@@ -482,12 +482,12 @@ namespace New5Axis
             {
                 if (linkApplyStageType == LinkApplyStageTypes.TPR_LINK_AFTER_ROTATE)
                 {
-                    this.m_pParentDlg.DisplayBitmap(Module1.qqx, this.m_picDisplay);
+                    this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_link_after_rotate, this.m_picDisplay);
                 }
             }
             else
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qmh, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_link_before_rotate, this.m_picDisplay);
             }
         }
 
@@ -499,12 +499,12 @@ namespace New5Axis
             {
                 if (linkApplyStageType == LinkApplyStageTypes.TPR_LINK_AFTER_ROTATE)
                 {
-                    this.m_pParentDlg.DisplayBitmap(Module1.qqx, this.m_picDisplay);
+                    this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_link_after_rotate, this.m_picDisplay);
                 }
             }
             else
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qmh, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_link_before_rotate, this.m_picDisplay);
             }
         }
 
@@ -515,12 +515,12 @@ namespace New5Axis
             {
                 if (stockApplyStageType == StockApplyStageTypes.TPR_APPLY_STOCK_AFTER_ROTATION)
                 {
-                    this.m_pParentDlg.DisplayBitmap(Module1.qoa, this.m_picDisplay);
+                    this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_stock_after_rotation, this.m_picDisplay);
                 }
             }
             else
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qqm, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_stock_before_rotation, this.m_picDisplay);
             }
         }
 
@@ -535,12 +535,12 @@ namespace New5Axis
             {
                 if (stockApplyStageType == StockApplyStageTypes.TPR_APPLY_STOCK_AFTER_ROTATION)
                 {
-                    this.m_pParentDlg.DisplayBitmap(Module1.qoa, this.m_picDisplay);
+                    this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_stock_after_rotation, this.m_picDisplay);
                 }
             }
             else
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qqm, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_stock_before_rotation, this.m_picDisplay);
             }
         }
 
@@ -549,19 +549,19 @@ namespace New5Axis
             TransformSortTypes transformSortType = this.m_scRoughingParamsTransformRotate.TransformSortType;
             if (transformSortType == TransformSortTypes.TPR_SORT_BY_COMPLETE_TOOLPATH)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qrs, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_sort_by_complete_toolpath, this.m_picDisplay);
             }
             else if (transformSortType == TransformSortTypes.TPR_SORT_BY_PASSES)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qfo, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_sort_by_passes, this.m_picDisplay);
             }
             else if (transformSortType == TransformSortTypes.TPR_SORT_BY_SLICES)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qps, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_sort_by_slices, this.m_picDisplay);
             }
             else if (transformSortType == TransformSortTypes.TPR_SORT_BY_PARTIAL_TOOLPATH)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qln, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_sort_by_partial_toolpath, this.m_picDisplay);
             }
         }
 
@@ -574,25 +574,25 @@ namespace New5Axis
             TransformSortTypes transformSortType = this.m_scRoughingParamsTransformRotate.TransformSortType;
             if (transformSortType == TransformSortTypes.TPR_SORT_BY_COMPLETE_TOOLPATH)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qrs, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_sort_by_complete_toolpath, this.m_picDisplay);
             }
             else if (transformSortType == TransformSortTypes.TPR_SORT_BY_PASSES)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qfo, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_sort_by_passes, this.m_picDisplay);
             }
             else if (transformSortType == TransformSortTypes.TPR_SORT_BY_SLICES)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qps, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_sort_by_slices, this.m_picDisplay);
             }
             else if (transformSortType == TransformSortTypes.TPR_SORT_BY_PARTIAL_TOOLPATH)
             {
-                this.m_pParentDlg.DisplayBitmap(Module1.qln, this.m_picDisplay);
+                this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_sort_by_partial_toolpath, this.m_picDisplay);
             }
         }
 
         private void m_txtRotatedToolpathPercent_Enter(object sender, EventArgs e)
         {
-            this.m_pParentDlg.DisplayBitmap(Module1.qgi, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_rotated_toolpath_percent, this.m_picDisplay);
         }
 
         /// <summary>
@@ -617,7 +617,7 @@ namespace New5Axis
 
         private void m_txtRotationAngle_Enter(object sender, EventArgs e)
         {
-            this.m_pParentDlg.DisplayBitmap(Module1.qnc, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_rotation_angle, this.m_picDisplay);
         }
 
         private void m_txtRotationAngle_TextChanged(object sender, EventArgs e)
@@ -634,7 +634,7 @@ namespace New5Axis
 
         private void m_txtStartAngle_Enter(object sender, EventArgs e)
         {
-            this.m_pParentDlg.DisplayBitmap(Module1.qgz, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_start_angle, this.m_picDisplay);
         }
 
         private void m_txtStartAngle_TextChanged(object sender, EventArgs e)
@@ -651,7 +651,7 @@ namespace New5Axis
 
         private void m_txtStartDistance_Enter(object sender, EventArgs e)
         {
-            this.m_pParentDlg.DisplayBitmap(Module1.qgf, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_start_distance, this.m_picDisplay);
         }
 
         private void m_txtStartDistance_TextChanged(object sender, EventArgs e)
@@ -668,7 +668,7 @@ namespace New5Axis
 
         private void m_txtStepoverDistance_Enter(object sender, EventArgs e)
         {
-            this.m_pParentDlg.DisplayBitmap(Module1.qpd, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_stepover_distance, this.m_picDisplay);
         }
 
         private void m_txtStepoverDistance_TextChanged(object sender, EventArgs e)
@@ -685,7 +685,7 @@ namespace New5Axis
 
         private void m_txtSteps_Enter(object sender, EventArgs e)
         {
-            this.m_pParentDlg.DisplayBitmap(Module1.qgn, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_steps, this.m_picDisplay);
         }
 
         private void m_txtSteps_TextChanged(object sender, EventArgs e)
@@ -715,12 +715,12 @@ namespace New5Axis
         /// </summary>
         private void m_btnAxisDirection_Enter(object sender, EventArgs e)
         {
-            this.m_pParentDlg.DisplayBitmap(Module1.qpv, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_axis_and_base_point, this.m_picDisplay);
         }
 
         private void m_btnBasePoint_Enter(object sender, EventArgs e)
         {
-            this.m_pParentDlg.DisplayBitmap(Module1.qpv, this.m_picDisplay);
+            this.m_pParentDlg.DisplayBitmap(Module1.transform_rotate_axis_and_base_point, this.m_picDisplay);
         }
 
         /// <summary>

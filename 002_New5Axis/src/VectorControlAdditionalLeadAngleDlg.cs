@@ -38,7 +38,7 @@ namespace New5Axis
 
         private void m_txtLeadAngleAtBladeEnd_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.slm, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.lead_angle_at_blade_end, m_picDisplay);
         }
 
         private void m_txtLeadAngleAtBladeEnd_TextChanged(object sender, System.EventArgs e)
@@ -62,7 +62,7 @@ namespace New5Axis
 
         private void m_txtLeadAngleAtBladeStart_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.sng, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.lead_angle_at_blade_start, m_picDisplay);
         }
 
         private void m_txtLeadAngleAtBladeStart_TextChanged(object sender, System.EventArgs e)
@@ -81,7 +81,7 @@ namespace New5Axis
 
         private void m_txtLeadAngleAtSplitterEnd_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.sfb, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.lead_angle_at_splitter_end, m_picDisplay);
         }
 
         private void m_txtLeadAngleAtSplitterEnd_TextChanged(object sender, System.EventArgs e)

@@ -50,7 +50,7 @@ namespace New5Axis
 
         private void m_chkAlignToolAxisToPlanarSurfaceEdgesFlag_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.tgj, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.align_tool_axis_to_planar_surface_edges, m_picDisplay);
         }
 
         private void m_chkAllowFlipSideDirectionFlag_CheckedChanged(object sender, System.EventArgs e)
@@ -60,7 +60,7 @@ namespace New5Axis
 
         private void m_chkAllowFlipSideDirectionFlag_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.szx, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.allow_flip_side_direction, m_picDisplay);
         }
 
         private void m_chkImproveSideTiltForTwistedSurfacesFlag_CheckedChanged(object sender, System.EventArgs e)
@@ -70,12 +70,12 @@ namespace New5Axis
 
         private void m_chkImproveSideTiltForTwistedSurfacesFlag_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.tak, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.improve_side_tilt_for_twisted_surfaces, m_picDisplay);
         }
 
         private void m_txtGradualLeadAngleChange_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.ths, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.gradual_lead_angle_change, m_picDisplay);
         }
 
         private void m_txtGradualLeadAngleChange_TextChanged(object sender, System.EventArgs e)
@@ -96,7 +96,7 @@ namespace New5Axis
 
         private void m_txtGradualSideAngleChange_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.tgi, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.gradual_side_angle_change, m_picDisplay);
         }
 
         private void m_txtGradualSideAngleChange_TextChanged(object sender, System.EventArgs e)
@@ -115,7 +115,7 @@ namespace New5Axis
 
         private void m_txtRuledSurfaceRadiusLimit_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.szz, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.ruled_surface_radius_limit, m_picDisplay);
         }
 
         private void m_txtRuledSurfaceRadiusLimit_TextChanged(object sender, System.EventArgs e)
@@ -134,7 +134,7 @@ namespace New5Axis
 
         private void m_txtSideTiltFanningDistance_Enter(object sender, System.EventArgs e)
         {
-            m_pParentDlg.DisplayBitmap(Module1.tae, m_picDisplay);
+            m_pParentDlg.DisplayBitmap(Module1.side_tilt_fanning_distance, m_picDisplay);
         }
 
         private void m_txtSideTiltFanningDistance_TextChanged(object sender, System.EventArgs e)

@@ -126,7 +126,7 @@ namespace New5Axis
             m_btnDirection.Enabled = false;
         
          // Display controls
-         m_pParentDlg.DisplayBitmap(Module1.tkp, m_picDisplay);
+         m_pParentDlg.DisplayBitmap(Module1.tool_axis_direction_limits, m_picDisplay);
       }
 
         /// <summary>
