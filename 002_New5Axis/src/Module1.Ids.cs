@@ -1,5 +1,5 @@
 /// <summary>
-/// Bitmap ids that the dialogs show under the module's short names; each keys one picture.
+/// Bitmap ids that the dialogs show, each named for the control or option whose picture it keys.
 /// </summary>
 internal partial class Module1
 {
