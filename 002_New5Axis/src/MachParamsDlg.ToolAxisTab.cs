@@ -811,7 +811,7 @@ namespace New5Axis
         /// </summary>
         private void m_btnLimits_Click(object sender, EventArgs e)
         {
-            using (VectorControlLimitsDls pDlg = new VectorControlLimitsDls())
+            using (VectorControlLimitsDlg pDlg = new VectorControlLimitsDlg())
             {
                 pDlg.m_pParentDlg = this;
                 pDlg.m_ResourceManager = m_ResourceManager;

@@ -7,9 +7,9 @@ using System.Windows.Forms;
 namespace New5Axis
 {
     /// <summary>
-    /// Summary description for VectorControlLimitsDls.
+    /// Summary description for VectorControlLimitsDlg.
     /// </summary>
-    public class VectorControlLimitsDls : System.Windows.Forms.Form
+    public class VectorControlLimitsDlg : System.Windows.Forms.Form
     {
         private Button m_btnOk;
         private Button m_btnCancel;
@@ -38,7 +38,7 @@ namespace New5Axis
         private ImageList m_ImageListTransparency;
         private System.ComponentModel.IContainer components;
 
-        public VectorControlLimitsDls()
+        public VectorControlLimitsDlg()
         {
             //
             // Required for Windows Form Designer support
@@ -150,7 +150,7 @@ namespace New5Axis
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VectorControlLimitsDls));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VectorControlLimitsDlg));
             this.m_btnOk = new System.Windows.Forms.Button();
             this.m_btnCancel = new System.Windows.Forms.Button();
             this.m_chkLimitFlagXZ = new System.Windows.Forms.CheckBox();
@@ -345,7 +345,7 @@ namespace New5Axis
             this.m_picDisplay.Name = "m_picDisplay";
             this.m_picDisplay.TabStop = false;
             // 
-            // VectorControlLimitsDls
+            // VectorControlLimitsDlg
             // 
             this.AcceptButton = this.m_btnOk;
             resources.ApplyResources(this, "$this");
@@ -380,10 +380,10 @@ namespace New5Axis
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "VectorControlLimitsDls";
+            this.Name = "VectorControlLimitsDlg";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
-            this.Load += new System.EventHandler(this.VectorControlLimitsDls_Load);
+            this.Load += new System.EventHandler(this.VectorControlLimitsDlg_Load);
             ((System.ComponentModel.ISupportInitialize)(this.m_picDisplay)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -554,7 +554,7 @@ namespace New5Axis
             m_scToolAxisDirectionLimitsParams.AngleStartYZ = m_value;
         }
 
-        private void VectorControlLimitsDls_Load(object sender, System.EventArgs e)
+        private void VectorControlLimitsDlg_Load(object sender, System.EventArgs e)
         {
             // Controls are filled on Load rather than in the constructor because the params,
             // resource manager and parent dialog are supplied through members after construction.
