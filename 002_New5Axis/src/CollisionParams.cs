@@ -79,36 +79,27 @@ namespace New5Axis
             // sets are built from it.
             m_scUnits = param.m_scUnits;
 
-            bool flag = param.NewParams_gougeCheck;
-            NewParams_gougeCheck = flag;
+            NewParams_gougeCheck = param.NewParams_gougeCheck;
 
-            flag = param.NewParams_removeDoveTails;
-            NewParams_removeDoveTails = flag;
+            NewParams_removeDoveTails = param.NewParams_removeDoveTails;
 
-            flag = param.NewParams_writeNormal;
-            NewParams_writeNormal = flag;
+            NewParams_writeNormal = param.NewParams_writeNormal;
 
-            GougeStgy gougeStgy = param.NewParams_gougeCheckStrategy;
-            NewParams_gougeCheckStrategy = gougeStgy;
+            NewParams_gougeCheckStrategy = param.NewParams_gougeCheckStrategy;
 
-            double num = param.NewParams_shankClearance;
-            NewParams_shankClearance = num;
+            NewParams_shankClearance = param.NewParams_shankClearance;
 
-            flag = param.NewParams_useCheckSurfaces;
-            NewParams_useCheckSurfaces = flag;
+            NewParams_useCheckSurfaces = param.NewParams_useCheckSurfaces;
 
-            double num2 = param.NewParams_checkStockToLeave;
-            NewParams_checkStockToLeave = num2;
+            NewParams_checkStockToLeave = param.NewParams_checkStockToLeave;
 
             // This replaces GougeCheckParams with four fresh sets. Only after that does the loop
             // below copy param's sets into them, so the copy never shares GougeCheckParameters
             // objects with param.
             SetupGougeCheckParams();
-            int num3 = param.NewParams_groupReservedMorph;
-            NewParams_groupReservedMorph = num3;
+            NewParams_groupReservedMorph = param.NewParams_groupReservedMorph;
 
-            int num4 = param.NewParams_driveGroupReservedMorph;
-            NewParams_driveGroupReservedMorph = num4;
+            NewParams_driveGroupReservedMorph = param.NewParams_driveGroupReservedMorph;
             SurfaceTolerance = param.SurfaceTolerance;
             CollisionPointsLayer = param.CollisionPointsLayer;
             CollisionPointsLayerName = param.CollisionPointsLayerName;

@@ -48,27 +48,14 @@ namespace New5Axis
 		/// </summary>
 		public LeadParams(LeadParams param)
 		{
-			double num;
-			double num1;
-			LeadPlaneTypes leadPlaneType;
-			LeadPlaneTypes inPlane;
-			LeadTypes leadType;
-			LeadTypes inType = param.leadInType;
-			this.leadInType = inType;
-			leadType = param.leadOutType;
-			this.leadOutType = leadType;
-			inPlane = param.leadInPlane;
-			this.leadInPlane = inPlane;
-			leadPlaneType = param.leadOutPlane;
-			this.leadOutPlane = leadPlaneType;
-			num1 = param.leadInRadius;
-			this.leadInRadius = num1;
-			num = param.leadOutRadius;
-			this.leadOutRadius = num;
-			num1 = param.leadInSideClear;
-			this.leadInSideClear = num1;
-			num = param.leadOutSideClear;
-			this.leadOutSideClear = num;
+			this.leadInType = param.leadInType;
+			this.leadOutType = param.leadOutType;
+			this.leadInPlane = param.leadInPlane;
+			this.leadOutPlane = param.leadOutPlane;
+			this.leadInRadius = param.leadInRadius;
+			this.leadOutRadius = param.leadOutRadius;
+			this.leadInSideClear = param.leadInSideClear;
+			this.leadOutSideClear = param.leadOutSideClear;
 		}
 
 		[System.Runtime.CompilerServices.SpecialName]
@@ -117,8 +104,7 @@ namespace New5Axis
 		{
 			get
 			{
-				LeadTypes leadType = this.leadInType;
-				return leadType;
+				return this.leadInType;
 			}
 			set
 			{
@@ -130,8 +116,7 @@ namespace New5Axis
 		{
 			get
 			{
-				LeadTypes leadType = this.leadOutType;
-				return leadType;
+				return this.leadOutType;
 			}
 			set
 			{
@@ -143,8 +128,7 @@ namespace New5Axis
 		{
 			get
 			{
-				LeadPlaneTypes leadPlaneType = this.leadInPlane;
-				return leadPlaneType;
+				return this.leadInPlane;
 			}
 			set
 			{
@@ -156,8 +140,7 @@ namespace New5Axis
 		{
 			get
 			{
-				LeadPlaneTypes leadPlaneType = this.leadOutPlane;
-				return leadPlaneType;
+				return this.leadOutPlane;
 			}
 			set
 			{
@@ -169,8 +152,7 @@ namespace New5Axis
 		{
 			get
 			{
-				double num = this.leadInRadius;
-				return num;
+				return this.leadInRadius;
 			}
 			set
 			{
@@ -182,8 +164,7 @@ namespace New5Axis
 		{
 			get
 			{
-				double num = this.leadInSideClear;
-				return num;
+				return this.leadInSideClear;
 			}
 			set
 			{
@@ -195,8 +176,7 @@ namespace New5Axis
 		{
 			get
 			{
-				double num = this.leadOutRadius;
-				return num;
+				return this.leadOutRadius;
 			}
 			set
 			{
@@ -208,8 +188,7 @@ namespace New5Axis
 		{
 			get
 			{
-				double num = this.leadOutSideClear;
-				return num;
+				return this.leadOutSideClear;
 			}
 			set
 			{

@@ -33,32 +33,15 @@ namespace New5Axis
 		/// </summary>
 		public LeadsParams(LeadsParams param)
 		{
-			double length;
-			double width;
-			double maxAngleChange;
-			int arcDiaOverToolDia;
-			int arcSweep;
-			bool useWidthLength;
-			double height;
-			LeadsParamsAxisOrientationTypes leadsParamsAxisOrientation;
-			LeadsParamsTypes leadsParam = param.leadsParamType;
-			this.leadsParamType = leadsParam;
-			leadsParamsAxisOrientation = param.axisOrientation;
-			this.axisOrientation = leadsParamsAxisOrientation;
-			height = param.height;
-			this.height = height;
-			useWidthLength = param.useWidthLength;
-			this.useWidthLength = useWidthLength;
-			arcSweep = param.arcSweep;
-			this.arcSweep = arcSweep;
-			arcDiaOverToolDia = param.arcDiaOverToolDia;
-			this.arcDiaOverToolDia = arcDiaOverToolDia;
-			maxAngleChange = param.maxAngleChange;
-			this.maxAngleChange = maxAngleChange;
-			width = param.width;
-			this.width = width;
-			length = param.length;
-			this.length = length;
+			this.leadsParamType = param.leadsParamType;
+			this.axisOrientation = param.axisOrientation;
+			this.height = param.height;
+			this.useWidthLength = param.useWidthLength;
+			this.arcSweep = param.arcSweep;
+			this.arcDiaOverToolDia = param.arcDiaOverToolDia;
+			this.maxAngleChange = param.maxAngleChange;
+			this.width = param.width;
+			this.length = param.length;
 		}
 
 		/// <summary>
@@ -115,34 +98,15 @@ namespace New5Axis
 			LeadsParams leadsParam;
 			if (!param.op_Equality(this))
 			{
-				double length;
-				double maxAngleChange;
-				double num;
-				int arcDiaOverToolDia;
-				int arcSweep;
-				bool useWidthLength;
-				double height;
-				LeadsParamsAxisOrientationTypes leadsParamsAxisOrientation;
-				LeadsParamsTypes paramType = param.leadsParamType;
-				this.leadsParamType = paramType;
-				leadsParamsAxisOrientation = param.axisOrientation;
-				this.axisOrientation = leadsParamsAxisOrientation;
-				height = param.height;
-				this.height = height;
-				useWidthLength = param.useWidthLength;
-				this.useWidthLength = useWidthLength;
-				arcSweep = param.arcSweep;
-				this.arcSweep = arcSweep;
-				arcDiaOverToolDia = param.arcDiaOverToolDia;
-				this.arcDiaOverToolDia = arcDiaOverToolDia;
-				num = param.maxAngleChange;
-				this.maxAngleChange = num;
-				// The local named maxAngleChange here carries the width value. Only its value
-				// matters.
-				maxAngleChange = param.width;
-				this.width = maxAngleChange;
-				length = param.length;
-				this.length = length;
+				this.leadsParamType = param.leadsParamType;
+				this.axisOrientation = param.axisOrientation;
+				this.height = param.height;
+				this.useWidthLength = param.useWidthLength;
+				this.arcSweep = param.arcSweep;
+				this.arcDiaOverToolDia = param.arcDiaOverToolDia;
+				this.maxAngleChange = param.maxAngleChange;
+				this.width = param.width;
+				this.length = param.length;
 				leadsParam = this;
 			}
 			else
@@ -192,8 +156,7 @@ namespace New5Axis
 		{
 			get
 			{
-				int num = this.arcDiaOverToolDia;
-				return num;
+				return this.arcDiaOverToolDia;
 			}
 			set
 			{
@@ -205,8 +168,7 @@ namespace New5Axis
 		{
 			get
 			{
-				int num = this.arcSweep;
-				return num;
+				return this.arcSweep;
 			}
 			set
 			{
@@ -218,8 +180,7 @@ namespace New5Axis
 		{
 			get
 			{
-				double num = this.height;
-				return num;
+				return this.height;
 			}
 			set
 			{
@@ -231,8 +192,7 @@ namespace New5Axis
 		{
 			get
 			{
-				double num = this.length;
-				return num;
+				return this.length;
 			}
 			set
 			{
@@ -244,8 +204,7 @@ namespace New5Axis
 		{
 			get
 			{
-				LeadsParamsAxisOrientationTypes leadsParamsAxisOrientation = this.axisOrientation;
-				return leadsParamsAxisOrientation;
+				return this.axisOrientation;
 			}
 			set
 			{
@@ -257,8 +216,7 @@ namespace New5Axis
 		{
 			get
 			{
-				double num = this.maxAngleChange;
-				return num;
+				return this.maxAngleChange;
 			}
 			set
 			{
@@ -270,8 +228,7 @@ namespace New5Axis
 		{
 			get
 			{
-				double num = this.width;
-				return num;
+				return this.width;
 			}
 			set
 			{
@@ -285,8 +242,7 @@ namespace New5Axis
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool useWidthLength = this.useWidthLength;
-				return useWidthLength;
+				return this.useWidthLength;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -299,8 +255,7 @@ namespace New5Axis
 		{
 			get
 			{
-				LeadsParamsTypes leadsParam = this.leadsParamType;
-				return leadsParam;
+				return this.leadsParamType;
 			}
 			set
 			{

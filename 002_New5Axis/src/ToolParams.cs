@@ -292,8 +292,7 @@ namespace New5Axis
             this.m_defaultSurfaceSpeed = 30.0;
             // Comments are cleared to an empty string rather than null, so readers of UserComments
             // get a string after a reset.
-            string result = "";
-            this.m_userComments = result;
+            this.m_userComments = "";
         }
 
         // Properties
@@ -301,8 +300,7 @@ namespace New5Axis
         {
             get
             {
-                string result = this.m_toolDescription;
-                return result;
+                return this.m_toolDescription;
             }
             set
             {
@@ -313,8 +311,7 @@ namespace New5Axis
         {
             get
             {
-                string result = this.m_materialDescription;
-                return result;
+                return this.m_materialDescription;
             }
             set
             {
@@ -325,8 +322,7 @@ namespace New5Axis
         {
             get
             {
-                string result = this.m_userComments;
-                return result;
+                return this.m_userComments;
             }
             set
             {
@@ -340,8 +336,7 @@ namespace New5Axis
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result = this.m_calcSpeedAuto;
-                return result;
+                return this.m_calcSpeedAuto;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
@@ -353,8 +348,7 @@ namespace New5Axis
         {
             get
             {
-                int result = this.m_toolClass;
-                return result;
+                return this.m_toolClass;
             }
             set
             {
@@ -365,8 +359,7 @@ namespace New5Axis
         {
             get
             {
-                int result = this.m_programTool;
-                return result;
+                return this.m_programTool;
             }
             set
             {
@@ -377,8 +370,7 @@ namespace New5Axis
         {
             get
             {
-                int result = this.m_numberOfFlutes;
-                return result;
+                return this.m_numberOfFlutes;
             }
             set
             {
@@ -389,8 +381,7 @@ namespace New5Axis
         {
             get
             {
-                int result = this.m_toolNumber;
-                return result;
+                return this.m_toolNumber;
             }
             set
             {
@@ -401,8 +392,7 @@ namespace New5Axis
         {
             get
             {
-                int result = this.m_toolRefNum;
-                return result;
+                return this.m_toolRefNum;
             }
             set
             {
@@ -413,8 +403,7 @@ namespace New5Axis
         {
             get
             {
-                int result = this.m_toolMaterial;
-                return result;
+                return this.m_toolMaterial;
             }
             set
             {
@@ -425,8 +414,7 @@ namespace New5Axis
         {
             get
             {
-                int result = this.m_programNumber;
-                return result;
+                return this.m_programNumber;
             }
             set
             {
@@ -437,8 +425,7 @@ namespace New5Axis
         {
             get
             {
-                int result = this.m_lengthOffset;
-                return result;
+                return this.m_lengthOffset;
             }
             set
             {
@@ -449,8 +436,7 @@ namespace New5Axis
         {
             get
             {
-                int result = this.m_diameterOffset;
-                return result;
+                return this.m_diameterOffset;
             }
             set
             {
@@ -461,8 +447,7 @@ namespace New5Axis
         {
             get
             {
-                int result = this.m_workOffset;
-                return result;
+                return this.m_workOffset;
             }
             set
             {
@@ -473,8 +458,7 @@ namespace New5Axis
         {
             get
             {
-                SpindleTypes result = this.m_spindle;
-                return result;
+                return this.m_spindle;
             }
             set
             {
@@ -485,8 +469,7 @@ namespace New5Axis
         {
             get
             {
-                TurretTypes result = this.m_turret;
-                return result;
+                return this.m_turret;
             }
             set
             {
@@ -497,8 +480,7 @@ namespace New5Axis
         {
             get
             {
-                CoolantTypes result = this.m_coolant;
-                return result;
+                return this.m_coolant;
             }
             set
             {
@@ -509,8 +491,7 @@ namespace New5Axis
         {
             get
             {
-                SpindleDirectionTypes result = this.m_spindleDirection;
-                return result;
+                return this.m_spindleDirection;
             }
             set
             {
@@ -521,8 +502,7 @@ namespace New5Axis
         {
             get
             {
-                FeedRateTypes result = this.m_feedRateType;
-                return result;
+                return this.m_feedRateType;
             }
             set
             {
@@ -533,8 +513,7 @@ namespace New5Axis
         {
             get
             {
-                uint result = this.m_spindleSpeed;
-                return result;
+                return this.m_spindleSpeed;
             }
             set
             {
@@ -545,8 +524,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_chipLoadPerFlute;
-                return result;
+                return this.m_chipLoadPerFlute;
             }
             set
             {
@@ -557,8 +535,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_toolDiameter;
-                return result;
+                return this.m_toolDiameter;
             }
             set
             {
@@ -569,8 +546,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_cornerRadius;
-                return result;
+                return this.m_cornerRadius;
             }
             set
             {
@@ -581,8 +557,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_taperAngle;
-                return result;
+                return this.m_taperAngle;
             }
             set
             {
@@ -593,8 +568,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_gaugeLengthZ;
-                return result;
+                return this.m_gaugeLengthZ;
             }
             set
             {
@@ -605,8 +579,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_gaugeLengthX;
-                return result;
+                return this.m_gaugeLengthX;
             }
             set
             {
@@ -617,8 +590,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_surfaceSpeed;
-                return result;
+                return this.m_surfaceSpeed;
             }
             set
             {
@@ -629,8 +601,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_feedRate;
-                return result;
+                return this.m_feedRate;
             }
             set
             {
@@ -641,8 +612,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_feedChipLoad;
-                return result;
+                return this.m_feedChipLoad;
             }
             set
             {
@@ -653,8 +623,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_plungeRate;
-                return result;
+                return this.m_plungeRate;
             }
             set
             {
@@ -665,8 +634,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_plungeChipLoad;
-                return result;
+                return this.m_plungeChipLoad;
             }
             set
             {
@@ -677,8 +645,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_highFeedRate;
-                return result;
+                return this.m_highFeedRate;
             }
             set
             {
@@ -689,8 +656,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_shankRadius;
-                return result;
+                return this.m_shankRadius;
             }
             set
             {
@@ -701,8 +667,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_bodyLength;
-                return result;
+                return this.m_bodyLength;
             }
             set
             {
@@ -713,8 +678,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_neckDiameter;
-                return result;
+                return this.m_neckDiameter;
             }
             set
             {
@@ -725,8 +689,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_roundCornerRadius;
-                return result;
+                return this.m_roundCornerRadius;
             }
             set
             {
@@ -737,8 +700,7 @@ namespace New5Axis
         {
             get
             {
-                double result = this.m_defaultSurfaceSpeed;
-                return result;
+                return this.m_defaultSurfaceSpeed;
             }
             set
             {
@@ -749,8 +711,7 @@ namespace New5Axis
         {
             get
             {
-                int result = this.m_materialRefNum;
-                return result;
+                return this.m_materialRefNum;
             }
             set
             {
@@ -777,16 +738,11 @@ namespace New5Axis
         /// </summary>
         public void GetGeomParams(double* diameter, double* fluteLength, double* shoulderLength, double* cornerRadius, double* taperAngle)
         {
-            double num4;
-            double num3;
-            double num2 = this.m_toolDiameter;
-            *(diameter) = num2;
+            *(diameter) = this.m_toolDiameter;
             *(fluteLength) = this.FluteLength;
             *(shoulderLength) = this.ShoulderLength;
-            num3 = this.m_cornerRadius;
-            *(cornerRadius) = num3;
-            num4 = this.m_taperAngle;
-            *(taperAngle) = num4;
+            *(cornerRadius) = this.m_cornerRadius;
+            *(taperAngle) = this.m_taperAngle;
         }
         public void SetHolderParams(double holderDiameter, double holderLength)
         {
@@ -815,7 +771,7 @@ namespace New5Axis
             *(arborLength) = this.ArborLength;
         }
         /// <summary>
-        /// Returns the stored block itself, reinterpreted as a StringArray, not a copy. Changes
+        /// Returns the stored block itself, not a copy. Changes
         /// through the result alter this tool's text. The result is null when no block is held.
         /// </summary>
         public StringArray* getVecStrITextPreTC()
@@ -823,7 +779,7 @@ namespace New5Axis
             StringArray* result;
             if (this.m_vecStrITextPreTC != null)
             {
-                result = (StringArray*)this.m_vecStrITextPreTC;
+                result = this.m_vecStrITextPreTC;
             }
             else
             {
@@ -839,7 +795,7 @@ namespace New5Axis
             StringArray* result;
             if (this.m_vecStrITextPostTC != null)
             {
-                result = (StringArray*)this.m_vecStrITextPostTC;
+                result = this.m_vecStrITextPostTC;
             }
             else
             {
@@ -855,7 +811,7 @@ namespace New5Axis
             StringArray* result;
             if (this.m_vecStrITextPostTP != null)
             {
-                result = (StringArray*)this.m_vecStrITextPostTP;
+                result = this.m_vecStrITextPostTP;
             }
             else
             {
