@@ -18,29 +18,14 @@ namespace New5Axis
         public unsafe RoughingParamsDepthCuts(RoughingParamsDepthCuts param)
         {
             this.m_scUnits = param.m_scUnits;
-            bool useRamp;
-            double finishingSpacing;
-            uint finishingNumber;
-            double roughingSpacing;
-            uint roughingNumber;
-            ApplyDepthModeTypes applyDepthMode;
-            DepthCutsSortTypes sortType;
-            CutsTypes cutsType = param.m_cutsType;
-            this.m_cutsType = cutsType;
-            sortType = param.m_depthCutsSortType;
-            this.m_depthCutsSortType = sortType;
-            applyDepthMode = param.m_applyDepthModeType;
-            this.m_applyDepthModeType = applyDepthMode;
-            roughingNumber = param.m_roughingNumber;
-            this.m_roughingNumber = roughingNumber;
-            roughingSpacing = param.m_roughingSpacing;
-            this.m_roughingSpacing = roughingSpacing;
-            finishingNumber = param.m_finishingNumber;
-            this.m_finishingNumber = finishingNumber;
-            finishingSpacing = param.m_finishingSpacing;
-            this.m_finishingSpacing = finishingSpacing;
-            useRamp = param.m_useRamp;
-            this.m_useRamp = useRamp;
+            this.m_cutsType = param.m_cutsType;
+            this.m_depthCutsSortType = param.m_depthCutsSortType;
+            this.m_applyDepthModeType = param.m_applyDepthModeType;
+            this.m_roughingNumber = param.m_roughingNumber;
+            this.m_roughingSpacing = param.m_roughingSpacing;
+            this.m_finishingNumber = param.m_finishingNumber;
+            this.m_finishingSpacing = param.m_finishingSpacing;
+            this.m_useRamp = param.m_useRamp;
             return;
         }
 
@@ -148,29 +133,14 @@ namespace New5Axis
             }
             else
             {
-                bool useRamp;
-                double finishingSpacing;
-                uint finishingNumber;
-                double roughingSpacing;
-                uint roughingNumber;
-                ApplyDepthModeTypes applyDepthMode;
-                DepthCutsSortTypes sortType;
-                CutsTypes cutsType = param.m_cutsType;
-                this.m_cutsType = cutsType;
-                sortType = param.m_depthCutsSortType;
-                this.m_depthCutsSortType = sortType;
-                applyDepthMode = param.m_applyDepthModeType;
-                this.m_applyDepthModeType = applyDepthMode;
-                roughingNumber = param.m_roughingNumber;
-                this.m_roughingNumber = roughingNumber;
-                roughingSpacing = param.m_roughingSpacing;
-                this.m_roughingSpacing = roughingSpacing;
-                finishingNumber = param.m_finishingNumber;
-                this.m_finishingNumber = finishingNumber;
-                finishingSpacing = param.m_finishingSpacing;
-                this.m_finishingSpacing = finishingSpacing;
-                useRamp = param.m_useRamp;
-                this.m_useRamp = useRamp;
+                this.m_cutsType = param.m_cutsType;
+                this.m_depthCutsSortType = param.m_depthCutsSortType;
+                this.m_applyDepthModeType = param.m_applyDepthModeType;
+                this.m_roughingNumber = param.m_roughingNumber;
+                this.m_roughingSpacing = param.m_roughingSpacing;
+                this.m_finishingNumber = param.m_finishingNumber;
+                this.m_finishingSpacing = param.m_finishingSpacing;
+                this.m_useRamp = param.m_useRamp;
                 result = this;
             }
             return result;
@@ -225,9 +195,7 @@ namespace New5Axis
         {
             get
             {
-                CutsTypes value;
-                value = this.m_cutsType;
-                return value;
+                return this.m_cutsType;
             }
             set
             {
@@ -240,9 +208,7 @@ namespace New5Axis
         {
             get
             {
-                DepthCutsSortTypes value;
-                value = this.m_depthCutsSortType;
-                return value;
+                return this.m_depthCutsSortType;
             }
             set
             {
@@ -255,9 +221,7 @@ namespace New5Axis
         {
             get
             {
-                ApplyDepthModeTypes value;
-                value = this.m_applyDepthModeType;
-                return value;
+                return this.m_applyDepthModeType;
             }
             set
             {
@@ -270,9 +234,7 @@ namespace New5Axis
         {
             get
             {
-                uint value;
-                value = this.m_roughingNumber;
-                return value;
+                return this.m_roughingNumber;
             }
             set
             {
@@ -285,9 +247,7 @@ namespace New5Axis
         {
             get
             {
-                double value;
-                value = this.m_roughingSpacing;
-                return value;
+                return this.m_roughingSpacing;
             }
             set
             {
@@ -300,9 +260,7 @@ namespace New5Axis
         {
             get
             {
-                uint value;
-                value = this.m_finishingNumber;
-                return value;
+                return this.m_finishingNumber;
             }
             set
             {
@@ -315,9 +273,7 @@ namespace New5Axis
         {
             get
             {
-                double value;
-                value = this.m_finishingSpacing;
-                return value;
+                return this.m_finishingSpacing;
             }
             set
             {
@@ -331,9 +287,7 @@ namespace New5Axis
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                bool value;
-                value = this.m_useRamp;
-                return value;
+                return this.m_useRamp;
             }
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -351,9 +305,7 @@ namespace New5Axis
         {
             get
             {
-                int value;
-                value = this.m_boolFlags;
-                return value;
+                return this.m_boolFlags;
             }
             set
             {

@@ -18,20 +18,11 @@ namespace New5Axis
         public unsafe RoughingParamsMorphPocket(RoughingParamsMorphPocket param)
         {
             this.m_scUnits = param.m_scUnits;
-            bool spiralMachining;
-            double numberOfCuts;
-            double stepOver;
-            bool insideToOutside;
-            PocketAreaTypes pocketAreaType = param.m_pocketAreaType;
-            this.m_pocketAreaType = pocketAreaType;
-            insideToOutside = param.m_insideToOutsideFlag;
-            this.m_insideToOutsideFlag = insideToOutside;
-            stepOver = param.m_stepOver;
-            this.m_stepOver = stepOver;
-            numberOfCuts = param.m_numberOfCuts;
-            this.m_numberOfCuts = numberOfCuts;
-            spiralMachining = param.m_spiralMachining;
-            this.m_spiralMachining = spiralMachining;
+            this.m_pocketAreaType = param.m_pocketAreaType;
+            this.m_insideToOutsideFlag = param.m_insideToOutsideFlag;
+            this.m_stepOver = param.m_stepOver;
+            this.m_numberOfCuts = param.m_numberOfCuts;
+            this.m_spiralMachining = param.m_spiralMachining;
             return;
         }
 
@@ -105,20 +96,11 @@ namespace New5Axis
             }
             else
             {
-                bool spiralMachining;
-                double numberOfCuts;
-                double stepOver;
-                bool insideToOutside;
-                PocketAreaTypes pocketAreaType = param.m_pocketAreaType;
-                this.m_pocketAreaType = pocketAreaType;
-                insideToOutside = param.m_insideToOutsideFlag;
-                this.m_insideToOutsideFlag = insideToOutside;
-                stepOver = param.m_stepOver;
-                this.m_stepOver = stepOver;
-                numberOfCuts = param.m_numberOfCuts;
-                this.m_numberOfCuts = numberOfCuts;
-                spiralMachining = param.m_spiralMachining;
-                this.m_spiralMachining = spiralMachining;
+                this.m_pocketAreaType = param.m_pocketAreaType;
+                this.m_insideToOutsideFlag = param.m_insideToOutsideFlag;
+                this.m_stepOver = param.m_stepOver;
+                this.m_numberOfCuts = param.m_numberOfCuts;
+                this.m_spiralMachining = param.m_spiralMachining;
                 result = this;
             }
             return result;
@@ -197,9 +179,7 @@ namespace New5Axis
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                bool value;
-                value = this.m_insideToOutsideFlag;
-                return value;
+                return this.m_insideToOutsideFlag;
             }
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -213,9 +193,7 @@ namespace New5Axis
         {
             get
             {
-                double value;
-                value = this.m_stepOver;
-                return value;
+                return this.m_stepOver;
             }
             set
             {
@@ -228,9 +206,7 @@ namespace New5Axis
         {
             get
             {
-                PocketAreaTypes value;
-                value = this.m_pocketAreaType;
-                return value;
+                return this.m_pocketAreaType;
             }
             set
             {
@@ -243,9 +219,7 @@ namespace New5Axis
         {
             get
             {
-                double value;
-                value = this.m_numberOfCuts;
-                return value;
+                return this.m_numberOfCuts;
             }
             set
             {
@@ -259,9 +233,7 @@ namespace New5Axis
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                bool value;
-                value = this.m_spiralMachining;
-                return value;
+                return this.m_spiralMachining;
             }
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -278,9 +250,7 @@ namespace New5Axis
         {
             get
             {
-                int value;
-                value = this.m_boolFlags;
-                return value;
+                return this.m_boolFlags;
             }
             set
             {

@@ -18,23 +18,12 @@ namespace New5Axis
         public unsafe RoughingParamsMultiPasses(RoughingParamsMultiPasses param)
         {
             this.m_scUnits = param.m_scUnits;
-            double gradualMachining;
-            double finishingSpacing;
-            double roughingSpacing;
-            uint finishingNumber;
-            uint roughingNumber;
-            MultiPassesSortTypes sortType = param.m_multiPassesSortType;
-            this.m_multiPassesSortType = sortType;
-            roughingNumber = param.m_roughingNumber;
-            this.m_roughingNumber = roughingNumber;
-            finishingNumber = param.m_finishingNumber;
-            this.m_finishingNumber = finishingNumber;
-            roughingSpacing = param.m_roughingSpacing;
-            this.m_roughingSpacing = roughingSpacing;
-            finishingSpacing = param.m_finishingSpacing;
-            this.m_finishingSpacing = finishingSpacing;
-            gradualMachining = param.m_gradualMachining;
-            this.m_gradualMachining = gradualMachining;
+            this.m_multiPassesSortType = param.m_multiPassesSortType;
+            this.m_roughingNumber = param.m_roughingNumber;
+            this.m_finishingNumber = param.m_finishingNumber;
+            this.m_roughingSpacing = param.m_roughingSpacing;
+            this.m_finishingSpacing = param.m_finishingSpacing;
+            this.m_gradualMachining = param.m_gradualMachining;
             return;
         }
 
@@ -127,23 +116,12 @@ namespace New5Axis
             }
             else
             {
-                double gradualMachining;
-                double finishingSpacing;
-                double roughingSpacing;
-                uint finishingNumber;
-                uint roughingNumber;
-                MultiPassesSortTypes sortType = param.m_multiPassesSortType;
-                this.m_multiPassesSortType = sortType;
-                roughingNumber = param.m_roughingNumber;
-                this.m_roughingNumber = roughingNumber;
-                finishingNumber = param.m_finishingNumber;
-                this.m_finishingNumber = finishingNumber;
-                roughingSpacing = param.m_roughingSpacing;
-                this.m_roughingSpacing = roughingSpacing;
-                finishingSpacing = param.m_finishingSpacing;
-                this.m_finishingSpacing = finishingSpacing;
-                gradualMachining = param.m_gradualMachining;
-                this.m_gradualMachining = gradualMachining;
+                this.m_multiPassesSortType = param.m_multiPassesSortType;
+                this.m_roughingNumber = param.m_roughingNumber;
+                this.m_finishingNumber = param.m_finishingNumber;
+                this.m_roughingSpacing = param.m_roughingSpacing;
+                this.m_finishingSpacing = param.m_finishingSpacing;
+                this.m_gradualMachining = param.m_gradualMachining;
                 result = this;
             }
             return result;
@@ -168,9 +146,7 @@ namespace New5Axis
         {
             get
             {
-                uint value;
-                value = this.m_roughingNumber;
-                return value;
+                return this.m_roughingNumber;
             }
             set
             {
@@ -183,9 +159,7 @@ namespace New5Axis
         {
             get
             {
-                double value;
-                value = this.m_roughingSpacing;
-                return value;
+                return this.m_roughingSpacing;
             }
             set
             {
@@ -198,9 +172,7 @@ namespace New5Axis
         {
             get
             {
-                uint value;
-                value = this.m_finishingNumber;
-                return value;
+                return this.m_finishingNumber;
             }
             set
             {
@@ -213,9 +185,7 @@ namespace New5Axis
         {
             get
             {
-                double value;
-                value = this.m_finishingSpacing;
-                return value;
+                return this.m_finishingSpacing;
             }
             set
             {
@@ -228,9 +198,7 @@ namespace New5Axis
         {
             get
             {
-                MultiPassesSortTypes value;
-                value = this.m_multiPassesSortType;
-                return value;
+                return this.m_multiPassesSortType;
             }
             set
             {
@@ -243,9 +211,7 @@ namespace New5Axis
         {
             get
             {
-                double value;
-                value = this.m_gradualMachining;
-                return value;
+                return this.m_gradualMachining;
             }
             set
             {

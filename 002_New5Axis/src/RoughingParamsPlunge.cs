@@ -17,18 +17,10 @@ namespace New5Axis
         public unsafe RoughingParamsPlunge(RoughingParamsPlunge param)
         {
             this.m_scUnits = param.m_scUnits;
-            double plungeHeight;
-            double stepLength;
-            double retractAngle;
-            double slideLength;
-            slideLength = param.m_slideLength;
-            this.m_slideLength = slideLength;
-            retractAngle = param.m_retractAngle;
-            this.m_retractAngle = retractAngle;
-            stepLength = param.m_stepLength;
-            this.m_stepLength = stepLength;
-            plungeHeight = param.m_plungeHeight;
-            this.m_plungeHeight = plungeHeight;
+            this.m_slideLength = param.m_slideLength;
+            this.m_retractAngle = param.m_retractAngle;
+            this.m_stepLength = param.m_stepLength;
+            this.m_plungeHeight = param.m_plungeHeight;
             return;
         }
 
@@ -91,18 +83,10 @@ namespace New5Axis
             }
             else
             {
-                double plungeHeight;
-                double stepLength;
-                double retractAngle;
-                double slideLength;
-                slideLength = param.m_slideLength;
-                this.m_slideLength = slideLength;
-                retractAngle = param.m_retractAngle;
-                this.m_retractAngle = retractAngle;
-                stepLength = param.m_stepLength;
-                this.m_stepLength = stepLength;
-                plungeHeight = param.m_plungeHeight;
-                this.m_plungeHeight = plungeHeight;
+                this.m_slideLength = param.m_slideLength;
+                this.m_retractAngle = param.m_retractAngle;
+                this.m_stepLength = param.m_stepLength;
+                this.m_plungeHeight = param.m_plungeHeight;
                 result = this;
             }
             return result;
@@ -133,9 +117,7 @@ namespace New5Axis
         {
             get
             {
-                double value;
-                value = this.m_stepLength;
-                return value;
+                return this.m_stepLength;
             }
             set
             {
@@ -148,9 +130,7 @@ namespace New5Axis
         {
             get
             {
-                double value;
-                value = this.m_slideLength;
-                return value;
+                return this.m_slideLength;
             }
             set
             {
@@ -163,9 +143,7 @@ namespace New5Axis
         {
             get
             {
-                double value;
-                value = this.m_plungeHeight;
-                return value;
+                return this.m_plungeHeight;
             }
             set
             {
@@ -178,9 +156,7 @@ namespace New5Axis
         {
             get
             {
-                double value;
-                value = this.m_retractAngle;
-                return value;
+                return this.m_retractAngle;
             }
             set
             {

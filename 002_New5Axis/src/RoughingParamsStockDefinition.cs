@@ -18,32 +18,15 @@ namespace New5Axis
         public unsafe RoughingParamsStockDefinition(RoughingParamsStockDefinition param)
         {
             this.m_scUnits = param.m_scUnits;
-            double tolerance;
-            double smallContoursSize;
-            bool sizeIsPercent;
-            bool ignoreSmallContours;
-            bool checkToolTip;
-            bool checkHolder;
-            bool checkArbor;
-            bool checkShaft;
-            StockOffsetModeTypes offsetMode = param.m_stockOffsetModeType;
-            this.m_stockOffsetModeType = offsetMode;
-            checkShaft = param.m_checkShaft;
-            this.m_checkShaft = checkShaft;
-            checkArbor = param.m_checkArbor;
-            this.m_checkArbor = checkArbor;
-            checkHolder = param.m_checkHolder;
-            this.m_checkHolder = checkHolder;
-            checkToolTip = param.m_checkToolTip;
-            this.m_checkToolTip = checkToolTip;
-            ignoreSmallContours = param.m_ignoreSmallContours;
-            this.m_ignoreSmallContours = ignoreSmallContours;
-            sizeIsPercent = param.m_smallCountourSizeIsPercent;
-            this.m_smallCountourSizeIsPercent = sizeIsPercent;
-            smallContoursSize = param.m_smallContoursSize;
-            this.m_smallContoursSize = smallContoursSize;
-            tolerance = param.m_tolerance;
-            this.m_tolerance = tolerance;
+            this.m_stockOffsetModeType = param.m_stockOffsetModeType;
+            this.m_checkShaft = param.m_checkShaft;
+            this.m_checkArbor = param.m_checkArbor;
+            this.m_checkHolder = param.m_checkHolder;
+            this.m_checkToolTip = param.m_checkToolTip;
+            this.m_ignoreSmallContours = param.m_ignoreSmallContours;
+            this.m_smallCountourSizeIsPercent = param.m_smallCountourSizeIsPercent;
+            this.m_smallContoursSize = param.m_smallContoursSize;
+            this.m_tolerance = param.m_tolerance;
             return;
         }
 
@@ -161,32 +144,15 @@ namespace New5Axis
             }
             else
             {
-                double tolerance;
-                double smallContoursSize;
-                bool sizeIsPercent;
-                bool ignoreSmallContours;
-                bool checkToolTip;
-                bool checkHolder;
-                bool checkArbor;
-                bool checkShaft;
-                StockOffsetModeTypes offsetMode = param.m_stockOffsetModeType;
-                this.m_stockOffsetModeType = offsetMode;
-                checkShaft = param.m_checkShaft;
-                this.m_checkShaft = checkShaft;
-                checkArbor = param.m_checkArbor;
-                this.m_checkArbor = checkArbor;
-                checkHolder = param.m_checkHolder;
-                this.m_checkHolder = checkHolder;
-                checkToolTip = param.m_checkToolTip;
-                this.m_checkToolTip = checkToolTip;
-                ignoreSmallContours = param.m_ignoreSmallContours;
-                this.m_ignoreSmallContours = ignoreSmallContours;
-                sizeIsPercent = param.m_smallCountourSizeIsPercent;
-                this.m_smallCountourSizeIsPercent = sizeIsPercent;
-                smallContoursSize = param.m_smallContoursSize;
-                this.m_smallContoursSize = smallContoursSize;
-                tolerance = param.m_tolerance;
-                this.m_tolerance = tolerance;
+                this.m_stockOffsetModeType = param.m_stockOffsetModeType;
+                this.m_checkShaft = param.m_checkShaft;
+                this.m_checkArbor = param.m_checkArbor;
+                this.m_checkHolder = param.m_checkHolder;
+                this.m_checkToolTip = param.m_checkToolTip;
+                this.m_ignoreSmallContours = param.m_ignoreSmallContours;
+                this.m_smallCountourSizeIsPercent = param.m_smallCountourSizeIsPercent;
+                this.m_smallContoursSize = param.m_smallContoursSize;
+                this.m_tolerance = param.m_tolerance;
                 result = this;
             }
             return result;
@@ -327,9 +293,7 @@ namespace New5Axis
         {
             get
             {
-                StockOffsetModeTypes value;
-                value = this.m_stockOffsetModeType;
-                return value;
+                return this.m_stockOffsetModeType;
             }
             set
             {
@@ -343,9 +307,7 @@ namespace New5Axis
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                bool value;
-                value = this.m_checkShaft;
-                return value;
+                return this.m_checkShaft;
             }
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -360,9 +322,7 @@ namespace New5Axis
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                bool value;
-                value = this.m_checkArbor;
-                return value;
+                return this.m_checkArbor;
             }
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -377,9 +337,7 @@ namespace New5Axis
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                bool value;
-                value = this.m_checkHolder;
-                return value;
+                return this.m_checkHolder;
             }
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -394,9 +352,7 @@ namespace New5Axis
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                bool value;
-                value = this.m_checkToolTip;
-                return value;
+                return this.m_checkToolTip;
             }
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -411,9 +367,7 @@ namespace New5Axis
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                bool value;
-                value = this.m_ignoreSmallContours;
-                return value;
+                return this.m_ignoreSmallContours;
             }
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -431,9 +385,7 @@ namespace New5Axis
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                bool value;
-                value = this.m_smallCountourSizeIsPercent;
-                return value;
+                return this.m_smallCountourSizeIsPercent;
             }
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -447,9 +399,7 @@ namespace New5Axis
         {
             get
             {
-                double value;
-                value = this.m_smallContoursSize;
-                return value;
+                return this.m_smallContoursSize;
             }
             set
             {
@@ -462,9 +412,7 @@ namespace New5Axis
         {
             get
             {
-                double value;
-                value = this.m_tolerance;
-                return value;
+                return this.m_tolerance;
             }
             set
             {
@@ -481,9 +429,7 @@ namespace New5Axis
         {
             get
             {
-                int value;
-                value = this.m_boolFlags;
-                return value;
+                return this.m_boolFlags;
             }
             set
             {
