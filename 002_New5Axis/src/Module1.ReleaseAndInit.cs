@@ -271,8 +271,7 @@ internal partial class Module1
 		// A negative nPlaces rounds to tens, hundreds and so on, for example 1234 with -2 gives
 		// 1200.
 		double scale = PowerOfTen(10.0, nPlaces);
-		double result = Math.Floor(dbVal * scale + 0.5) / scale;
-		return result;
+		return Math.Floor(dbVal * scale + 0.5) / scale;
 	}
 
 	/// <summary>
@@ -1340,8 +1339,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool ToolPathStepsFlag(mwUpdateHandler* e, mwUpdateHandler.ToolPathCreationSteps f, mwTPMoveIterator* n, mwTPMoveIterator* r)
 	{
-		bool result = false;
-		return result;
+		return false;
 	}
 
 	/// <summary>
@@ -1354,8 +1352,7 @@ internal partial class Module1
 
 	internal static int TMP_nGetToolUnits()
 	{
-		int result = ToolUnits;
-		return result;
+		return ToolUnits;
 	}
 
 	internal static void InitValue12ACopy1()

@@ -645,11 +645,9 @@ internal unsafe partial class Module1
     /// </summary>
     internal static dz* ReadFirstEk(Block32F* source, dz* result)
     {
-        dz* iterator;
         ek* first = (ek*)*(long*)source;
         *(long*)result = (long)first;
-        iterator = result;
-        return iterator;
+        return result;
     }
 
     internal static void ReleaseHk(hk* target)
@@ -808,11 +806,9 @@ internal unsafe partial class Module1
     /// </summary>
     internal static int ProcessPacket(IncUtils* incUtils, PacketUtils packetUtils)
     {
-        int result;
         int status = 0;
         umh(incUtils, packetUtils, 2);
-        result = status;
-        return result;
+        return status;
     }
 
     internal static void CopyEirToDys()
@@ -1077,8 +1073,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static sbyte ConvertCharWithLocale(sbyte _Ch, locale* _Loc)
     {
-        sbyte converted = wnm(upa(_Loc), _Ch);
-        return converted;
+        return wnm(upa(_Loc), _Ch);
     }
 
     internal static void CopyFqbToFgb()
@@ -1837,8 +1832,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static int MessageBox(HWND__* hWnd, sbyte* lpText, sbyte* lpCaption, uint uType)
     {
-        int result = MessageBoxA(hWnd, lpText, lpCaption, uType);
-        return result;
+        return MessageBoxA(hWnd, lpText, lpCaption, uType);
     }
 
     internal static void ReleaseBoolStruct(_Bool_struct* target)
@@ -1909,10 +1903,8 @@ internal unsafe partial class Module1
     /// </summary>
     internal static mwGapsAlongCut* CopyGapsAlongCut(mwGapsAlongCut* target, mwGapsAlongCut* source)
     {
-        mwGapsAlongCut* result;
         uvv((mwInterlinkHandeler*)target, (mwInterlinkHandeler*)source);
-        result = target;
-        return result;
+        return target;
     }
 
     internal static void ReleaseParserException(mwParserException* target)
@@ -2086,15 +2078,13 @@ internal unsafe partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsValidMa(ma* item, double value)
     {
-        bool valid = true;
-        return valid;
+        return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsValidMe(me* item, double value)
     {
-        bool valid = true;
-        return valid;
+        return true;
     }
 
     internal static void ReleaseMc(mc* target)
@@ -2105,8 +2095,7 @@ internal unsafe partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsValidMb(mb* item, double value)
     {
-        bool valid = true;
-        return valid;
+        return true;
     }
 
     /// <summary>
@@ -2114,8 +2103,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static double GetMbValue(mb* item)
     {
-        double value = 0d;
-        return value;
+        return 0d;
     }
 
     internal static void ReleaseMl(ml* target)
@@ -2152,11 +2140,9 @@ internal unsafe partial class Module1
     /// </summary>
     internal static le* ReadFirstCadcamPoint(Block32E* source, le* result)
     {
-        le* iterator;
         CadcamPoint* first = (CadcamPoint*)*(long*)source;
         *(long*)result = (long)first;
-        iterator = result;
-        return iterator;
+        return result;
     }
 
     internal static void ReleaseNe(ne* target)
@@ -2170,15 +2156,13 @@ internal unsafe partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsValidNl(nl* item, double value)
     {
-        bool valid = true;
-        return valid;
+        return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsValidNm(nm* item, double value)
     {
-        bool valid = true;
-        return valid;
+        return true;
     }
 
     internal static void DeallocateSenderPoints(Range* allocator, mappedFile.SenderPoint* _Ptr, ulong count)
@@ -2227,11 +2211,9 @@ internal unsafe partial class Module1
     /// </summary>
     internal static nz* ReadFirstOdNode(ng* source, nz* result)
     {
-        nz* iterator;
         od._Node* first = (od._Node*)*(long*)source;
         *(long*)result = (long)first;
-        iterator = result;
-        return iterator;
+        return result;
     }
 
     /// <summary>
@@ -2259,8 +2241,7 @@ internal unsafe partial class Module1
         {
             same = 0;
         }
-        bool equal = same != 0;
-        return equal;
+        return same != 0;
     }
 
     internal static hx* InitHfIterator(hx* iterator, hf._Node* _Pnode, he* _Plist)
@@ -2291,13 +2272,11 @@ internal unsafe partial class Module1
     /// </summary>
     internal static kx* AdvanceIterator(kx* iterator)
     {
-        kx* result;
         // The node address is the first eight bytes of the iterator, so this depends on 64-bit
         // pointers.
         od._Node** node = (od._Node**)*(long*)iterator;
         *(long*)iterator = *(long*)node;
-        result = iterator;
-        return result;
+        return iterator;
     }
 
     internal static void ReleaseDataRecord(DataRecord* target)

@@ -56,8 +56,7 @@ namespace New5Axis
 
 		public CuttingParams GetParams()
 		{
-			CuttingParams result = m_scCuttingParams;
-			return result;
+			return m_scCuttingParams;
 		}
 
 		private void DisposeComponents()
@@ -489,8 +488,7 @@ namespace New5Axis
 		/// </summary>
 		public unsafe SC_SurfArray* GetDriveSurfaces()
 		{
-			SC_SurfArray* result = m_scDriveSurfaces;
-			return result;
+			return m_scDriveSurfaces;
 		}
 
 		/// <summary>
@@ -519,38 +517,32 @@ namespace New5Axis
 
 		public unsafe SC_SurfArray* GetPartSurfaces()
 		{
-			SC_SurfArray* result = m_scPartSurfaces;
-			return result;
+			return m_scPartSurfaces;
 		}
 
 		public unsafe SC_SurfArray* Get1stMorphSurfaces()
 		{
-			SC_SurfArray* result = m_sc1stMorphSurfaces;
-			return result;
+			return m_sc1stMorphSurfaces;
 		}
 
 		public unsafe SC_SurfArray* Get2ndMorphSurfaces()
 		{
-			SC_SurfArray* result = m_sc2ndMorphSurfaces;
-			return result;
+			return m_sc2ndMorphSurfaces;
 		}
 
 		public unsafe SC_CurveArray* GetBottomCurves()
 		{
-			SC_CurveArray* result = m_scBottomCurves;
-			return result;
+			return m_scBottomCurves;
 		}
 
 		public unsafe SC_CurveArray* GetBoundaryCurves()
 		{
-			SC_CurveArray* result = m_scBoundaryCurves;
-			return result;
+			return m_scBoundaryCurves;
 		}
 
 		public unsafe SC_CurveArray* GetTopCurves()
 		{
-			SC_CurveArray* result = m_scTopCurves;
-			return result;
+			return m_scTopCurves;
 		}
 
 		public unsafe void SetDriveSurfaces(SC_SurfArray* scDriveSurfaces)
@@ -612,20 +604,17 @@ namespace New5Axis
 
 		public unsafe SC_CurveArray* GetThroughCurves()
 		{
-			SC_CurveArray* result = m_scThroughCurves;
-			return result;
+			return m_scThroughCurves;
 		}
 
 		public unsafe SC_CurveArray* GetThroughLines()
 		{
-			SC_CurveArray* result = m_scThroughLines;
-			return result;
+			return m_scThroughLines;
 		}
 
 		public unsafe stPoint* GetThroughPoint()
 		{
-			stPoint* result = m_scThroughPoints;
-			return result;
+			return m_scThroughPoints;
 		}
 
 		public unsafe void SetThroughCurves(SC_CurveArray* scThroughCurves)
