@@ -482,9 +482,7 @@ namespace TrueMill_Calculator
             string xxx = rm.GetString("IDS_PARTIAL_MATERIAL_HAS_DIAM_DATA_FOR") + " {1:0.000#} to {2:0.000#} {3}\r\n" +
                 rm.GetString("IDS_PARTIAL_GOTO_WEBSITE_FOR_DATA");
 
-            string text = string.Format(xxx, mat.Name, min, max, Settings.Metric ? "mm" : "in");
-            
-            return text;
+            return string.Format(xxx, mat.Name, min, max, Settings.Metric ? "mm" : "in");
         }
 
         // Returns the interpolated stats of the current diameter for the current material
@@ -640,9 +638,8 @@ namespace TrueMill_Calculator
                     delta = r2 - r1;
 
                     //Interpolate
-                    double interpolateRAngle = r1 + p*delta;
 
-                    return interpolateRAngle;
+                    return r1 + p*delta;
                 }
             }
 

@@ -690,7 +690,7 @@ namespace TrueMill_Calculator
             // falls back to the first material.
             if (index + 1 > ComboBoxMaterial.Items.Count)
             {
-                index = (int)0;
+                index = 0;
             }
             SetMaterialIndex(index);
         }
@@ -1768,14 +1768,14 @@ namespace TrueMill_Calculator
         {
             // The tool files are reloaded first, then the tool list is refilled. Its index change
             // cascades into the materials.
-            Settings.ToolFolderIndex = (int)ComboBoxToolMfg.SelectedIndex;
+            Settings.ToolFolderIndex = ComboBoxToolMfg.SelectedIndex;
             Settings.LoadToolFiles();
             SetToolSelection();
         }
 
         private void comboBoxTool_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Settings.ToolFileIndex = (int)ComboBoxTool.SelectedIndex;
+            Settings.ToolFileIndex = ComboBoxTool.SelectedIndex;
             // ToolFileArray is indexed in the same order as the combo items that SetToolSelection
             // loaded.
             Settings.ToolFile = Settings.ToolFileArray[ComboBoxTool.SelectedIndex];
@@ -1784,7 +1784,7 @@ namespace TrueMill_Calculator
         }
         private void comboBoxMaterial_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Material.MaterialIndex = (int)ComboBoxMaterial.SelectedIndex;
+            Material.MaterialIndex = ComboBoxMaterial.SelectedIndex;
             // A material change resets SFM, chip, TEA and the helix percentages to that material's
             // recommendations.
             LoadRecos();
@@ -1795,7 +1795,7 @@ namespace TrueMill_Calculator
         {
             // LoadRecos uses coolant index 0 for the through-tool helix diameter ratio and any
             // other index for the flood ratio.
-            Material.CoolantIndex = (int)ComboBoxCoolant.SelectedIndex;
+            Material.CoolantIndex = ComboBoxCoolant.SelectedIndex;
             LoadRecos();
             ShowReco("", "");
         }
@@ -1982,8 +1982,7 @@ namespace TrueMill_Calculator
             stepperlmh.high = GetStepfromTEA(l.high) / Diam.Value * 100.0;
 
             ResourceManager rm = new ResourceManager("TMCalc.Resources.TMCalcStrings.TMCalcStrings", System.Reflection.Assembly.GetExecutingAssembly());
-            string w = string.Format(rm.GetString("IDS_LOW") + " {0:0.00}\r\n" + rm.GetString("IDS_MID") + " {1:0.00}\r\n" + rm.GetString("IDS_HIGH") + " {2:0.00}", stepperlmh.low, stepperlmh.mid, stepperlmh.high);
-            return w;
+            return string.Format(rm.GetString("IDS_LOW") + " {0:0.00}\r\n" + rm.GetString("IDS_MID") + " {1:0.00}\r\n" + rm.GetString("IDS_HIGH") + " {2:0.00}", stepperlmh.low, stepperlmh.mid, stepperlmh.high);
         }
 
         string GetHRampAngleReco()
