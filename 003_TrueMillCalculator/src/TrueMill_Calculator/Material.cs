@@ -470,8 +470,8 @@ namespace TrueMill_Calculator
             if (Settings.Metric)
             {
                 // Converts inches to mm, so .125 in becomes 3.175 mm.
-                min *= 25.4;
-                max *= 25.4;
+                min *= TMCalc.ItoMM;
+                max *= TMCalc.ItoMM;
             }
 
             // Create loc object

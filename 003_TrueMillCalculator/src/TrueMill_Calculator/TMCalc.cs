@@ -30,7 +30,7 @@ namespace TrueMill_Calculator
         #endregion User Parameters Free to Edit
 
         public Nested Nest = new Nested();
-        const double ItoMM = 25.4;
+        internal const double ItoMM = 25.4;
         /// <summary>
         /// 12/1000 × 25.4 = 0.3048, which converts feet to metres.
         /// </summary>
