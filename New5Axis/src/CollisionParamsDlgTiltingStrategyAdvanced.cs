@@ -190,17 +190,13 @@ namespace New5Axis
 
 			// The value is a fraction from 0 to 1 in steps of 0.01, for example 0.37.
 			m_txtReOptimizeFor.DecimalPlaces = 2;
-			Decimal num2 = Convert.ToDecimal(0.01D);
-			m_txtReOptimizeFor.Increment = num2;
-			Decimal num = Convert.ToDecimal(0.0);
-			m_txtReOptimizeFor.Minimum = num;
-			Decimal num3 = Convert.ToDecimal(1);
-			m_txtReOptimizeFor.Maximum = num3;
+			m_txtReOptimizeFor.Increment = Convert.ToDecimal(0.01D);
+			m_txtReOptimizeFor.Minimum = Convert.ToDecimal(0.0);
+			m_txtReOptimizeFor.Maximum = Convert.ToDecimal(1);
 			// Value must lie between Minimum and Maximum, so a ReOptimizeFor outside 0..1 throws
 			// here. This is why the range is set first, replacing the defaults of 0..100 with no
 			// decimals.
-			Decimal num4 = Convert.ToDecimal(m_scGougeCheckParameters.ReOptimizeFor);
-			m_txtReOptimizeFor.Value = num4;
+			m_txtReOptimizeFor.Value = Convert.ToDecimal(m_scGougeCheckParameters.ReOptimizeFor);
 
 			this.m_items = new int[5];
 			// Each Position_ value is the row (0 to 4) its goal takes in the list, and each slot
@@ -708,8 +704,7 @@ namespace New5Axis
 		{
 			// The decimal from the spin box is stored as a double, so the 0.01 steps may come back
 			// with binary rounding.
-			Decimal num = m_txtReOptimizeFor.Value;
-			m_scGougeCheckParameters.ReOptimizeFor = Convert.ToDouble(num);
+			m_scGougeCheckParameters.ReOptimizeFor = Convert.ToDouble(m_txtReOptimizeFor.Value);
 		}
 
 		private void CollisionParamsDlgTiltingStrategyAdvanced_Load(Object sender, EventArgs e)

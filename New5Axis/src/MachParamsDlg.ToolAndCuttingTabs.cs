@@ -333,8 +333,7 @@ namespace New5Axis
 
 		private void m_chkCalcSpeedAuto_CheckedChanged(object sender, EventArgs e)
 		{
-			bool calc_spd_auto = m_chkCalcSpeedAuto.Checked;
-			m_scToolParams.CalcSpeedAuto = calc_spd_auto;
+			m_scToolParams.CalcSpeedAuto = m_chkCalcSpeedAuto.Checked;
 		}
 
 		private void m_txtSpindleSpeed_TextChanged(object sender, EventArgs e)
