@@ -208,9 +208,6 @@ namespace New5Axis
             StockToLeave = param.StockToLeave;
             SurfaceTolerance = param.SurfaceTolerance;
             LeaveStrategy = param.LeaveStrategy;
-            // SurfaceTolerance is assigned a second time with the same source value, so the
-            // outcome matches a single assignment.
-            SurfaceTolerance = param.SurfaceTolerance;
 
             MaxInwardDistance4ProjectTool = param.MaxInwardDistance4ProjectTool;
             MaxOutwardDistance4MoveTool = param.MaxOutwardDistance4MoveTool;
@@ -285,7 +282,6 @@ namespace New5Axis
             StockToLeave = param.StockToLeave;
             SurfaceTolerance = param.SurfaceTolerance;
             LeaveStrategy = param.LeaveStrategy;
-            SurfaceTolerance = param.SurfaceTolerance;
 
             MaxInwardDistance4ProjectTool = param.MaxInwardDistance4ProjectTool;
             MaxOutwardDistance4MoveTool = param.MaxOutwardDistance4MoveTool;
