@@ -29,5 +29,6 @@ public class SplashTests
 		Assert.Equal(0, result);
 		Assert.InRange(clock.ElapsedMilliseconds, 900, 5000);
 		Assert.Equal(new Point(500, 400), new Point(shown.X + shown.Width / 2, shown.Y + shown.Height / 2));
+		Assert.Equal(0, new ManagedDll.ManagedClass().ShowSplashScreen(500, 400, 0, 0));
 	}
 }

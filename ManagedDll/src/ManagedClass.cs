@@ -47,7 +47,7 @@ namespace ManagedDll
 				splashScreen.Location = new System.Drawing.Point(m_xCenter - splashScreen.Width/2, m_yCenter - splashScreen.Height/2); 
 
 				myClock = new System.Windows.Forms.Timer();
-				myClock.Interval = m_sec * 1000;
+				myClock.Interval = Math.Max(1, m_sec * 1000);
 				myClock.Tick += new EventHandler(CloseSplashScreen);
 				myClock.Start();
 
